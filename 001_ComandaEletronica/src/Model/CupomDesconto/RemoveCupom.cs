@@ -1,0 +1,9 @@
+namespace ComandaEletronica.Model.CupomDesconto
+{
+    public class RemoveCupom
+    {
+        public int CartaoId { get; set; }
+        public int MesaId { get; set; }
+        public string DiscountCouponId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace ComandaEletronica.Model
+{
+    public class EtapaProduto
+    {
+        public List<Etapa> Etapas { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace ComandaEletronica.Model
+{
+    public class MPEnvioPedio
+    {
+        public int CodigoPOS { get; set; }
+        public decimal Valor { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+namespace ComandaEletronica.Model
+{
+    public class Pagamentos
+    {
+        public List<Pagamento> pagamentos { get; set; }
+    }
+}

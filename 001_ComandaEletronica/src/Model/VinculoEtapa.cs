@@ -1,0 +1,8 @@
+namespace ComandaEletronica.Model
+{
+    public class VinculoEtapa
+    {
+        public Vinculo[] Vinculos { get; set; }
+        public Etapa[] Etapas { get; set; }
+    }
+}

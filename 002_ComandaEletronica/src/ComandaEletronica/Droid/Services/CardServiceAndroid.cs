@@ -1,0 +1,22 @@
+using Android.App;
+using Android.Content;
+using Android.Media;
+using Android.OS;
+using Android.Runtime;
+using ComandaEletronica.Droid.Binders;
+using Plugin.CurrentActivity;
+using Xamarin.Forms;
+
+namespace ComandaEletronica.Droid.Services
+{
+    public class CardServiceAndroid : Android.App.Service
+    {
+        public IBinder Binder { get; private set; }
+
+        public override IBinder OnBind(Intent intent)
+        {
+            Binder = new CardBinder(this);
+            return Binder;
+        }
+    }
+}
