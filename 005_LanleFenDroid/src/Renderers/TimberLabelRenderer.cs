@@ -7,6 +7,8 @@ using global::LanleFen.Droid.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(TimberLabel), typeof(LanleFen.Droid.Renderers.TimberLabelRenderer))]
+
 namespace LanleFen.Droid.Renderers
 {
     /// <summary>

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace ComandaEletronica.Interfaces
+{
+    public interface IIntegradorComponent
+    {
+        Task GetConfiguracoes();
+    }
+}

@@ -1,0 +1,18 @@
+using ComandaEletronica.Model.Stone.BarcodeModels;
+
+namespace ComandaEletronica.Model.Stone
+{
+    public class Barcode
+    {
+        public string Content { get; set; }
+        public BarcodeModel Model { get; set; }
+        public string HRIPosition { get; set; }
+
+        public Barcode(string content, BarcodeModel model, string hriPosition)
+        {
+            Content = content;
+            Model = model;
+            HRIPosition = hriPosition;
+        }
+    }
+}

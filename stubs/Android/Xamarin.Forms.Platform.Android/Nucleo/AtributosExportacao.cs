@@ -1,0 +1,24 @@
+// Stand-in for the Android platform part of Xamarin.Forms: the export attributes each platform assembly declares.
+using System;
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+        public ExportRendererAttribute(Type handler, Type target, Type[] supportedVisuals) : base(handler, target, supportedVisuals) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportCellAttribute : HandlerAttribute
+    {
+        public ExportCellAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportImageSourceHandlerAttribute : HandlerAttribute
+    {
+        public ExportImageSourceHandlerAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}
