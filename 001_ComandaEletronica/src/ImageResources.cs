@@ -193,6 +193,7 @@ namespace ComandaEletronica.Enum
 
         [Description("Soltarix")]
         Soltarix,
+        SoltaRix = Soltarix,
 
         [Description("Stone")]
         Stone
@@ -204,7 +205,12 @@ namespace ComandaEletronica.Enum
         APOSA8,
         GERTEC,
         L400 = 4,
-        PrinterEmpty = 5
+        PrinterEmpty = 5,
+        Sunmi = SUMNI,
+        Sunmi_Lite = SUMNI,
+        Positivo_Printer_Qly1 = L400,
+        Stone = 6,
+        Sybeno_P2_Lite = 7
     }
 
     public enum OrigemResumoEnum

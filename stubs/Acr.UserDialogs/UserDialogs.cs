@@ -23,6 +23,7 @@ namespace Acr.UserDialogs
 
         public bool Ok { get; }
         public string Value { get; }
+        public string Text => Value;
     }
 
     public class PromptConfig

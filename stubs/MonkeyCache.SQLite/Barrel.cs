@@ -26,6 +26,9 @@ namespace MonkeyCache.SQLite
 
         public static IBarrel Current { get; } = new Barrel();
 
+        // The app sets it at start (App); kept only as the application's name.
+        public static string ApplicationId { get; set; } = string.Empty;
+
         class Entrada
         {
             public DateTime ExpiraEm { get; set; }

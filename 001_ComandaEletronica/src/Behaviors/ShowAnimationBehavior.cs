@@ -5,6 +5,7 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Behaviors
 {
+    using View = Xamarin.Forms.View;
     public class ShowAnimationBehavior : Behavior<View>
     {
         protected override void OnAttachedTo(View view)

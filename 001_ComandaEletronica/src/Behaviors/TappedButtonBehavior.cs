@@ -5,6 +5,7 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Behaviors
 {
+    using View = Xamarin.Forms.View;
     public class TappedButtonBehavior : Behavior<View>
     {
         private bool _isAnimating = false;

@@ -5,6 +5,7 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Components
 {
+    using View = Xamarin.Forms.View;
     public class HorizontalList : Grid
     {
         public static readonly BindableProperty SelectedCommandProperty =

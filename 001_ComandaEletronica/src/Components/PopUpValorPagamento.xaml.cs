@@ -196,9 +196,9 @@ namespace ComandaEletronica.Components
 		{
 			EnviarPagamento(TipoPagamentoOperacaoCartao.TipoPagamentoOperacaoCartaoEnum.PIX);
 		}
-		private async void SWPAY_Clicked(object sender, EventArgs e)
+		private async void NORMELIA_Clicked(object sender, EventArgs e)
 		{
-			EnviarPagamento(TipoPagamentoOperacaoCartao.TipoPagamentoOperacaoCartaoEnum.SWPAY);
+			EnviarPagamento(TipoPagamentoOperacaoCartao.TipoPagamentoOperacaoCartaoEnum.NORMELIA);
 		}
 		private async void EnviarPagamento(TipoPagamentoOperacaoCartao.TipoPagamentoOperacaoCartaoEnum tipoPagamento)
 		{

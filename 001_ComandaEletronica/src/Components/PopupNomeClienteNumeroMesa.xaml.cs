@@ -7,7 +7,7 @@
  */
 using System;
 using Acr.UserDialogs;
-using ComandaEletronica.Model.NameCliente;
+using static ComandaEletronica.Model.NameCliente;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;

@@ -11,6 +11,7 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Components
 {
+    using View = Xamarin.Forms.View;
     public class RepeaterView : FlexLayout
     {
         public static readonly BindableProperty ItemTemplateProperty =

@@ -62,6 +62,24 @@ namespace ComandaEletronica.Enum
         Resumo
     }
 
+    public enum TipoItemPedidoEnum
+    {
+        Normal = 0,
+        Fracionado = 1
+    }
+
+    public enum FormaPagamentoEnum
+    {
+        Credito = 3,
+        Debito = 4,
+        Voucher = 5
+    }
+
+    public enum CodigoIntegracao
+    {
+        ComandaEletronica = 9
+    }
+
     public enum ReturnTypeEnum
     {
         Go,

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class Cartao : BaseModel, INotifyPropertyChanged
     { 
         private string boxColor = ((Color)Application.Current.Resources["corLivre"]).GetHexString();

@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class Combinado : INotifyPropertyChanged
     {
         #region Fields

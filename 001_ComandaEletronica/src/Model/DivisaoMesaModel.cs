@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class DivisaoMesaModel : INotifyPropertyChanged
     {
         private string id;

@@ -9,7 +9,6 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class ItemPedido : BaseModel, INotifyPropertyChanged
     {
         #region [[---Fields]]---

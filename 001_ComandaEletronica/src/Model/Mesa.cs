@@ -15,7 +15,6 @@ using static ComandaEletronica.Constants.IxviToConstants;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class Mesa : BaseModel, INotifyPropertyChanged
     {
         #region Fields

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class Produto : INotifyPropertyChanged
     {
         public long Id { get; set; }

@@ -5,7 +5,6 @@ using Xamarin.Forms;
 
 namespace ComandaEletronica.Model
 {
-    [AddINotifyPropertyChangedInterface]
     public class ProdutoCombinado : INotifyPropertyChanged
     {
         public long CodigoProduto { get; set; }

@@ -4,6 +4,7 @@ using ComandaEletronica.Interfaces;
 using ComandaEletronica.Log;
 using ComandaEletronica.Model;
 using ComandaEletronica.Utils;
+using Flurl;
 using Flurl.Http;
 using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Enums;
@@ -326,7 +327,7 @@ namespace ComandaEletronica.Services
                      await ApiEntrypoints.ComandasTransfere(idOrigem, idDestino)
                             .WithOAuthBearerToken(SettingsStore.TokenAuth)
                         .WithTimeout(System.TimeSpan.FromSeconds(20))
-                        .PostAsync();
+                        .PostAsync(null);
                    
                  await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferencia", "Fim1");
                     return true;
@@ -339,7 +340,7 @@ namespace ComandaEletronica.Services
                          .WithHeader("terminal", SettingsStore.Mobile)
                          .WithBasicAuth(operador, senha)
                          .WithTimeout(System.TimeSpan.FromSeconds(20))
-                         .PostAsync();
+                         .PostAsync(null);
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferencia", "Fim2");
                     return true;
                 }
@@ -603,7 +604,7 @@ namespace ComandaEletronica.Services
                 var response = await ApiEntrypoints.BloqueioCartao(cartao)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
                         .WithTimeout(System.TimeSpan.FromSeconds(20))
-                        .PostAsync();
+                        .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "BloqueioCartao", "Fim");
 
@@ -649,7 +650,7 @@ namespace ComandaEletronica.Services
                 var response = await ApiEntrypoints.DesbloqueioCartao(cartao)
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                         .WithTimeout(System.TimeSpan.FromSeconds(20))
-                        .PostAsync();
+                        .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "DesbloqueioCartao", "Fim");
 
@@ -838,7 +839,7 @@ namespace ComandaEletronica.Services
                 var response = await ApiEntrypoints.LiberarCartao(cartao)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
                         .WithTimeout(System.TimeSpan.FromSeconds(20))
-                        .PostAsync();
+                        .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "LiberarCartao", "Fim");
 

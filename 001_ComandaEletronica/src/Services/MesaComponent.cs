@@ -15,6 +15,7 @@ using Rg.Plugins.Popup.Enums;
 using ComandaEletronica.Log;
 using ComandaEletronica.Components;
 using ComandaEletronica.Interfaces;
+using ComandaEletronica.Enum;
 
 namespace ComandaEletronica.Services
 {
@@ -34,7 +35,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(GetMesas), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.Mesas)
+                var response = await new Url(ApiEntrypoints.Mesas)
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .SetQueryParam("incluirApenasValoresProdutos", value: SettingsStore.MostrarValorMesaCartao, nullValueHandling: NullValueHandling.Ignore)
                 .WithTimeout(20)
@@ -108,7 +109,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(PagamentoPixZoop), "Inicio");
 
-                await new Uri(ApiEntrypoints.Pagamento(mesa))
+                await new Url(ApiEntrypoints.Pagamento(mesa))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .WithTimeout(20)
                     .PostJsonAsync(pagamentosZoop);
@@ -150,7 +151,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(Pagamento), "Inicio");
 
-                await new Uri(ApiEntrypoints.Pagamento(mesa))
+                await new Url(ApiEntrypoints.Pagamento(mesa))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .WithTimeout(20)
                     .PostJsonAsync(pagamentos);
@@ -194,7 +195,7 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(GetResumo), "Inicio1");
 
-                    response = await new Uri(ApiEntrypoints.MesasResumo(id))
+                    response = await new Url(ApiEntrypoints.MesasResumo(id))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .SetQueryParam("comanda", divisao, nullValueHandling: NullValueHandling.Ignore)
                     .WithTimeout(20)
@@ -208,7 +209,7 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(GetResumo), "Inicio2");
 
-                    response = await new Uri(ApiEntrypoints.MesasResumo(id))
+                    response = await new Url(ApiEntrypoints.MesasResumo(id))
                                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
                                         .WithTimeout(20)
                                         .GetAsync()
@@ -291,7 +292,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(GetResumoMesa), "Inicio");
 
-                resumo = await new Uri(ApiEntrypoints.MesasResumo(id))
+                resumo = await new Url(ApiEntrypoints.MesasResumo(id))
                                 .WithOAuthBearerToken(Utils.SettingsStore.TokenAuth)
                                 .WithTimeout(20)
                                 .GetAsync()
@@ -328,10 +329,10 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Inicio1");
 
-                    await new Uri(ApiEntrypoints.MesasTransfere(idOrigem, idDestino))
+                    await new Url(ApiEntrypoints.MesasTransfere(idOrigem, idDestino))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .WithTimeout(20)
-                    .PostAsync();
+                    .PostAsync(null);
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Fim1");
                     return true;
@@ -339,12 +340,12 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Inicio2");
 
-                await new Uri(ApiEntrypoints.MesasTransfere(idOrigem, idDestino))
+                await new Url(ApiEntrypoints.MesasTransfere(idOrigem, idDestino))
                     .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                     .WithHeader("terminal", SettingsStore.Mobile)
                     .WithBasicAuth(operador, senha)
                     .WithTimeout(20)
-                    .PostAsync();
+                    .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Fim2");
                 return true;
@@ -397,7 +398,7 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferenciaItens), "Inicio1");
 
-                    await new Uri(ApiEntrypoints.MesasTransfereItem(idOrigem, idDestino))
+                    await new Url(ApiEntrypoints.MesasTransfereItem(idOrigem, idDestino))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .WithTimeout(20)
                     .PostJsonAsync(items);
@@ -410,7 +411,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferenciaItens), "Inicio2");
 
-                await new Uri(ApiEntrypoints.MesasTransfereItem(idOrigem, idDestino))
+                await new Url(ApiEntrypoints.MesasTransfereItem(idOrigem, idDestino))
                     .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                     .WithHeader("terminal", SettingsStore.Mobile)
                     .WithBasicAuth(operador, senha)
@@ -467,7 +468,7 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetReabrirConta), "Inicio1");
 
-                    await new Uri(ApiEntrypoints.MesasConta(id))
+                    await new Url(ApiEntrypoints.MesasConta(id))
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
                         .WithTimeout(20)
                         .DeleteAsync();
@@ -479,7 +480,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetReabrirConta), "Inicio2");
 
-                await new Uri(ApiEntrypoints.MesasConta(id))
+                await new Url(ApiEntrypoints.MesasConta(id))
                         .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                         .WithHeader("terminal", Utils.SettingsStore.Mobile)
                         .WithBasicAuth(operador, senha)
@@ -532,7 +533,7 @@ namespace ComandaEletronica.Services
                 {
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetFecharConta), "Inicio1");
 
-                    response = await new Uri(ApiEntrypoints.MesasConta(id))
+                    response = await new Url(ApiEntrypoints.MesasConta(id))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .WithTimeout(20)
                     .PostJsonAsync(new { numeroPessoa, imprimir = _imprimir, tipoDivisao = SettingsStore.DivisaoMesa, comanda = int.Parse(divisao) });
@@ -546,7 +547,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetFecharConta), "Inicio2");
 
-                response = await new Uri(ApiEntrypoints.MesasConta(id))
+                response = await new Url(ApiEntrypoints.MesasConta(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
                 .PostJsonAsync(new { numeroPessoa, imprimir = _imprimir });
@@ -585,7 +586,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(EnviarPedido), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.MesasPedidos(id))
+                var response = await new Url(ApiEntrypoints.MesasPedidos(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
                 .PostJsonAsync(pedido);
@@ -624,10 +625,10 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(BloqueioMesa), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.BloqueioMesa(mesa))
+                var response = await new Url(ApiEntrypoints.BloqueioMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
-                .PostAsync();
+                .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(BloqueioMesa), "Fim");
 
@@ -662,10 +663,10 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(DesbloqueioMesa), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.DesbloqueioMesa(mesa))
+                var response = await new Url(ApiEntrypoints.DesbloqueioMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
-                .PostAsync();
+                .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(DesbloqueioMesa), "Fim");
 
@@ -700,7 +701,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(ImprimirConta), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.MesasConta(mesa))
+                var response = await new Url(ApiEntrypoints.MesasConta(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
                 .GetAsync()
@@ -738,7 +739,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(ImprimirContaDivisao), "Inicio");
 
-                var response = await new Uri($"{ApiEntrypoints.BaseUrl}/mesas/{mesa}/conta/divisao/{divisao}/tipodivisao/{SettingsStore.DivisaoMesa}")
+                var response = await new Url($"{ApiEntrypoints.BaseUrl}/mesas/{mesa}/conta/divisao/{divisao}/tipodivisao/{SettingsStore.DivisaoMesa}")
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
                 .GetAsync()
@@ -777,7 +778,7 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(ConsultarStatusPedido), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.ConsultarStatusPedido(id))
+                var response = await new Url(ApiEntrypoints.ConsultarStatusPedido(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
                 .GetAsync()
@@ -872,10 +873,10 @@ namespace ComandaEletronica.Services
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(LiberarMesa), "Inicio");
 
-                var response = await new Uri(ApiEntrypoints.LiberarMesa(mesa))
+                var response = await new Url(ApiEntrypoints.LiberarMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .WithTimeout(20)
-                .PostAsync();
+                .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(LiberarMesa), "Fim");
 

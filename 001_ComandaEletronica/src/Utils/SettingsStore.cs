@@ -283,7 +283,7 @@ namespace ComandaEletronica.Utils
             set => Set("TipoPagamentoEfetuado", value);
         }
 
-        public static bool ConfigRetaguardaSwPay
+        public static bool ConfigRetaguardaNormeLia
         {
             get => Get("ConfigRetaguardaSwPay", false);
             set => Set("ConfigRetaguardaSwPay", value);

@@ -17,6 +17,8 @@ namespace ComandaEletronica.View
         private Entry entPrice;
         private CheckBox CheckBoxBtn;
 
+        public CashBackView() => InitializeComponent();
+
         private void InitializeComponent()
         {
             var headerColor = Color.FromHex("#46068E");
@@ -225,7 +227,7 @@ namespace ComandaEletronica.View
             rootGrid.Children.Add(scroll, 0, 0);
             rootGrid.Children.Add(buttonsGrid, 0, 1);
 
-            var nameScope = new Xamarin.Forms.Internals.NameScope();
+            Xamarin.Forms.Internals.INameScope nameScope = new Xamarin.Forms.Internals.NameScope();
             Xamarin.Forms.Internals.NameScope.SetNameScope(this, nameScope);
             nameScope.RegisterName("titulo", titulo);
             nameScope.RegisterName("labelInicial", labelInicial);

@@ -11,7 +11,7 @@ namespace ComandaEletronica.View
         public DivisaoMesaView()
         {
             InitializeComponent();
-            NavigationPage.SetHasBackButton(this, false);
+            Xamarin.Forms.NavigationPage.SetHasBackButton(this, false);
 
             var tgStepper = new TapGestureRecognizer();
             tgStepper.Tapped += async (s, e) =>

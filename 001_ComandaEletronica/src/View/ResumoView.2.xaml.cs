@@ -8,36 +8,9 @@ using Xamarin.Forms.Xaml;
 
 namespace ComandaEletronica.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ResumoView : ContentPage
     {
-        public ResumoView()
-        {
-            InitializeComponent();
-
-            lstResumo.ItemAppearing += (sender, e) =>
-            {
-                if (e.Item == ((ResumoViewModel)BindingContext).Logs[((ResumoViewModel)BindingContext).Logs.Count - 1])
-                {
-                    ((ResumoViewModel)BindingContext).GetLogsEvent();
-                }
-            };
-            MessagingCenter.Instance.Unsubscribe<ResumoViewModel, Mensagem>(this, "Unsubscribe");
-            MessagingCenter.Instance.Subscribe<ResumoViewModel, Mensagem>(this, "Unsubscribe", async (sender, arg) =>
-            {
-
-                await Device.InvokeOnMainThreadAsync(async () =>
-                {
-                    MessagingCenter.Instance.Unsubscribe<ResumoViewModel, Mensagem>(this, "Unsubscribe");
-                    await PopupNavigation.Instance.PushAsync(new MensagemPopUpView(arg));
-                });
-            });
-        }
-        protected override bool OnBackButtonPressed()
-        {
-            ((ResumoViewModel)BindingContext).FecharResumoCommand.Execute(null);
-            return true;
-        }
+        private ListView lstResumo;
 
         private void InitializeComponent()
         {
@@ -48,7 +21,7 @@ namespace ComandaEletronica.View
             Color corRestante = Color.FromHex("#900C0C");
             var estiloBotao = (Style)Application.Current.Resources["swButtonStyle"];
 
-            SetBinding(TitleProperty, "Title");
+            this.SetBinding(TitleProperty, "Title");
             SetValue(Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);
 
             var fecharItem = new ToolbarItem
@@ -152,7 +125,7 @@ namespace ComandaEletronica.View
                 IsPullToRefreshEnabled = true,
                 SeparatorVisibility = SeparatorVisibility.None,
                 VerticalOptions = LayoutOptions.FillAndExpand,
-                ItemTemplate = new DataTemplate(LoadItemTemplate)
+                ItemTemplate = CriarTemplateResumo()
             };
             Grid.SetRow(lstResumo, 0);
             lstResumo.SetValue(Xamarin.Forms.PlatformConfiguration.AndroidSpecific.ListView.IsFastScrollEnabledProperty, true);

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace ComandaEletronica.View
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ResumoViewCell : ExtendedViewCell
     {
         #region ResumoViewCell
@@ -159,7 +158,7 @@ namespace ComandaEletronica.View
             };
             rptViewObs.SetBinding(VisualElement.IsVisibleProperty, "PossuiObs");
             rptViewObs.SetBinding(RepeatableStack.ItemsSourceProperty, "Observacoes");
-            rptViewObs.ItemTemplate = new DataTemplate(new be { root = this }.LoadDataTemplate);
+            rptViewObs.ItemTemplate = CriarTemplateObservacao();
             grdObservacoes.Children.Add(rptViewObs);
             grdPrincipal.Children.Add(grdObservacoes);
 
@@ -183,7 +182,7 @@ namespace ComandaEletronica.View
             grdAdicionais.SetBinding(VisualElement.IsVisibleProperty, "PossuiAdc");
             rptViewAdc = new RepeatableStack();
             rptViewAdc.SetBinding(RepeatableStack.ItemsSourceProperty, "Adicionais");
-            rptViewAdc.ItemTemplate = new DataTemplate(new bf { root = this }.LoadDataTemplate);
+            rptViewAdc.ItemTemplate = CriarTemplateItemValor();
             grdAdicionais.Children.Add(rptViewAdc);
             grdPrincipal.Children.Add(grdAdicionais);
 

@@ -391,7 +391,7 @@ namespace ComandaEletronica.ViewModel
             base.OnAppearing();
         }
 
-        public async Task PushAsync<TViewModel>(bool modal, params object[] args) where TViewModel : BaseViewModel
+        public async Task PushAsync<TViewModel>(bool animated = false, params object[] args) where TViewModel : BaseViewModel
         {
             Type viewModelType = typeof(TViewModel);
             Type viewType = GetView(viewModelType);
@@ -412,7 +412,7 @@ namespace ComandaEletronica.ViewModel
             }
 
 
-            if (modal)
+            if (animated)
             {
                 await Application.Current.MainPage.Navigation.PushModalAsync(new NavigationPage(page));
             }

@@ -802,7 +802,7 @@ namespace ComandaEletronica.ViewModel
                 bool _imprimirPOS = false;
                 bool imprimirPDV = false;
 
-                if (SettingsStore.BandeiraSelecionada != Bandeira.Nenhum)
+                if (SettingsStore.BandeiraSelecionada != BandeiraOperacao.Nenhum)
                 {
                     if (SettingsStore.ImprimirFechamentoConta)
                     {

@@ -514,7 +514,7 @@ namespace ComandaEletronica.ViewModel
                 await SwLoading.Show(AppResources.Carregando, true);
                 LastMobileSelected = SettingsStore.Mobile == 0 ? SettingsStore.LastMobileSelected : SettingsStore.Mobile;
                 ValidaPosDigital = SettingsStore.DispositivoPos;
-                Versao _versoes = await _cadastroComponent.GetVersaoApi(EnderecoIp);
+                VersaoApi _versoes = await _cadastroComponent.GetVersaoApi(EnderecoIp);
 
                 if (_versoes?.Versao == null)
                     UserDialogs.Instance.Alert(AppResources.VerifiqueRedeIpApi, AppResources.FalhaConexao);

@@ -148,7 +148,7 @@ namespace ComandaEletronica.ViewModel
                 {
                     Id = item,
                     Descricao = item,
-                    Status = isClosed ? StatusMesaEnum.Fechado : StatusMesaEnum.Livre,
+                    Status = isClosed ? StatusMesaEnum.Fechada : StatusMesaEnum.Livre,
                     BoxColor = isClosed ? ((Color)Application.Current.Resources[CORFECHADO]).GetHexString() : ((Color)Application.Current.Resources[CORLIVRE]).GetHexString(),
                     MesaSelected = _mesaVM.MesaSelected.Id
                 });

@@ -19,7 +19,6 @@ using Xamarin.Forms;
 namespace ComandaEletronica.ViewModel
 {
 
-    [AddINotifyPropertyChangedInterface]
     public class PixZoopViewModel : INotifyPropertyChanged
     {
         #region Commands

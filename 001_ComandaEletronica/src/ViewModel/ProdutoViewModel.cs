@@ -820,7 +820,7 @@ namespace ComandaEletronica.ViewModel
 
 			try
 			{
-				if (SettingsStore.DivisaoMesa != DivisaoMesaEnum.SEM_AGRUPAMENTO &&
+				if (SettingsStore.DivisaoMesa != (int)DivisaoMesaEnum.Nenhum &&
 					MesaSelected != null && MesaSelected.DivisaoSelecionada != null &&
 					!string.IsNullOrEmpty(MesaSelected.DivisaoSelecionada.Descricao))
 				{
@@ -939,7 +939,7 @@ namespace ComandaEletronica.ViewModel
 								return;
 							}
 
-							if (SettingsStore.DivisaoMesa != DivisaoMesaEnum.SEM_AGRUPAMENTO &&
+							if (SettingsStore.DivisaoMesa != (int)DivisaoMesaEnum.Nenhum &&
 								MesaSelected.DivisaoSelecionada.Descricao != null)
 							{
 								PedidoAgregado.TipoDivisaoMesa = SettingsStore.DivisaoMesa;

@@ -716,7 +716,7 @@ namespace ComandaEletronica.ViewModel
                         await paymentCard.PagamentoStone(operacaoCartao, _operadoraCartao, this);
                     }
                     break;
-                case BandeiraOperacao.Nenhuma:
+                case BandeiraOperacao.Nenhum:
                     break;
                 default:
                     break;

@@ -85,7 +85,7 @@ namespace Com.Soltarix.Posdigital.Card {
 		}
 
 
-		public static global::Com.Soltarix.Posdigital.Card.ICardService? DefaultImpl {
+		public static unsafe global::Com.Soltarix.Posdigital.Card.ICardService? DefaultImpl {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.soltarix.posdigital.card']/class[@name='ICardService.Stub']/method[@name='getDefaultImpl' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getDefaultImpl", "()Lcom/soltarix/posdigital/card/ICardService;", "")]
 			get {

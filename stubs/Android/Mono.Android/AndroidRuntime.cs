@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using Java.Interop;
 
 namespace Android.Runtime
@@ -205,27 +206,21 @@ namespace Android.Runtime
     }
 
     [Register("java/util/ArrayList", DoNotGenerateAcw = true)]
-    public partial class JavaList<T> : Java.Lang.Object, IList<T>
+    public partial class JavaList<T> : JavaList, IList<T>
     {
-        private readonly List<T> itens = new List<T>();
         public JavaList() { }
-        public JavaList(IEnumerable<T> items) { if (items != null) itens.AddRange(items); }
+        public JavaList(IEnumerable<T> items) { if (items != null) foreach (var i in items) itens.Add(i); }
         public JavaList(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public static IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T>();
+        public static new IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T>();
         public static IntPtr ToLocalJniHandle(IList<T> items) => IntPtr.Zero;
-        public T this[int index] { get => itens[index]; set => itens[index] = value; }
-        public int Count => itens.Count;
-        public bool IsReadOnly => false;
+        public new T this[int index] { get => (T)itens[index]; set => itens[index] = value; }
         public void Add(T item) => itens.Add(item);
-        public void Clear() => itens.Clear();
         public bool Contains(T item) => itens.Contains(item);
-        public void CopyTo(T[] array, int arrayIndex) => itens.CopyTo(array, arrayIndex);
-        public IEnumerator<T> GetEnumerator() => itens.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => itens.GetEnumerator();
+        public void CopyTo(T[] array, int arrayIndex) { foreach (var i in itens) array[arrayIndex++] = (T)i; }
+        public new IEnumerator<T> GetEnumerator() => itens.Cast<T>().GetEnumerator();
         public int IndexOf(T item) => itens.IndexOf(item);
         public void Insert(int index, T item) => itens.Insert(index, item);
         public bool Remove(T item) => itens.Remove(item);
-        public void RemoveAt(int index) => itens.RemoveAt(index);
     }
 
     public partial class JavaArray<T> : Java.Lang.Object, IList<T>
@@ -252,7 +247,7 @@ namespace Android.Runtime
     [Register("java/util/HashMap", DoNotGenerateAcw = true)]
     public partial class JavaDictionary : Java.Lang.Object, IDictionary
     {
-        private readonly Hashtable itens = new Hashtable();
+        internal readonly Hashtable itens = new Hashtable();
         public JavaDictionary() { }
         public JavaDictionary(IDictionary items) { if (items != null) foreach (DictionaryEntry e in items) itens[e.Key] = e.Value; }
         public JavaDictionary(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
@@ -276,29 +271,32 @@ namespace Android.Runtime
     }
 
     [Register("java/util/HashMap", DoNotGenerateAcw = true)]
-    public partial class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V>
+    public partial class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V>
     {
-        private readonly Dictionary<K, V> itens = new Dictionary<K, V>();
         public JavaDictionary() { }
         public JavaDictionary(IDictionary<K, V> items) { if (items != null) foreach (var e in items) itens[e.Key] = e.Value; }
         public JavaDictionary(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public static IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaDictionary<K, V>();
+        public static new IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaDictionary<K, V>();
         public static IntPtr ToLocalJniHandle(IDictionary<K, V> dictionary) => IntPtr.Zero;
-        public V this[K key] { get => itens[key]; set => itens[key] = value; }
-        public ICollection<K> Keys => itens.Keys;
-        public ICollection<V> Values => itens.Values;
-        public int Count => itens.Count;
-        public bool IsReadOnly => false;
+        public V this[K key] { get => itens.ContainsKey(key) ? (V)itens[key] : throw new KeyNotFoundException(); set => itens[key] = value; }
+        public new ICollection<K> Keys => itens.Keys.Cast<K>().ToList();
+        public new ICollection<V> Values => itens.Values.Cast<V>().ToList();
         public void Add(K key, V value) => itens.Add(key, value);
         public void Add(KeyValuePair<K, V> item) => itens.Add(item.Key, item.Value);
-        public void Clear() => itens.Clear();
-        public bool Contains(KeyValuePair<K, V> item) => ((ICollection<KeyValuePair<K, V>>)itens).Contains(item);
+        public bool Contains(KeyValuePair<K, V> item) => itens.ContainsKey(item.Key) && Equals(itens[item.Key], item.Value);
         public bool ContainsKey(K key) => itens.ContainsKey(key);
-        public void CopyTo(KeyValuePair<K, V>[] array, int arrayIndex) => ((ICollection<KeyValuePair<K, V>>)itens).CopyTo(array, arrayIndex);
-        public IEnumerator<KeyValuePair<K, V>> GetEnumerator() => itens.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => itens.GetEnumerator();
-        public bool Remove(K key) => itens.Remove(key);
-        public bool Remove(KeyValuePair<K, V> item) => ((ICollection<KeyValuePair<K, V>>)itens).Remove(item);
-        public bool TryGetValue(K key, out V value) => itens.TryGetValue(key, out value);
+        public void CopyTo(KeyValuePair<K, V>[] array, int arrayIndex) { foreach (var e in this) array[arrayIndex++] = e; }
+        public new IEnumerator<KeyValuePair<K, V>> GetEnumerator()
+        {
+            foreach (DictionaryEntry e in itens) yield return new KeyValuePair<K, V>((K)e.Key, (V)e.Value);
+        }
+        public bool Remove(K key) { var tinha = itens.ContainsKey(key); itens.Remove(key); return tinha; }
+        public bool Remove(KeyValuePair<K, V> item) => Contains(item) && Remove(item.Key);
+        public bool TryGetValue(K key, out V value)
+        {
+            if (itens.ContainsKey(key)) { value = (V)itens[key]; return true; }
+            value = default;
+            return false;
+        }
     }
 }

@@ -44,18 +44,17 @@ namespace Java.Interop
     public partial struct JniArgumentValue
     {
         private readonly long valor;
-        private readonly object objeto;
-        public JniArgumentValue(bool value) { valor = value ? 1 : 0; objeto = null; }
-        public JniArgumentValue(sbyte value) { valor = value; objeto = null; }
-        public JniArgumentValue(char value) { valor = value; objeto = null; }
-        public JniArgumentValue(short value) { valor = value; objeto = null; }
-        public JniArgumentValue(int value) { valor = value; objeto = null; }
-        public JniArgumentValue(long value) { valor = value; objeto = null; }
-        public JniArgumentValue(float value) { valor = BitConverter.SingleToInt32Bits(value); objeto = null; }
-        public JniArgumentValue(double value) { valor = BitConverter.DoubleToInt64Bits(value); objeto = null; }
-        public JniArgumentValue(IntPtr value) { valor = (long)value; objeto = null; }
-        public JniArgumentValue(JniObjectReference value) { valor = (long)value.Handle; objeto = null; }
-        public JniArgumentValue(IJavaPeerable value) { valor = (long)(value?.PeerReference.Handle ?? IntPtr.Zero); objeto = null; }
+        public JniArgumentValue(bool value) { valor = value ? 1 : 0; }
+        public JniArgumentValue(sbyte value) { valor = value; }
+        public JniArgumentValue(char value) { valor = value; }
+        public JniArgumentValue(short value) { valor = value; }
+        public JniArgumentValue(int value) { valor = value; }
+        public JniArgumentValue(long value) { valor = value; }
+        public JniArgumentValue(float value) { valor = BitConverter.SingleToInt32Bits(value); }
+        public JniArgumentValue(double value) { valor = BitConverter.DoubleToInt64Bits(value); }
+        public JniArgumentValue(IntPtr value) { valor = (long)value; }
+        public JniArgumentValue(JniObjectReference value) { valor = (long)value.Handle; }
+        public JniArgumentValue(IJavaPeerable value) { valor = (long)(value?.PeerReference.Handle ?? IntPtr.Zero); }
     }
 
     public partial class JniType
@@ -189,7 +188,17 @@ namespace Java.Interop
     public static partial class TypeManager
     {
         public static void RegisterPackages(string[] packages, Converter<string, Type>[] lookups) { }
-        public static Type LookupTypeMapping(string[] mappings, string javaType) => null;
+        public static string LookupTypeMapping(string[] mappings, string javaType)
+        {
+            if (mappings == null || javaType == null) return null;
+            foreach (var m in mappings)
+            {
+                var i = m.IndexOf(':');
+                if (i > 0 && string.CompareOrdinal(m, 0, javaType, 0, Math.Max(i, javaType.Length)) == 0 && javaType.Length == i)
+                    return m.Substring(i + 1);
+            }
+            return null;
+        }
         public static void RegisterType(string javaType, Type managedType) { }
     }
 }

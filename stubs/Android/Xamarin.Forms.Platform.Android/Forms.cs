@@ -24,7 +24,7 @@ namespace Xamarin.Forms
         {
             Context = activity;
             Device.SetFlags(_flags);
-            Plataforma.CriarRenderer = e => Platform.CriarRenderer(e, activity);
+            Plataforma.CriarRenderer = e => Xamarin.Forms.Platform.Android.Platform.CriarRenderer(e, activity);
             Plataforma.IniciarServicos();
             IsInitialized = true;
         }

@@ -1,7 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform assembly: the activity that hosts the Forms application.
-// LoadApplication starts it (Start, MainPage on screen, modal stack), "inflates" the toolbar layout and handles back.
-using System.Linq;
-using System.Reflection;
+// LoadApplication starts it (Start, MainPage on screen, modal stack); back and the toolbar Home button go to the pages.
+// (FindViewById of the Android stand-in finds the toolbar the ToolbarResource layout would inflate.)
 using Android.OS;
 using Android.Views;
 using Xamarin.Forms.Platform.Android;
@@ -16,21 +15,7 @@ namespace Xamarin.Forms.Platform.Android
 
         protected void LoadApplication(Application application)
         {
-            InflarBarra();
             Plataforma.CarregarAplicacao(application);
-        }
-
-        /// <summary>
-        /// O layout ToolbarResource do app traz uma Toolbar de id @id/toolbar: o id vem da classe Resource do app,
-        /// como faria o inflater.
-        /// </summary>
-        void InflarBarra()
-        {
-            var resource = GetType().Assembly.GetTypes().FirstOrDefault(t => t.Name == "Resource" && t.GetNestedType("Id") != null);
-            var campo = resource?.GetNestedType("Id").GetField("toolbar", BindingFlags.Public | BindingFlags.Static);
-            if (campo == null) return;
-            var barra = new AndroidX.AppCompat.Widget.Toolbar(this) { Id = (int)campo.GetValue(null) };
-            AddContentView(barra, null);
         }
 
         public override void OnBackPressed()

@@ -59,7 +59,7 @@ namespace Xamarin.Forms.Platform.Android
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
 
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
+        protected virtual void OnLayout(bool changed, int l, int t, int r, int b) { }
     }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView>
@@ -111,7 +111,7 @@ namespace Xamarin.Forms.Platform.Android
     public static class ColorExtensions
     {
         public static global::Android.Graphics.Color ToAndroid(this Color self) =>
-            global::Android.Graphics.Color.Argb((int)(self.A * 255), (int)(self.R * 255), (int)(self.G * 255), (int)(self.B * 255));
+            new global::Android.Graphics.Color((int)(self.R * 255), (int)(self.G * 255), (int)(self.B * 255), (int)(self.A * 255));
 
         public static global::Android.Graphics.Color ToAndroid(this Color self, Color defaultColor) =>
             self.IsDefault ? defaultColor.ToAndroid() : self.ToAndroid();

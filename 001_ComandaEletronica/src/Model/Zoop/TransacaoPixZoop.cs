@@ -12,7 +12,7 @@ namespace ComandaEletronica.Model.Zoop
 
     public class UpdateTransacaoPixZoop
     {
-        public string IdExternoSwPay { get; set; }
+        public string IdExternoNormeLia { get; set; }
         public int SituacaoLocal { get; set; }
     }
 
@@ -34,7 +34,7 @@ namespace ComandaEletronica.Model.Zoop
     public class ConsultarTransaction
     {
         public int lojaId { get; set; }
-        public string idExternoSwPay { get; set; }
+        public string idExternoNormeLia { get; set; }
         public string chavePix { get; set; }
         public DateTime dataHoraExpiracao { get; set; }
         public ComandaEletronica.Enum.RetornoOperacaoPixZoop situacaoLocal { get; set; }

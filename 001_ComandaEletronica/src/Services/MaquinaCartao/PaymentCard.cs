@@ -1,7 +1,7 @@
 using Acr.UserDialogs;
 using ComandaEletronica.Components;
 using ComandaEletronica.Enum;
-using ComandaEletronica.Enum.TipoPagamento;
+using static ComandaEletronica.Enum.TipoPagamento;
 using ComandaEletronica.Log;
 using ComandaEletronica.Model;
 using ComandaEletronica.Model.StoneRetorno;

@@ -9,6 +9,45 @@ namespace ComandaEletronica.Droid {
 		static Resource() {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
+		
+		public partial class Drawable {
+			
+			// aapt resource value: 0x7F08007A
+			public const int ic_show = 2131230842;
+		}
+		
+		public partial class Id {
+			
+			// aapt resource value: 0x7F090001
+			public const int menu_search = 2131296257;
+			
+			// aapt resource value: 0x7F090002
+			public const int toolbar = 2131296258;
+		}
+		
+		public partial class Layout {
+			
+			// aapt resource value: 0x7F0C0001
+			public const int activity_sybeno_printer = 2131492865;
+			
+			// aapt resource value: 0x7F0C0002
+			public const int PrintPosDigital = 2131492866;
+			
+			// aapt resource value: 0x7F0C0003
+			public const int SoltarixInfoScreen = 2131492867;
+			
+			// aapt resource value: 0x7F0C0004
+			public const int Tabbar = 2131492868;
+			
+			// aapt resource value: 0x7F0C0005
+			public const int Toolbar = 2131492869;
+		}
+		
+		public partial class Menu {
+			
+			// aapt resource value: 0x7F0D0001
+			public const int search = 2131558401;
+		}
 	}
 }
 // </auto-generated>

@@ -4,6 +4,8 @@ using ComandaEletronica.Helpers;
 using ComandaEletronica.Utils;
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ComandaEletronica.Droid.DependencyService.Operations))]
+
 namespace ComandaEletronica.Droid.DependencyService
 {
     public class Operations : Interfaces.IMaquinaCartaoOperations

@@ -1,6 +1,9 @@
 using Android.Widget;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ResolutionGroupName("ComandaEletronica")]
+[assembly: Xamarin.Forms.ExportEffect(typeof(ComandaEletronica.Droid.Effects.ShowHidePassEffect), "ShowHidePassEffect")]
+
 namespace ComandaEletronica.Droid.Effects
 {
     public class ShowHidePassEffect : PlatformEffect

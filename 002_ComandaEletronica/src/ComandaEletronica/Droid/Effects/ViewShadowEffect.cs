@@ -3,6 +3,8 @@ using System;
 using System.Linq;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportEffect(typeof(ComandaEletronica.Droid.Effects.ViewShadowEffect), "ViewShadowEffect")]
+
 namespace ComandaEletronica.Droid.Effects
 {
     public class ViewShadowEffect : PlatformEffect

@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Content;
+using Android.OS;
 using Android.Runtime;
 using Android.Util;
 using ComandaEletronica.Droid.BitmapPrinter;
@@ -8,6 +9,8 @@ using Com.Xcheng.Printerservice;
 
 using System;
 
+
+[assembly: Xamarin.Forms.Dependency(typeof(ComandaEletronica.Droid.PositivoPrinter.PositivoPrinterConnection))]
 
 namespace ComandaEletronica.Droid.PositivoPrinter
 {

@@ -5,6 +5,8 @@ using ComandaEletronica.Components;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ComandaEletronica.Components.ExtendedEntry), typeof(ComandaEletronica.Droid.Renderer.ExtendedEntryRenderer))]
+
 namespace ComandaEletronica.Droid.Renderer
 {
     public class ExtendedEntryRenderer : EntryRenderer

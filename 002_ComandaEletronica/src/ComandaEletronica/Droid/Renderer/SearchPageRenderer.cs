@@ -6,6 +6,8 @@ using ComandaEletronica.Droid.Renderer;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(ComandaEletronica.Components.SearchPage), typeof(ComandaEletronica.Droid.Renderer.SearchPageRenderer))]
+
 namespace ComandaEletronica.Droid.Renderer
 {
     public class SearchPageRenderer : PageRenderer

@@ -3,6 +3,8 @@ using Xamarin.Forms;
 using Xamarin.Essentials;
 using Android.Views;
 
+[assembly: Xamarin.Forms.Dependency(typeof(ComandaEletronica.Droid.Services.SleepModeHandlerForDroid))]
+
 namespace ComandaEletronica.Droid.Services
 {
     public class SleepModeHandlerForDroid : ISleepModeHandler

@@ -12,6 +12,8 @@ using ComandaEletronica.Services.MaquinaCartao.Stone.Sunmi;
 using ComandaEletronica.Model.Stone.BarcodeModels;
 using ComandaEletronica.Model.Stone;
 
+[assembly: Xamarin.Forms.Dependency(typeof(Connection.Droid.SunmiPrinter.SunmiPrinterConnection))]
+
 namespace Connection.Droid.SunmiPrinter
 {
     public class SunmiPrinterConnection : IPrinterConnection

@@ -247,7 +247,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 		/// Implement this to handle requests to perform actions on the object
 		/// being hosted behind this interface.
 		/// </summary>
-		protected override bool OnTransact(int code, global::Android.OS.Parcel data, global::Android.OS.Parcel? reply, int flags)
+		protected override bool OnTransact(int code, global::Android.OS.Parcel data, global::Android.OS.Parcel? reply, [global::Android.Runtime.GeneratedEnum] global::Android.OS.TransactionFlags flags)
 		{
 			switch (code)
 			{

@@ -1,0 +1,43 @@
+using AiForms.Layouts;
+using Xamarin.Forms;
+
+using ComandaEletronica.Components;
+
+namespace ComandaEletronica.View
+{
+    // The named elements and template loaders that the cell built in code (ResumoViewCell.2.xaml.cs,
+    // ResumoViewCell.2.cs) refers to.
+    public partial class ResumoViewCell : ExtendedViewCell
+    {
+        private ResumoViewCell vcResumo;
+        private RepeatableStack rptViewObs;
+        private RepeatableStack rptViewAdc;
+        private RepeatableStack rptViewComb;
+
+        // Item de um combinado: a cadeia de pais parte da lista de combinados da célula.
+        private sealed partial class bg
+        {
+            internal ResumoViewCell root;
+
+            private object[] parentValues => new object[] { root.rptViewComb, root };
+        }
+
+        // Observações de um item do combinado: "* observação".
+        private sealed class bh
+        {
+            internal ResumoViewCell root;
+            internal object[] parentValues;
+
+            internal object LoadDataTemplate()
+            {
+                var label = new ExtendedLabel
+                {
+                    FontAttributes = FontAttributes.Bold,
+                    FontSize = 16
+                };
+                label.SetBinding(Label.TextProperty, new Binding(".", stringFormat: "* {0}"));
+                return new ContentView { Content = label };
+            }
+        }
+    }
+}

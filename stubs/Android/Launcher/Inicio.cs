@@ -1,0 +1,24 @@
+// The start as Android does it: the launcher icon starts the app's [Activity(MainLauncher = true)] (SplashActivity),
+// found by reflection in the Android head's assembly, through the Android stand-in's device.
+using System.Reflection;
+using Android.App;
+
+namespace ComandaEletronica.Launcher
+{
+    public static class Inicio
+    {
+        /// <summary>O assembly da cabeça Android do app (002).</summary>
+        public static Assembly AssemblyApp => typeof(ComandaEletronica.Droid.MainActivity).Assembly;
+
+        /// <summary>Abre o app como o ícone do lançador: a atividade MainLauncher, que abre a MainActivity.</summary>
+        public static Activity Iniciar()
+        {
+            Dispositivo.Encerrar();
+            Xamarin.Forms.Forms.Reiniciar();
+            return Dispositivo.IniciarApp(AssemblyApp);
+        }
+
+        /// <summary>O botão voltar do aparelho, entregue à atividade do topo.</summary>
+        public static void Voltar() => Dispositivo.Voltar();
+    }
+}
