@@ -15,6 +15,8 @@ using Xamarin.Forms.Platform.Android;
 
 namespace ComandaEletronica.Launcher
 {
+    using View = Xamarin.Forms.View;
+
     /// <summary>Uma coisa que se pode tocar, digitar ou escolher na tela, com o número mostrado.</summary>
     public class ItemTela
     {
