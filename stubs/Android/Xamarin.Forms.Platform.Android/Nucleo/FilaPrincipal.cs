@@ -26,6 +26,7 @@ namespace Xamarin.Forms.Platform.Android
 
         public static void Assumir()
         {
+            ObservadorHttp.Ligar();
             Thread = Thread.CurrentThread;
             SynchronizationContext.SetSynchronizationContext(new Contexto());
         }
@@ -52,7 +53,10 @@ namespace Xamarin.Forms.Platform.Android
             return n;
         }
 
-        /// <summary>Bombeia até a fila ficar parada por <paramref name="quieto"/> (ou até <paramref name="limite"/>).</summary>
+        /// <summary>
+        /// Bombeia até a fila ficar parada por <paramref name="quieto"/>, sem requisição HTTP em curso
+        /// (ou até <paramref name="limite"/>).
+        /// </summary>
         public static void Bombear(TimeSpan? quieto = null, TimeSpan? limite = null)
         {
             var q = quieto ?? TimeSpan.FromMilliseconds(250);
@@ -60,7 +64,7 @@ namespace Xamarin.Forms.Platform.Android
             var parado = Stopwatch.StartNew();
             while (DateTime.UtcNow < fim)
             {
-                if (ExecutarPendentes() > 0) { parado.Restart(); continue; }
+                if (ExecutarPendentes() > 0 || ObservadorHttp.EmCurso > 0) { parado.Restart(); if (ObservadorHttp.EmCurso > 0) _sinal.WaitOne(20); continue; }
                 if (parado.Elapsed >= q) return;
                 _sinal.WaitOne(20);
             }

@@ -1,0 +1,40 @@
+/*
+ * Managed wrapper over the Java com.tornerex.apiservice.aidl.data.ApduResponse class. Only the peer plumbing is bound: the code of this
+ * library passes it to and from Java without reading it.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tornerex.Apiservice.Aidl.Data {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tornerex.apiservice.aidl.data']/class[@name='ApduResponse']"
+	[global::Android.Runtime.Register ("com/tornerex/apiservice/aidl/data/ApduResponse", DoNotGenerateAcw=true)]
+	public partial class ApduResponse : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/tornerex/apiservice/aidl/data/ApduResponse", typeof (ApduResponse));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected ApduResponse (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
