@@ -60,5 +60,6 @@ delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
 delegate sbyte _JniMarshal_PP_B (IntPtr jnienv, IntPtr klass);
 delegate char _JniMarshal_PP_C (IntPtr jnienv, IntPtr klass);
 delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);

@@ -29,7 +29,7 @@ namespace Com.Tornerex.Apiservice.Aidl {
 			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (reference.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		global::Android.OS.IBinder GetBinderProperty (string signature)
+		unsafe global::Android.OS.IBinder GetBinderProperty (string signature)
 		{
 			return ToBinder (_members.InstanceMethods.InvokeAbstractObjectMethod (signature, this, null));
 		}
@@ -143,7 +143,7 @@ namespace Com.Tornerex.Apiservice.Aidl {
 			get { return GetBinderProperty ("getTMS.()Landroid/os/IBinder;"); }
 		}
 
-		public override string Version {
+		public override unsafe string Version {
 			[Register ("getVersion", "()Ljava/lang/String;", "GetGetVersionHandler")]
 			get {
 				JniObjectReference result = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVersion.()Ljava/lang/String;", this, null);

@@ -215,7 +215,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 				id_calcKCV_I = JNIEnv.GetMethodID (class_ref, "calcKCV", "(I)[B");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_calcKCV_I, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_calcKCV_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __rm;
 		}
 
@@ -231,8 +231,8 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static nint n_CalcMAC_IIIarrayBarrayB (nint jnienv, nint native__this, int p0, int p1, int p2, nint native_p3, nint native_p4)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.None, typeof (byte));
-			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.None, typeof (byte));
+			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.CalcMAC (p0, p1, p2, p3!, p4!));
 			if (p3 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p3, native_p3);
@@ -255,7 +255,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (native_p3);
 			__args [4] = new JValue (native_p4);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_calcMAC_IIIarrayBarrayB, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_calcMAC_IIIarrayBarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			if (p3 != null) {
 				JNIEnv.CopyArray (native_p3, p3);
 				JNIEnv.DeleteLocalRef (native_p3);
@@ -280,8 +280,8 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.DESMode? p1 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.DESMode> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
-			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.None, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.CalculateDes (p0, p1, p2!, p3!));
 			if (p2 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -303,7 +303,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (native_p3);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_calculateDes_ILcom_tornerex_apiservice_aidl_pinpad_DESMode_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_calculateDes_ILcom_tornerex_apiservice_aidl_pinpad_DESMode_arrayBarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			if (p2 != null) {
 				JNIEnv.CopyArray (native_p2, p2);
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -355,8 +355,8 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static int n_CheckCIDandSignData_IarrayBarrayBLcom_tornerex_apiservice_aidl_pinpad_SignOut_ (nint jnienv, nint native__this, int p0, nint native_p1, nint native_p2, nint native_p3)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.None, typeof (byte));
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.SignOut? p3 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.SignOut> (native_p3, JniHandleOwnership.DoNotTransfer)!;
 			int __result = __this.CheckCIDandSignData (p0, p1!, p2!, p3);
 			if (p1 != null)
@@ -489,7 +489,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static nint n_EncryptMagTrack_IIarrayB (nint jnienv, nint native__this, int p0, int p1, nint native_p2)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.EncryptMagTrack (p0, p1, p2!));
 			if (p2 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -507,7 +507,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (native_p2);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_encryptMagTrack_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_encryptMagTrack_IIarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			if (p2 != null) {
 				JNIEnv.CopyArray (native_p2, p2);
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -554,7 +554,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyCfg? p3 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyCfg> (native_p3, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.None, typeof (byte));
+			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			global::Com.Tornerex.Apiservice.Aidl.Data.BytesValue? p5 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Data.BytesValue> (native_p5, JniHandleOwnership.DoNotTransfer)!;
 			bool __result = __this.GenerateKey (p0, p1, p2, p3, p4, p5);
 			if (p4 != null)
@@ -666,7 +666,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 				id_getDukptCurKsn_I = JNIEnv.GetMethodID (class_ref, "getDukptCurKsn", "(I)[B");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_getDukptCurKsn_I, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getDukptCurKsn_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __rm;
 		}
 
@@ -748,7 +748,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 				id_getRandom_I = JNIEnv.GetMethodID (class_ref, "getRandom", "(I)[B");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_getRandom_I, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getRandom_I, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			return __rm;
 		}
 
@@ -764,7 +764,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static nint n_GetTUSN_IarrayB (nint jnienv, nint native__this, int p0, nint native_p1)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.None, typeof (byte));
+			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.ToLocalJniHandle (__this.GetTUSN (p0, p1!));
 			if (p1 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p1, native_p1);
@@ -829,7 +829,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_InitDukptIkKsn_IarrayB (nint jnienv, nint native__this, int p0, nint native_p1)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.None, typeof (byte));
+			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.InitDukptIkKsn (p0, p1!);
 			if (p1 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p1, native_p1);
@@ -924,8 +924,8 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_LoadEncKey_IIIarrayBarrayB (nint jnienv, nint native__this, int p0, int p1, int p2, nint native_p3, nint native_p4)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.None, typeof (byte));
-			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.None, typeof (byte));
+			byte[]? p3 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.LoadEncKey (p0, p1, p2, p3!, p4!);
 			if (p3 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p3, native_p3);
@@ -975,7 +975,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyHandle? p1 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyHandle> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyHandle? p2 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyHandle> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyCfg? p3 = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.KeyCfg> (native_p3, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.None, typeof (byte));
+			byte[]? p4 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.LoadEncKeyC6 (p0, p1, p2, p3, p4!));
 			if (p4 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p4, native_p4);
@@ -995,7 +995,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_loadEncKeyC6_ILcom_tornerex_apiservice_aidl_pinpad_KeyHandle_Lcom_tornerex_apiservice_aidl_pinpad_KeyHandle_Lcom_tornerex_apiservice_aidl_pinpad_KeyCfg_arrayB, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_loadEncKeyC6_ILcom_tornerex_apiservice_aidl_pinpad_KeyHandle_Lcom_tornerex_apiservice_aidl_pinpad_KeyHandle_Lcom_tornerex_apiservice_aidl_pinpad_KeyCfg_arrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			if (p4 != null) {
 				JNIEnv.CopyArray (native_p4, p4);
 				JNIEnv.DeleteLocalRef (native_p4);
@@ -1015,7 +1015,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_LoadZalraTorRootPK_arrayB (nint jnienv, nint native__this, nint native_p0)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.None, typeof (byte));
+			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.LoadZalraTorRootPK (p0!);
 			if (p0 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p0, native_p0);
@@ -1051,8 +1051,8 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_LoadZalraTorSignedKey_IarrayBarrayB (nint jnienv, nint native__this, int p0, nint native_p1, nint native_p2)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.None, typeof (byte));
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p1 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.LoadZalraTorSignedKey (p0, p1!, p2!);
 			if (p1 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p1, native_p1);
@@ -1097,7 +1097,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_LoadPlainTextKey_IIarrayB (nint jnienv, nint native__this, int p0, int p1, nint native_p2)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.LoadPlainTextKey (p0, p1, p2!);
 			if (p2 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -1135,7 +1135,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static int n_LoadRKISv2RemoteKey_IIarrayB (nint jnienv, nint native__this, int p0, int p1, nint native_p2)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			int __result = __this.LoadRKISv2RemoteKey (p0, p1, p2!);
 			if (p2 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -1305,7 +1305,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_SetPinpadSerialNum_arrayB (nint jnienv, nint native__this, nint native_p0)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.None, typeof (byte));
+			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.SetPinpadSerialNum (p0!);
 			if (p0 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p0, native_p0);
@@ -1341,7 +1341,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static nint n_SignData_IIarrayB (nint jnienv, nint native__this, int p0, int p1, nint native_p2)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.None, typeof (byte));
+			byte[]? p2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			var __ret = JNIEnv.NewArray (__this.SignData (p0, p1, p2!));
 			if (p2 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p2, native_p2);
@@ -1359,7 +1359,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (native_p2);
-			var __rm = global::Android.Runtime.JNIEnv.GetArray<byte> (JNIEnv.CallObjectMethod (Handle, id_signData_IIarrayB, __args), JniHandleOwnership.TransferLocalRef);
+			var __rm = (byte[]) global::Android.Runtime.JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_signData_IIarrayB, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
 			if (p2 != null) {
 				JNIEnv.CopyArray (native_p2, p2);
 				JNIEnv.DeleteLocalRef (native_p2);
@@ -1464,7 +1464,7 @@ namespace Com.Tornerex.Apiservice.Aidl.Pinpad {
 		static bool n_UpdateZalraTorPKCertifacate_arrayB (nint jnienv, nint native__this, nint native_p0)
 		{
 			global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad __this = global::Java.Lang.Object.GetObject<global::Com.Tornerex.Apiservice.Aidl.Pinpad.IUPinpad> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.None, typeof (byte));
+			byte[]? p0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (byte));
 			bool __result = __this.UpdateZalraTorPKCertifacate (p0!);
 			if (p0 != null)
 				global::Android.Runtime.JNIEnv.CopyArray (p0, native_p0);
