@@ -163,7 +163,7 @@ namespace ComandaEletronica.ViewModel
             {
                 SettingsStore.ClearAuth();
                 await PushAsync<LoginViewModel>();
-                await RemoveFromStack<MesaViewModel>();
+                await RemoveFromStack<SeletorTelaViewModel>();
             }
         }
 

@@ -194,11 +194,12 @@ namespace ComandaEletronica.Launcher
             if (e is VisualElement ve && !ve.IsVisible) return;
             string R(string texto, Action tocar) => ativo ? Registrar(texto, e, tocar) : "[" + texto + "]";
 
+            // Um toque dispara todos os TapGestureRecognizer da vista, como no Android (não só o primeiro).
             var toque = Toque(e);
             if (toque != null && !(e is Button))
             {
                 var textos = Textos(e);
-                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => toque.SendTapped((View)e)));
+                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => { foreach (var t in ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) t.SendTapped((View)e); }));
                 foreach (var f in Filhos(e)) PercorrerInternos(f, nivel + 1, ativo);
                 return;
             }
