@@ -198,6 +198,12 @@ namespace ComandaEletronica.Launcher
             if (toque != null && !(e is Button))
             {
                 var textos = Textos(e);
+                // Um contêiner tocável sem texto próprio (só com controles dentro) não vira item: seus controles, sim.
+                if (textos.Count == 0 && Descendentes(e).Skip(1).Any(d => d is InputView || d is Button || Toque(d) != null || d is ListView || d is ItemsView))
+                {
+                    foreach (var f in Filhos(e)) Percorrer(f, nivel, ativo);
+                    return;
+                }
                 Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => toque.SendTapped((View)e)));
                 foreach (var f in Filhos(e)) PercorrerInternos(f, nivel + 1, ativo);
                 return;

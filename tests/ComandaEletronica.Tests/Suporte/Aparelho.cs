@@ -2,6 +2,7 @@
 // in a fresh data folder, and gives the tests the same screen/command class (Tela) the console uses.
 using System;
 using System.IO;
+using System.Threading.Tasks;
 using ComandaEletronica.Launcher;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -33,8 +34,9 @@ namespace ComandaEletronica.Tests.Suporte
             LimparEstado();
 
             // O back-office substituto roda no próprio processo, em 127.0.0.1:8085 (API de pagamentos em :8086).
+            // (fora da thread principal do app: o servidor não pode esperar pela fila que esta thread bombeia)
             if (comBackoffice)
-                Backoffice.Servidor.Iniciar();
+                Task.Run(() => Backoffice.Servidor.Iniciar()).GetAwaiter().GetResult();
 
             FilaPrincipal.Assumir();
             antesDeAbrir?.Invoke(a);
@@ -51,6 +53,7 @@ namespace ComandaEletronica.Tests.Suporte
             _ = PopupNavigation.Instance.PopAllAsync(false);
             AiForms.Dialogs.Loading.Instance.Hide();
             lock (Xamarin.Essentials.Launcher.Abertos) Xamarin.Essentials.Launcher.Abertos.Clear();
+            Android.App.Dispositivo.LimparRespostas();
         }
 
         public Page Pagina => Tela.Pagina;
@@ -58,7 +61,7 @@ namespace ComandaEletronica.Tests.Suporte
         public void Dispose()
         {
             Tela?.Dispose();
-            if (ComBackoffice) Backoffice.Servidor.Parar();
+            if (ComBackoffice) Task.Run(() => Backoffice.Servidor.Parar()).GetAwaiter().GetResult();
             LimparEstado();
             try { Directory.Delete(PastaDados, true); } catch { }
         }
