@@ -99,17 +99,18 @@ namespace Rg.Plugins.Popup.Services
             get { lock (pilha) return pilha.ToList(); }
         }
 
-        public Task PushAsync(PopupPage page, bool animate = true)
+        public async Task PushAsync(PopupPage page, bool animate = true)
         {
             lock (pilha)
             {
                 if (pilha.Contains(page))
-                    return Task.CompletedTask;
+                    return;
                 pilha.Add(page);
             }
             page.Parent = Application.Current;
             page.SendAppearing();
-            return Task.CompletedTask;
+            // As on a device, the push completes after the page is shown, not in the same step.
+            await Task.Yield();
         }
 
         public Task PopAsync(bool animate = true)
