@@ -604,8 +604,7 @@ namespace Backoffice
             var conta = ContaDoCupom(b?.MesaId ?? 0, b?.CartaoId ?? 0);
             var venda = conta != null && conta.Itens.Count > 0 ? Calcular(conta).Subtotal : b?.SalesValue ?? 0;
             string motivo = cupom == null ? "Cupom não encontrado."
-                : venda < cupom.ValorMinimo ? $"Valor mínimo da venda para este cupom: R$ {cupom.ValorMinimo.ToString("N2", Br)}."
-                : conta != null && conta.Cupons.Any(x => x.DiscountCouponId == cupom.Id) ? "Cupom já aplicado nesta conta." : null;
+                : venda < cupom.ValorMinimo ? $"Valor mínimo da venda para este cupom: R$ {cupom.ValorMinimo.ToString("N2", Br)}." : null;
             return new
             {
                 isValid = motivo == null, title = cupom?.Titulo ?? "", description = cupom?.Descricao ?? "", discountCouponId = cupom?.Id ?? "",

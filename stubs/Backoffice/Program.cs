@@ -84,7 +84,9 @@ namespace Backoffice
             lock (trava)
             {
                 if (atual == null) return;
-                try { atual.StopAsync().GetAwaiter().GetResult(); ((IAsyncDisposable)atual).DisposeAsync().AsTask().GetAwaiter().GetResult(); } catch { }
+                var app = atual;
+                // On the thread pool: the caller may block a thread whose SynchronizationContext the stop would wait for.
+                try { Task.Run(async () => { await app.StopAsync(); await ((IAsyncDisposable)app).DisposeAsync(); }).GetAwaiter().GetResult(); } catch { }
                 atual = null;
             }
         }

@@ -1,0 +1,67 @@
+using System;
+using ComandaEletronica.Tests.Suporte;
+using ComandaEletronica.Utils;
+using ComandaEletronica.View;
+using Xunit;
+
+namespace ComandaEletronica.Tests
+{
+    /// <summary>Jobs 20 (cupom de desconto) e 21 (cashback), começando atrás da licença (a opção já ligada).</summary>
+    public class DescontoCashbackTestes
+    {
+        /// <summary>Mesa 1 com 2 X-BURGUER (R$ 50 + 10 %), login, opção da licença ligada, Resumo da mesa 1 aberto.</summary>
+        static Aparelho NoResumo(Action ligarOpcao)
+        {
+            var a = Aparelho.Ligar(true, x => Pedido.NaMesa(1));
+            Entrar.NasMesas(a);
+            ligarOpcao();
+            a.Tela.Executar("esperar 2");
+            a.Tela.Executar("tocar 1 |");
+            a.Tela.Executar("tocar Resumo");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            a.Tela.Executar("esperar 1");
+            return a;
+        }
+
+        static Aparelho NoCupom()
+        {
+            var a = NoResumo(() => SettingsStore.CupomDescontoIsEnable = true);
+            a.Tela.Executar("tocar Desconto");
+            a.Tela.Executar("tocar DIGITAR CÓDIGO");
+            return a;
+        }
+
+        [Fact]
+        public void Cupom_aplicado_baixa_o_total_e_nao_aplica_duas_vezes()
+        {
+            using var a = NoCupom();
+            a.Tela.Executar("digitar Digite = bemvindo10");
+            a.Tela.Executar("tocar APLICAR");
+            Assert.Contains("DESEJA APLICAR ESTE CUPOM?", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView && a.Tela.Mostrar().Contains("Desconto | R$ 5,00"), TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            Assert.Contains("R$ 50,00\nP/ Pessoa", a.Tela.Mostrar().Replace("\r", ""));
+            Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+
+            a.Tela.Executar("tocar Desconto");
+            a.Tela.Executar("tocar DIGITAR CÓDIGO");
+            a.Tela.Executar("digitar Digite = bemvindo10");
+            a.Tela.Executar("tocar APLICAR");
+            a.Tela.Executar("ok");
+            Assert.True(a.Tela.EsperarTexto("Esse cupom já foi aplicado!", TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+        }
+
+        [Theory]
+        [InlineData("", "Por favor insira um cupom válido.")]
+        [InlineData("xyz", "Cupom não encontrado.")]
+        public void Cupom_invalido_mostra_o_motivo(string codigo, string mensagem)
+        {
+            using var a = NoCupom();
+            if (codigo.Length > 0) a.Tela.Executar("digitar Digite = " + codigo);
+            a.Tela.Executar("tocar APLICAR");
+            Assert.Contains(mensagem, a.Tela.Mostrar());
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+        }
+    }
+}
