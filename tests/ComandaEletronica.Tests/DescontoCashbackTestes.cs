@@ -63,5 +63,32 @@ namespace ComandaEletronica.Tests
             Assert.Contains(mensagem, a.Tela.Mostrar());
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
-    }
+    
+        static Aparelho NoCashback()
+        {
+            var a = NoResumo(() => { SettingsStore.CashBackIsEnable = true; SettingsStore.CashBackId = 6; });
+            a.Tela.Executar("tocar FIDELIDADE");
+            return a;
+        }
+
+        [Fact]
+        public void Cashback_cliente_conhecido_fica_na_conta()
+        {
+            using var a = NoCashback();
+            a.Tela.Executar("digitar CPF = 52998224725");
+            a.Tela.Executar("tocar CONFIRMAR");
+            Assert.True(a.Tela.EsperarTexto("Cashback Habilitado!", TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            Assert.Contains("CPF: 529.982.247-25", a.Tela.Mostrar());
+            Assert.Equal("52998224725", Backoffice.Servidor.Estado.Mesa(1).ClienteCashback.ClienteCashbackCpf);
+        }
+
+        [Fact]
+        public void Cashback_cpf_invalido()
+        {
+            using var a = NoCashback();
+            a.Tela.Executar("digitar CPF = 11111111111");
+            Assert.Contains("CPF Inválido", a.Tela.Mostrar());
+            Assert.Null(Backoffice.Servidor.Estado.Mesa(1).ClienteCashback);
+        }
+}
 }
