@@ -61,9 +61,7 @@ namespace ComandaEletronica.Tests.Suporte
         public void Dispose()
         {
             Tela?.Dispose();
-            // Stopped on a thread of its own: on this thread (the app's main thread) the server's awaits would wait for
-            // the app's queue, which nobody pumps while we wait here.
-            if (ComBackoffice) { var parar = new System.Threading.Thread(Backoffice.Servidor.Parar); parar.Start(); parar.Join(); }
+            if (ComBackoffice) Backoffice.Servidor.Parar();
             LimparEstado();
             try { Directory.Delete(PastaDados, true); } catch { }
         }
