@@ -84,7 +84,8 @@ namespace Backoffice
             lock (trava)
             {
                 if (atual == null) return;
-                try { atual.StopAsync().GetAwaiter().GetResult(); ((IAsyncDisposable)atual).DisposeAsync().AsTask().GetAwaiter().GetResult(); } catch { }
+                var a = atual; // off the caller's SynchronizationContext (the app's main queue in tests), or stopping deadlocks
+                try { Task.Run(async () => { await a.StopAsync(); await ((IAsyncDisposable)a).DisposeAsync(); }).GetAwaiter().GetResult(); } catch { }
                 atual = null;
             }
         }
