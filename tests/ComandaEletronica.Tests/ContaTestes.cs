@@ -40,5 +40,47 @@ namespace ComandaEletronica.Tests
             Assert.Contains("R$ 5,00", tela);    // serviço 10 %
             Assert.Contains("Restante R$ 55,00", tela);
         }
+    
+        /// <summary>Toca a mesa 1 e a opção do menu (Resumo, Fechar, Reabrir, Receber...).</summary>
+        static void Menu(Aparelho a, string opcao)
+        {
+            a.Tela.Executar("tocar 17");
+            a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5));
+            a.Tela.Executar("tocar " + opcao);
+        }
+
+        [Fact]
+        public void Fechar_conta_pede_pessoas_fecha_a_mesa_e_imprime_no_aparelho()
+        {
+            using var a = MesaComPedido();
+            var atividades = new System.Collections.Generic.List<string>();
+            Action<Android.App.Activity> aoMudar = at => atividades.Add(at.GetType().Name);
+            Android.App.Dispositivo.PilhaMudou += aoMudar;
+            try
+            {
+                Menu(a, "Fechar");
+                Assert.Contains("Número de Pessoas", a.Tela.Mostrar());
+                a.Tela.Executar("responder 2");
+                Assert.Contains("Deseja Imprimir Fechamento de Conta", a.Tela.Mostrar());
+                a.Tela.Executar("ok");
+                a.Tela.Esperar(TimeSpan.FromSeconds(1));
+                Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);   // Fechada
+                Assert.Equal(2, Backoffice.Servidor.Estado.Mesa(1).NumeroPessoas);
+                Assert.Contains("SoltaRixPrintActivity", atividades);
+            }
+            finally { Android.App.Dispositivo.PilhaMudou -= aoMudar; }
+        }
+
+        [Theory]
+        [InlineData("0")]
+        [InlineData("x")]
+        public void Fechar_conta_com_pessoas_invalidas_avisa_e_nao_fecha(string pessoas)
+        {
+            using var a = MesaComPedido();
+            Menu(a, "Fechar");
+            a.Tela.Executar("responder " + pessoas);
+            Assert.Contains("Informe o Número de Pessoas para mesas entre 1 e 50", a.Tela.Mostrar());
+            Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(1).Status);
+        }
     }
 }
