@@ -12,9 +12,9 @@ namespace ComandaEletronica.Tests
     public class ContaTestes
     {
         /// <summary>Entra, lança 2 X-BURGUER na mesa 1 pelo MesaComponent do app e atualiza a lista de mesas.</summary>
-        static Aparelho MesaComPedido()
+        static Aparelho MesaComPedido(string operador = "1", string senha = "1")
         {
-            var a = Login.Entrar();
+            var a = Login.Entrar(operador, senha);
             var pedido = new Pedido { SolicitacaoId = Guid.NewGuid(), Mesa = 1, NomeCliente = "Joao",
                 Itens = new FlowObservableCollection<ItemPedido> { new ItemPedido { CodigoProduto = 101, PrecoVenda = 25, Quantidade = 2 } } };
             var t = DependencyService.Get<IMesaComponent>().EnviarPedido(1, pedido);
@@ -45,7 +45,7 @@ namespace ComandaEletronica.Tests
         static void Menu(Aparelho a, string opcao)
         {
             a.Tela.Executar("tocar 17");
-            a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5));
+            if (!a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5))) { a.Tela.Executar("tocar 17"); a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5)); }
             a.Tela.Executar("tocar " + opcao);
         }
 
@@ -81,6 +81,30 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("responder " + pessoas);
             Assert.Contains("Informe o Número de Pessoas para mesas entre 1 e 50", a.Tela.Mostrar());
             Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(1).Status);
+        }
+    
+        [Fact]
+        public void Reabrir_recusado_ao_operador_reabre_com_supervisor()
+        {
+            using var a = MesaComPedido("2", "2");
+            Menu(a, "Fechar");
+            a.Tela.Executar("responder 2");
+            a.Tela.Executar("cancelar");                 // não imprimir
+            a.Tela.Esperar(TimeSpan.FromSeconds(1));
+            Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);
+            a.Tela.Mostrar();
+            Menu(a, "Reabrir");
+            Assert.Contains("Deseja Reabrir a Conta", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            var tela = a.Tela.Mostrar();
+            System.IO.File.WriteAllText("/tmp/j10-reabrir.txt", tela);
+            Assert.Contains("Permissão de acesso", tela);
+            Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);   // 403: continua fechada
+            foreach (var c in new[] { "digitar Digite o operador = 99", "digitar Digite a senha = 9999", "tocar Confirmar" })
+                a.Tela.Executar(c);
+            a.Tela.Esperar(TimeSpan.FromSeconds(1));
+            System.IO.File.AppendAllText("/tmp/j10-reabrir.txt", a.Tela.Mostrar());
+            Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(1).Status);   // Ocupada de novo
         }
     }
 }
