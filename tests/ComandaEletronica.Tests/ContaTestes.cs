@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ComandaEletronica.Interfaces;
 using ComandaEletronica.Model;
 using ComandaEletronica.Tests.Suporte;
@@ -28,10 +29,7 @@ namespace ComandaEletronica.Tests
         public void Resumo_mostra_itens_e_valores_da_conta()
         {
             using var a = MesaComPedido();
-            a.Tela.Mostrar();
-            a.Tela.Executar("tocar 17");
-            a.Tela.EsperarTexto("Resumo", TimeSpan.FromSeconds(5));
-            a.Tela.Executar("tocar Resumo");
+            Menu(a, "Resumo");
             Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
             a.Tela.Esperar(TimeSpan.FromSeconds(1));
             var tela = a.Tela.Mostrar();
@@ -44,8 +42,10 @@ namespace ComandaEletronica.Tests
         /// <summary>Toca a mesa 1 e a opção do menu (Resumo, Fechar, Reabrir, Receber...).</summary>
         static void Menu(Aparelho a, string opcao)
         {
-            a.Tela.Executar("tocar 17");
-            if (!a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5))) { a.Tela.Executar("tocar 17"); a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5)); }
+            a.Tela.Mostrar();
+            var mesa1 = "tocar " + a.Tela.Itens.First(i => i.Texto.StartsWith("1 | ")).Numero;
+            a.Tela.Executar(mesa1);
+            if (!a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5))) { a.Tela.Executar(mesa1); a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5)); }
             a.Tela.Executar("tocar " + opcao);
         }
 
