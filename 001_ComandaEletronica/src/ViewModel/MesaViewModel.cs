@@ -1147,8 +1147,11 @@ namespace ComandaEletronica.ViewModel
                         if (fixName)
                         {
                             await SwLoading.Show(AppResources.Carregando);
-                            await this.PushAsync<ProdutoViewModel>(false, MesaSelected, null, NomeCliente);
-                            await this.RemoveFromStack<MesaViewModel>();
+                            if (SettingsStore.DivisaoMesa == 0)
+                            {
+                                await this.PushAsync<ProdutoViewModel>(false, MesaSelected, null, NomeCliente);
+                                await this.RemoveFromStack<MesaViewModel>();
+                            }
                             IsBusy = false;
 
 
@@ -1161,7 +1164,7 @@ namespace ComandaEletronica.ViewModel
 
 
                     }
-                    else
+                    else if (SettingsStore.DivisaoMesa == 0)
                     {
                         await this.PushAsync<ProdutoViewModel>(false, MesaSelected);
                         await this.RemoveFromStack<MesaViewModel>();
