@@ -21,7 +21,7 @@ namespace ComandaEletronica.Tests
         {
             using var a = Aparelho.Ligar(comBackoffice: true);
             Lancar(5, 101);
-            Login.Fazer(a);
+            Sessao.Entrar(a);
             var vm = (MesaViewModel)a.Pagina.BindingContext;
             Assert.Equal(20, vm.MesasExibicao.Count);
 
@@ -48,7 +48,7 @@ namespace ComandaEletronica.Tests
         public void Entrar_na_mesa_pede_o_nome_do_cliente_e_abre_os_produtos()
         {
             using var a = Aparelho.Ligar(comBackoffice: true);
-            Login.Fazer(a);
+            Sessao.Entrar(a);
             a.Tela.Executar("tocar 17");
             a.Tela.Executar("esperar 2");
             foreach (var (nome, aviso) in new[] { ("", "toast: Informe o Nome do Cliente"), ("A", "toast: Nome Inválido") })
@@ -73,7 +73,7 @@ namespace ComandaEletronica.Tests
             Servidor.Estado.Dados.ConfiguracaoVenda.DivisaoMesa = 1;
             Servidor.Estado.Dados.ConfiguracaoVenda.NomeClientePedidosComanda = false;
             Lancar(2, 101, divisao: 2);
-            Login.Fazer(a);
+            Sessao.Entrar(a);
             foreach (var c in new[] { "tocar 18", "esperar 2", "tocar Entrar", "esperar 3", "tocar comanda", "esperar 3" })
                 a.Tela.Executar(c);
             Assert.IsType<DivisaoMesaView>(a.Pagina);
