@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
-using Backoffice;
+using Servidor = Backoffice.Servidor;
+using PedidoIn = Backoffice.PedidoIn;
+using ItemIn = Backoffice.ItemIn;
 using ComandaEletronica.Components;
 using ComandaEletronica.Utils;
 using ComandaEletronica.Tests.Suporte;
