@@ -198,7 +198,7 @@ namespace ComandaEletronica.Launcher
             if (toque != null && !(e is Button))
             {
                 var textos = Textos(e);
-                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => toque.SendTapped((View)e)));
+                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => { foreach (var t in ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) t.SendTapped((View)e); }));
                 foreach (var f in Filhos(e)) PercorrerInternos(f, nivel + 1, ativo);
                 return;
             }
