@@ -3,57 +3,164 @@ using System.Linq;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.ViewModel;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace ComandaEletronica.Tests
 {
+    /// <summary>Jobs 6–12: pedido na mesa 5, do login ao envio, e as regras em que o pedido se apoia.</summary>
     public class PedidoTestes
     {
-        readonly ITestOutputHelper saida;
-        public PedidoTestes(ITestOutputHelper saida) => this.saida = saida;
-
         /// <summary>Login, toca a mesa 5, Entrar, nome do cliente → ProdutoView; devolve o view model da página.</summary>
         static ProdutoViewModel EntrarNaMesa5(Aparelho a)
         {
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "logado\n" + a.Tela.Mostrar());
             a.Tela.EsperarTexto("5 | 0", TimeSpan.FromSeconds(15));
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "lista\n");
             a.Tela.Executar("tocar 5 | 0");
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "tocou\n"+ a.Tela.Mostrar());
             a.Tela.Executar("tocar Entrar");
             a.Tela.EsperarAte(() => a.Tela.Dialogo != null, TimeSpan.FromSeconds(10));
             a.Tela.Executar("responder Joao");
             a.Tela.EsperarAte(() => a.Pagina?.BindingContext is ProdutoViewModel, TimeSpan.FromSeconds(10));
+            a.Tela.Executar("esperar 3");
             return (ProdutoViewModel)a.Pagina.BindingContext;
         }
 
-        void Passo(Aparelho a, string comando)
+        static string Passo(Aparelho a, string comando)
         {
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "> " + comando + "\n");
+            System.IO.File.AppendAllText("/tmp/j9-trace-" + Environment.ProcessId + ".txt", "> " + comando + "\n");
             a.Tela.Executar(comando);
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", a.Tela.Mostrar());
-            saida.WriteLine("> " + comando + "\n" + a.Tela.Mostrar());
+            var tela = a.Tela.Mostrar();
+            System.IO.File.AppendAllText("/tmp/j9-trace-" + Environment.ProcessId + ".txt", tela);
+            return tela;
+        }
+
+        /// <summary>Finalizar → Sim; espera a volta à lista de mesas.</summary>
+        static void Enviar(Aparelho a)
+        {
+            Passo(a, "tocar Finalize o Pedido");
+            Passo(a, "opcao Sim");
+            a.Tela.EsperarAte(() => a.Pagina?.GetType().Name == "MesaView", TimeSpan.FromSeconds(15));
+            Passo(a, "tela");
+        }
+
+        static Backoffice.Item[] Itens() => Backoffice.Servidor.Estado.Mesa(5).Itens.ToArray();
+
+        [Fact]
+        public void Job06_produtos_com_multiplicador_e_toque_longo_vao_para_a_mesa()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a).MultiplicadorCommand.Execute(null);
+            Passo(a, "responder 2");
+            Passo(a, "tocar Misto Quente");
+            Passo(a, "tocar X-Salada");
+            Assert.Contains("X-Salada | 1", Passo(a, "segurar X-Salada"));  // TODO check
+            Enviar(a);
+            var item = Assert.Single(Itens());
+            Assert.Equal((103L, 2m, 30m), (item.CodigoProduto.Value, item.Quantidade, item.ValorTotal));
+            Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(5).Status);
         }
 
         [Fact]
-        public void Job06_produtos_com_multiplicador_vao_para_a_mesa()
+        public void Job07_combo_em_etapas()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a);
+            Passo(a, "tocar Pratos");
+            Passo(a, "tocar Prato Executivo");
+            Passo(a, "tela");
+        }
+
+        [Fact]
+        public void Job08_adicional_entra_no_item()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a);
+            Passo(a, "tocar X-Burguer");
+            var adc = (AdicionalViewModel)a.Pagina.BindingContext;
+            adc.AdicionarAdicionalCommand.Execute(adc.Adicionais.First(p => p.Codigo == 901));
+            Passo(a, "tela");
+            adc.FecharObservacaoCommand.Execute(null);
+            Passo(a, "tela");
+            Enviar(a);
+            var item = Assert.Single(Itens());
+            Assert.Equal((101L, 29m), (item.CodigoProduto.Value, item.ValorTotal));
+            Assert.Equal(901L, Assert.Single(item.Adicionais).CodigoProduto);
+        }
+
+        [Fact]
+        public void Job09_observacao_sugerida_e_nova()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a);
+            Passo(a, "tocar Bebidas");
+            Passo(a, "tocar Suco Natural");
+            var obs = (ObservacaoViewModel)a.Pagina.BindingContext;
+            obs.AdicionarObservacaoCommand.Execute(null);
+            Passo(a, "responder sem gelo");
+            obs.FecharObservacaoCommand.Execute(null);
+            Passo(a, "tela");
+            Enviar(a);
+            var item = Assert.Single(Itens());
+            Assert.Equal((402L, 9m), (item.CodigoProduto.Value, item.ValorTotal));
+            Assert.Contains("sem gelo", item.Observacoes);
+        }
+
+        [Fact]
+        public void Job10_pizza_meio_a_meio()
         {
             using var a = Sessao.Logar();
             var vm = EntrarNaMesa5(a);
-            vm.MultiplicadorCommand.Execute(null);
+            vm.EntrarModoFracaoCommand.Execute(null);
             Passo(a, "tela");
-            Passo(a, "responder 2");
-            Passo(a, "tocar Misto Quente");
+            vm.FracaoCommand.Execute(null);
+            Passo(a, "opcao 1/2");
+            Passo(a, "tocar Pizza Calabresa");
+            Passo(a, "tocar Pizza Mussarela");
             Passo(a, "tocar Finalize");
-            Passo(a, "opcao Sim");
-            Passo(a, "esperar 3");
-            a.Tela.EsperarAte(() => a.Pagina?.GetType().Name == "MesaView", TimeSpan.FromSeconds(15));
+            Enviar(a);
+            var item = Assert.Single(Itens());
+            Assert.Equal((57.5m, 2), (item.ValorTotal, item.Fracao.Count));
+        }
+
+        [Fact]
+        public void Job11_resumo_exclui_item()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a);
+            Passo(a, "tocar Misto Quente");
+            Passo(a, "tocar X-Salada");
+            Passo(a, "tocar Resumo do Pedido");
             Passo(a, "tela");
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "estado\n");
-            var mesa = Backoffice.Servidor.Estado.Mesa(5);
-            System.IO.File.AppendAllText("/tmp/j9-trace.txt", "mesa " + mesa.Itens.Count + "\n");
-            var item = Assert.Single(mesa.Itens);
-            Assert.Equal((103L, 2m, 30m), (item.CodigoProduto.Value, item.Quantidade, item.ValorTotal));
+        }
+
+        [Fact]
+        public void Job12_envio_e_consulta_da_solicitacao()
+        {
+            using var a = Sessao.Logar();
+            EntrarNaMesa5(a);
+            Passo(a, "tocar Misto Quente");
+            Enviar(a);
+            Assert.Contains("5 | 15.00", a.Tela.Mostrar());
+        }
+
+        [Fact]
+        public void Regras_do_pedido_mostram_suas_mensagens()
+        {
+            using var a = Sessao.Logar();
+            var vm = EntrarNaMesa5(a);
+            Assert.Contains("Nenhum Produto Adicionado", Passo(a, "tocar Finalize"));
+            vm.AdicionalCommand.Execute(null);
+            Assert.Contains("Selecione um Produto para Adicionar Adicionais", Passo(a, "tela"));
+            vm.ObservacaoCommand.Execute(null);
+            Assert.Contains("Selecione um Produto para Adicionar Observação", Passo(a, "tela"));
+            vm.MultiplicadorCommand.Execute(null);
+            Assert.Contains("Quantidade Inválida informada", Passo(a, "responder 0"));
+            vm.EntrarModoFracaoCommand.Execute(null);
+            vm.FracaoCommand.Execute(null);
+            Passo(a, "opcao 1/2");
+            Passo(a, "tocar Pizza Calabresa");
+            Passo(a, "tocar Finalize");
+            Passo(a, "voltar");
+            Assert.Contains("Deseja Cancelar a Operação ?", Passo(a, "tela"));
+            Passo(a, "opcao Sim");
+            Assert.Null(Backoffice.Servidor.Estado.Mesa(5).TerminalBloqueio);
         }
     }
 }
