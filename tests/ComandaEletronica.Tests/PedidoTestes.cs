@@ -12,6 +12,7 @@ namespace ComandaEletronica.Tests
         /// <summary>Login, toca a mesa 5, Entrar, nome do cliente → ProdutoView; devolve o view model da página.</summary>
         static ProdutoViewModel EntrarNaMesa5(Aparelho a)
         {
+            Sessao.Entrar(a);
             a.Tela.EsperarTexto("5 | 0", TimeSpan.FromSeconds(15));
             a.Tela.Executar("tocar 5 | 0");
             a.Tela.Executar("tocar Entrar");
@@ -45,7 +46,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job06_produtos_com_multiplicador_e_toque_longo_vao_para_a_mesa()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a).MultiplicadorCommand.Execute(null);
             Passo(a, "responder 2");
             Passo(a, "tocar Misto Quente");
@@ -60,7 +61,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job07_combo_em_etapas()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar Pratos");
             Passo(a, "tocar Prato Executivo");
@@ -70,7 +71,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job08_adicional_entra_no_item()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar X-Burguer");
             var adc = (AdicionalViewModel)a.Pagina.BindingContext;
@@ -87,7 +88,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job09_observacao_sugerida_e_nova()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar Bebidas");
             Passo(a, "tocar Suco Natural");
@@ -105,7 +106,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job10_pizza_meio_a_meio()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             var vm = EntrarNaMesa5(a);
             vm.EntrarModoFracaoCommand.Execute(null);
             Passo(a, "tela");
@@ -122,7 +123,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job11_resumo_exclui_item()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar Misto Quente");
             Passo(a, "tocar X-Salada");
@@ -133,7 +134,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Job12_envio_e_consulta_da_solicitacao()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar Misto Quente");
             Enviar(a);
@@ -143,7 +144,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Regras_do_pedido_mostram_suas_mensagens()
         {
-            using var a = Sessao.Logar();
+            using var a = Aparelho.Ligar(comBackoffice: true);
             var vm = EntrarNaMesa5(a);
             Assert.Contains("Nenhum Produto Adicionado", Passo(a, "tocar Finalize"));
             vm.AdicionalCommand.Execute(null);

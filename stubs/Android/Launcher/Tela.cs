@@ -194,6 +194,7 @@ namespace ComandaEletronica.Launcher
             if (e is VisualElement ve && !ve.IsVisible) return;
             string R(string texto, Action tocar) => ativo ? Registrar(texto, e, tocar) : "[" + texto + "]";
 
+            // Um toque dispara todos os TapGestureRecognizer da vista, como no Android (não só o primeiro).
             var toque = Toque(e);
             if (toque != null && !(e is Button))
             {
