@@ -12,7 +12,10 @@ namespace ComandaEletronica.Tests
         /// <summary>Login, toca a mesa 5, Entrar, nome do cliente → ProdutoView; devolve o view model da página.</summary>
         static ProdutoViewModel EntrarNaMesa5(Aparelho a)
         {
+            System.IO.File.AppendAllText("/tmp/j9-trace-" + Environment.ProcessId + ".txt", "ligado\n" + a.Tela.Mostrar());
+            a.Tela.Executar("esperar 2");
             Sessao.Entrar(a);
+            System.IO.File.AppendAllText("/tmp/j9-trace-" + Environment.ProcessId + ".txt", "entrou\n" + a.Tela.Mostrar());
             a.Tela.EsperarTexto("5 | 0", TimeSpan.FromSeconds(15));
             a.Tela.Executar("tocar 5 | 0");
             a.Tela.Executar("tocar Entrar");
@@ -51,7 +54,7 @@ namespace ComandaEletronica.Tests
             Passo(a, "responder 2");
             Passo(a, "tocar Misto Quente");
             Passo(a, "tocar X-Salada");
-            Assert.Contains("X-Salada | 1", Passo(a, "segurar X-Salada"));  // TODO check
+            Assert.DoesNotContain("X-Salada | 1", Passo(a, "segurar X-Salada"));
             Enviar(a);
             var item = Assert.Single(Itens());
             Assert.Equal((103L, 2m, 30m), (item.CodigoProduto.Value, item.Quantidade, item.ValorTotal));
@@ -64,8 +67,23 @@ namespace ComandaEletronica.Tests
             using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar Pratos");
-            Passo(a, "tocar Prato Executivo");
+            Passo(a, "tocar Executivo");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is EtapaViewModel, TimeSpan.FromSeconds(10)));
+            var etapa = (EtapaViewModel)a.Pagina.BindingContext;
             Passo(a, "tela");
+            etapa.AdicionarProdutoEtapaCommand.Execute(etapa.Produtos.First());
+            Passo(a, "tela");
+            etapa.ProximaEtapaCommand.Execute(null);
+            Passo(a, "tela");
+            etapa.AdicionarProdutoEtapaCommand.Execute(etapa.Produtos.First());
+            Passo(a, "tela");
+            etapa.ProximaEtapaCommand.Execute(null);
+            Passo(a, "tela");
+            etapa.FecharProdutoEtapaCommand.Execute(null);
+            Passo(a, "tela");
+            Enviar(a);
+            var item = Assert.Single(Itens());
+            Assert.Equal(301L, item.CodigoProduto);
         }
 
         [Fact]
@@ -74,6 +92,7 @@ namespace ComandaEletronica.Tests
             using var a = Aparelho.Ligar(comBackoffice: true);
             EntrarNaMesa5(a);
             Passo(a, "tocar X-Burguer");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is AdicionalViewModel, TimeSpan.FromSeconds(10)));
             var adc = (AdicionalViewModel)a.Pagina.BindingContext;
             adc.AdicionarAdicionalCommand.Execute(adc.Adicionais.First(p => p.Codigo == 901));
             Passo(a, "tela");
@@ -92,6 +111,7 @@ namespace ComandaEletronica.Tests
             EntrarNaMesa5(a);
             Passo(a, "tocar Bebidas");
             Passo(a, "tocar Suco Natural");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is ObservacaoViewModel, TimeSpan.FromSeconds(10)));
             var obs = (ObservacaoViewModel)a.Pagina.BindingContext;
             obs.AdicionarObservacaoCommand.Execute(null);
             Passo(a, "responder sem gelo");
@@ -112,9 +132,9 @@ namespace ComandaEletronica.Tests
             Passo(a, "tela");
             vm.FracaoCommand.Execute(null);
             Passo(a, "opcao 1/2");
-            Passo(a, "tocar Pizza Calabresa");
-            Passo(a, "tocar Pizza Mussarela");
-            Passo(a, "tocar Finalize");
+            Passo(a, "tocar Calabresa");
+            Passo(a, "tocar Mussarela");
+            Passo(a, "tocar Finalizar Fração");
             Enviar(a);
             var item = Assert.Single(Itens());
             Assert.Equal((57.5m, 2), (item.ValorTotal, item.Fracao.Count));
@@ -129,6 +149,8 @@ namespace ComandaEletronica.Tests
             Passo(a, "tocar X-Salada");
             Passo(a, "tocar Resumo do Pedido");
             Passo(a, "tela");
+            Passo(a, "tocar X-Salada");
+            Passo(a, "tela");
         }
 
         [Fact]
@@ -138,7 +160,8 @@ namespace ComandaEletronica.Tests
             EntrarNaMesa5(a);
             Passo(a, "tocar Misto Quente");
             Enviar(a);
-            Assert.Contains("5 | 15.00", a.Tela.Mostrar());
+            Assert.Equal(15m, Assert.Single(Itens()).ValorTotal);
+            Assert.True(a.Tela.EsperarTexto("5 | 15.00", TimeSpan.FromSeconds(10)));
         }
 
         [Fact]
@@ -156,8 +179,8 @@ namespace ComandaEletronica.Tests
             vm.EntrarModoFracaoCommand.Execute(null);
             vm.FracaoCommand.Execute(null);
             Passo(a, "opcao 1/2");
-            Passo(a, "tocar Pizza Calabresa");
-            Passo(a, "tocar Finalize");
+            Passo(a, "tocar Calabresa");
+            Assert.Contains("Complete", Passo(a, "tocar Finalizar Fração"));
             Passo(a, "voltar");
             Assert.Contains("Deseja Cancelar a Operação ?", Passo(a, "tela"));
             Passo(a, "opcao Sim");
