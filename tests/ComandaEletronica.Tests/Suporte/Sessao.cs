@@ -17,6 +17,7 @@ namespace ComandaEletronica.Tests.Suporte
         public static void Configurar(Aparelho a, int terminal = 1)
         {
             var t = a.Tela;
+            t.Executar("esperar 2"); // tocar ⚙ logo no início trava o host (visto, não investigado)
             t.Executar("tocar settings");
             t.EsperarAte(() => a.Pagina is ConfiguracaoView, Limite);
             foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0", "digitar 5 = 1", "tocar Conectar" }) t.Executar(c);
