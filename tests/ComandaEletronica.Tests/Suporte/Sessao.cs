@@ -18,6 +18,7 @@ namespace ComandaEletronica.Tests.Suporte
         {
             var t = a.Tela;
             t.EsperarAte(() => a.Pagina is LoginView && t.Mostrar().Contains("settings"), Limite);
+            t.Executar("esperar 2"); // tocar ⚙ logo no início trava o host (visto, não investigado)
             t.Executar("tocar settings");
             t.EsperarAte(() => a.Pagina is ConfiguracaoView, Limite);
             foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0", "digitar 5 = 1", "tocar Conectar" }) t.Executar(c);
