@@ -83,12 +83,13 @@ namespace Acr.UserDialogs
 
         public Task AlertAsync(string message, string title = null, string okText = null, CancellationToken? cancelToken = null)
         {
-            return PaginaDoTopo().DisplayAlert(title, message, okText ?? "Ok");
+            // With no app on screen (it was closed) the alert has nowhere to go.
+            return PaginaDoTopo()?.DisplayAlert(title, message, okText ?? "Ok") ?? Task.CompletedTask;
         }
 
         public Task<bool> ConfirmAsync(string message, string title = null, string okText = null, string cancelText = null, CancellationToken? cancelToken = null)
         {
-            return PaginaDoTopo().DisplayAlert(title, message, okText ?? "Ok", cancelText ?? "Cancel");
+            return PaginaDoTopo()?.DisplayAlert(title, message, okText ?? "Ok", cancelText ?? "Cancel") ?? Task.FromResult(false);
         }
 
         public Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons)

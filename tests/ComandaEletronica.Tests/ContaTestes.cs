@@ -16,7 +16,7 @@ namespace ComandaEletronica.Tests
         static Aparelho MesaComPedido(string operador = "1", string senha = "1")
         {
             var a = Login.Entrar(operador, senha);
-            var pedido = new Pedido { SolicitacaoId = Guid.NewGuid(), Mesa = 1, NomeCliente = "Joao",
+            var pedido = new ComandaEletronica.Model.Pedido { SolicitacaoId = Guid.NewGuid(), Mesa = 1, NomeCliente = "Joao",
                 Itens = new FlowObservableCollection<ItemPedido> { new ItemPedido { CodigoProduto = 101, PrecoVenda = 25, Quantidade = 2 } } };
             var t = DependencyService.Get<IMesaComponent>().EnviarPedido(1, pedido);
             a.Tela.EsperarAte(() => t.IsCompleted, TimeSpan.FromSeconds(10));
