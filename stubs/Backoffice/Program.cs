@@ -68,6 +68,7 @@ namespace Backoffice
 
                 var b = WebApplication.CreateSlimBuilder(new WebApplicationOptions { Args = Array.Empty<string>(), ContentRootPath = AppContext.BaseDirectory });
                 b.WebHost.UseUrls(urlBackoffice, urlPagamentos);
+                b.WebHost.UseShutdownTimeout(TimeSpan.FromSeconds(2));
                 b.Logging.ClearProviders();
                 b.Services.ConfigureHttpJsonOptions(o => o.SerializerOptions.Converters.Add(new DataHora()));
                 var app = b.Build();

@@ -24,7 +24,7 @@ namespace ComandaEletronica.Tests
                 typeof(T).Name + " não apareceu:\n" + a.Tela.Mostrar());
 
         // Job 1
-        [Fact(Skip = "Instável com o host de texto: a ser consertado (ver nota de encerramento)")]
+        [Fact]
         public void Configurar_servidor_e_terminal_ficam_gravados_depois_de_reiniciar()
         {
             using (var a = Aparelho.Ligar(comBackoffice: true))
@@ -125,7 +125,7 @@ namespace ComandaEletronica.Tests
         [Theory]
         [InlineData("", "", "Necessário Informar Operador e Senha para Login")]
         [InlineData("1", "", "Necessário Informar Operador e Senha para Login")]
-        [InlineData("1", "2", "Não e possivel autenticar", Skip = "Instável com o host de texto: a ser consertado (ver nota de encerramento)")]
+        [InlineData("1", "2", "Não e possivel autenticar")]
         public void Login_recusado_mostra_a_mensagem(string operador, string senha, string mensagem)
         {
             using (var a = Aparelho.Ligar(comBackoffice: true))

@@ -15,7 +15,7 @@ namespace ComandaEletronica.Tests
         /// <summary>Entra, lança 2 X-BURGUER na mesa 1 pelo MesaComponent do app e atualiza a lista de mesas.</summary>
         static Aparelho MesaComPedido(string operador = "1", string senha = "1")
         {
-            var a = Login.Entrar(operador, senha);
+            var a = Sessao.Abrir(operador: operador, senha: senha);
             var pedido = new ComandaEletronica.Model.Pedido { SolicitacaoId = Guid.NewGuid(), Mesa = 1, NomeCliente = "Joao",
                 Itens = new FlowObservableCollection<ItemPedido> { new ItemPedido { CodigoProduto = 101, PrecoVenda = 25, Quantidade = 2 } } };
             var t = DependencyService.Get<IMesaComponent>().EnviarPedido(1, pedido);

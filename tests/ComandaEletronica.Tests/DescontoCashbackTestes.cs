@@ -12,8 +12,7 @@ namespace ComandaEletronica.Tests
         /// <summary>Mesa 1 com 2 X-BURGUER (R$ 50 + 10 %), login, opção da licença ligada, Resumo da mesa 1 aberto.</summary>
         static Aparelho NoResumo(Action ligarOpcao)
         {
-            var a = Aparelho.Ligar(true, x => Pedido.NaMesa(1));
-            Entrar.NasMesas(a);
+            var a = Sessao.Abrir(antesDeAbrir: x => Pedido.NaMesa(1));
             ligarOpcao();
             a.Tela.Executar("esperar 2");
             a.Tela.Executar("tocar 1 |");
@@ -71,7 +70,7 @@ namespace ComandaEletronica.Tests
             return a;
         }
 
-        [Fact(Skip = "Instável com o host de texto: a ser consertado (ver nota de encerramento)")]
+        [Fact]
         public void Cashback_cliente_conhecido_fica_na_conta()
         {
             using var a = NoCashback();

@@ -398,7 +398,7 @@ namespace ComandaEletronica.Launcher
 
         void ExigirSemDialogo()
         {
-            if (Dialogo != null) throw new InvalidOperationException("há um diálogo aberto: responda com ok, cancelar, opcao ou responder");
+            if (Dialogo != null) throw new InvalidOperationException($"há um diálogo aberto ({Dialogo}): responda com ok, cancelar, opcao ou responder");
         }
 
         /// <summary>Acha um item pelo número (#n ou n) ou pelo texto (igual, senão contido; sem diferença de maiúsculas).</summary>

@@ -13,20 +13,27 @@ namespace ComandaEletronica.Tests.Suporte
     {
         static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
 
+        /// <summary>Liga o aparelho com o back-office (<paramref name="antesDeAbrir"/> roda antes do app abrir) e entra.</summary>
+        public static Aparelho Abrir(int terminal = 1, string operador = "1", string senha = "1", Action<Aparelho> antesDeAbrir = null)
+        {
+            var a = Aparelho.Ligar(true, antesDeAbrir);
+            Entrar(a, terminal, operador, senha);
+            return a;
+        }
+
         /// <summary>Na tela de login: ⚙, IP 127.0.0.1, Conectar, escolhe o terminal, OK (volta ao login).</summary>
         public static void Configurar(Aparelho a, int terminal = 1)
         {
             var t = a.Tela;
-            t.EsperarAte(() => a.Pagina is LoginView && t.Mostrar().Contains("settings"), Limite);
-            t.Executar("esperar 2"); // tocar ⚙ logo no início trava o host (visto, não investigado)
+            Exigir(a, () => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("settings"), "tela de login");
             t.Executar("tocar settings");
-            t.EsperarAte(() => a.Pagina is ConfiguracaoView, Limite);
+            Exigir(a, () => a.Pagina is ConfiguracaoView && Sossegado(), "configuração");
             foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0", "digitar 5 = 1", "tocar Conectar" }) t.Executar(c);
             var nome = Backoffice.Servidor.Estado.Dados.Terminais.First(x => x.Id == terminal).Nome;
-            t.EsperarAte(() => t.Mostrar().Contains(nome), Limite);
+            Exigir(a, () => Sossegado() && t.Mostrar().Contains(nome), "lista de terminais");
             t.Executar("escolher Selecione Mobile = " + nome);
             t.Executar("tocar OK");
-            t.EsperarAte(() => a.Pagina is LoginView, Limite);
+            Exigir(a, () => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("«Operador»"), "volta ao login");
         }
 
         /// <summary>Configura e entra; espera a carga de dados terminar e a primeira tela depois do login.</summary>
@@ -36,12 +43,21 @@ namespace ComandaEletronica.Tests.Suporte
             a.Tela.Executar("digitar Operador = " + operador);
             a.Tela.Executar("digitar Senha = " + senha);
             a.Tela.Executar("tocar Entrar");
-            EsperarFimDoLogin(a);
+            Exigir(a, () => EsperarFimDoLogin(a), "fim do login");
         }
 
         public static bool EsperarFimDoLogin(Aparelho a) =>
-            a.Tela.EsperarAte(() => !(Plataforma.PaginaAtual is LoginView) && PopupNavigation.Instance.PopupStack.Count == 0
-                && !AiForms.Dialogs.Loading.Instance.IsShowing, Limite);
+            a.Tela.EsperarAte(() => !(Plataforma.PaginaAtual is LoginView) && Sossegado(), Limite);
+
+        /// <summary>Sem popup, sem diálogo e sem "carregando" na tela.</summary>
+        public static bool Sossegado() => PopupNavigation.Instance.PopupStack.Count == 0 && Dialogos.Atual == null
+            && !AiForms.Dialogs.Loading.Instance.IsShowing;
+
+        static void Exigir(Aparelho a, Func<bool> condicao, string etapa)
+        {
+            if (condicao() || a.Tela.EsperarAte(condicao, Limite)) return;
+            throw new InvalidOperationException($"{etapa}: a tela não ficou pronta\n{a.Tela.Mostrar()}");
+        }
 
         /// <summary>Fecha o programa e o abre de novo pelo ícone, na mesma pasta de dados.</summary>
         public static void Reabrir(Aparelho a)

@@ -85,6 +85,10 @@ namespace Xamarin.Forms.Platform.Android
 
         static void Abrir(Dialogo d)
         {
+            // Uma página do aplicativo que já foi fechado (processo anterior) não abre diálogo no novo.
+            Element raiz = d.Origem;
+            while (raiz?.Parent != null) raiz = raiz.Parent;
+            if (raiz is Application app && app != Application.Current) { d.Responder(null); return; }
             lock (Pendentes) Pendentes.Add(d);
             Aberto?.Invoke(d);
         }

@@ -31,6 +31,16 @@ namespace Xamarin.Forms.Platform.Android
             SynchronizationContext.SetSynchronizationContext(new Contexto());
         }
 
+        /// <summary>
+        /// O processo foi fechado: o que ele deixou na fila e as continuações que ainda voltariam para o contexto
+        /// dele não rodam no processo novo.
+        /// </summary>
+        internal static void Encerrar()
+        {
+            while (_fila.TryDequeue(out _)) { }
+            if (EhThreadPrincipal) SynchronizationContext.SetSynchronizationContext(new Contexto());
+        }
+
         public static void Postar(Action acao)
         {
             _fila.Enqueue(acao);
@@ -85,7 +95,12 @@ namespace Xamarin.Forms.Platform.Android
 
         sealed class Contexto : SynchronizationContext
         {
-            public override void Post(SendOrPostCallback d, object state) => Postar(() => d(state));
+            readonly int _geracao = Plataforma.Geracao;
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                if (_geracao == Plataforma.Geracao) Postar(() => d(state));
+            }
 
             public override void Send(SendOrPostCallback d, object state)
             {

@@ -192,8 +192,13 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         /// <summary>Para os testes: esquece a aplicação anterior, diálogos e erros.</summary>
+        /// <summary>Quantas vezes o processo foi reiniciado: os timers de um processo anterior param.</summary>
+        public static int Geracao { get; private set; }
+
         public static void Reiniciar()
         {
+            Geracao++;
+            FilaPrincipal.Encerrar();
             if (Aplicacao != null) Aplicacao.PropertyChanged -= AoMudarAplicacao;
             Aplicacao = null;
             Navegacao = null;

@@ -78,8 +78,10 @@ namespace Xamarin.Forms.Platform.Android
         {
             Timer timer = null;
             bool ocupado = false;
+            int geracao = Plataforma.Geracao;
             timer = new Timer(_ => FilaPrincipal.Postar(() =>
             {
+                if (geracao != Plataforma.Geracao) { timer?.Dispose(); timer = null; }
                 if (timer == null || ocupado) return;
                 ocupado = true;
                 bool continuar;
