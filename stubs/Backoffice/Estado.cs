@@ -800,7 +800,10 @@ namespace Backoffice
 
         public bool EstornarMp(string id)
         {
-            if (string.IsNullOrEmpty(id) || !mercadoPago.TryGetValue(id, out var p)) return false;
+            // Without an id (the app's refund names none) the latest approved order is the one refunded.
+            var p = string.IsNullOrEmpty(id) ? mercadoPago.Values.Where(x => x.Status == "approved").OrderBy(x => x.Expira).LastOrDefault()
+                : mercadoPago.GetValueOrDefault(id);
+            if (p == null) return false;
             if (p.Status == "approved") { p.Status = "refunded"; return true; }
             if (p.Status == null) { p.Status = "cancelled"; return true; }
             return false;

@@ -91,6 +91,7 @@ namespace Rg.Plugins.Popup.Services
     {
         static readonly PopupNavigation instancia = new PopupNavigation();
         readonly List<PopupPage> pilha = new List<PopupPage>();
+        readonly Dictionary<PopupPage, Task> saindo = new Dictionary<PopupPage, Task>();
 
         public static Contracts.IPopupNavigation Instance => instancia;
 
@@ -138,12 +139,35 @@ namespace Rg.Plugins.Popup.Services
         {
             lock (pilha)
             {
-                if (page == null || !pilha.Remove(page))
+                if (page == null || !pilha.Contains(page))
                     return Task.CompletedTask;
+                // As on a device, an animated popup stays on the stack until it has left: a second pop
+                // meanwhile meets the same page and waits for the same removal.
+                if (animate)
+                    return saindo.TryGetValue(page, out var emCurso) ? emCurso : saindo[page] = Sair(page);
+                pilha.Remove(page);
+                saindo.Remove(page);
             }
+            Retirar(page);
+            return Task.CompletedTask;
+        }
+
+        async Task Sair(PopupPage page)
+        {
+            await Task.Yield();
+            lock (pilha)
+            {
+                saindo.Remove(page);
+                if (!pilha.Remove(page))
+                    return;
+            }
+            Retirar(page);
+        }
+
+        static void Retirar(PopupPage page)
+        {
             page.SendDisappearing();
             page.Parent = null;
-            return Task.CompletedTask;
         }
     }
 }

@@ -1,0 +1,188 @@
+using System;
+using System.Linq;
+using Servidor = Backoffice.Servidor;
+using ComandaEletronica.Tests.Suporte;
+using ComandaEletronica.Utils;
+using ComandaEletronica.View;
+using Xunit;
+
+namespace ComandaEletronica.Tests
+{
+    /// <summary>
+    /// Jobs 18 (Pix pela Zoop) e 19 (QR do Mercado Pago), começando atrás da licença (o servidor de licenças recusa:
+    /// o teste liga, depois do login, as opções que a licença ligaria). As cobranças ficam pendentes até o teste pagá-las.
+    /// </summary>
+    public class PixTestes
+    {
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+
+        static void Esperar(Aparelho a, Func<bool> condicao, string oque) =>
+            Assert.True(a.Tela.EsperarAte(condicao, Limite), oque + "\n" + a.Tela.Mostrar());
+
+        static void Texto(Aparelho a, string texto) =>
+            Assert.True(a.Tela.EsperarTexto(texto, Limite), $"esperava '{texto}'\n{a.Tela.Mostrar()}");
+
+        /// <summary>
+        /// Mesa 1 com 2 X-BURGUER (R$ 55,00 com serviço) num celular (terminal sem adquirente, pagamento habilitado),
+        /// opções da licença 16 ligadas como o login as grava; Receber → RECEBER → PIX até o QR aparecer.
+        /// </summary>
+        static Aparelho NoPix(int expiracaoSegundos = 300)
+        {
+            var a = Sessao.Abrir(antesDeAbrir: x =>
+            {
+                Pedido.NaMesa(1);
+                Servidor.Estado.Dados.ExpiracaoPixSegundos = expiracaoSegundos;
+                Servidor.Estado.Dados.Terminais.First(t => t.Id == 1).AdquirenteOperacao = 0;
+            });
+            Assert.False(SettingsStore.DispositivoPos, a.Tela.Mostrar());
+            SettingsStore.ShowPixZoop = true;
+            SettingsStore.ConfigRetaguardaNormeLia = true;
+            SettingsStore.TipoPagamentoEfetuado = 5;   // forma PIX (tipo 9) do back-office
+            Receber(a);
+            a.Tela.Executar("tocar PIX");
+            Esperar(a, () => a.Pagina is PixZoopView && Servidor.Estado.CobrancasPix.Count == 1, "tela do Pix");
+            return a;
+        }
+
+        /// <summary>Toca a mesa 1, Receber, e no resumo o botão RECEBER (abre a escolha da forma de pagamento).</summary>
+        static void Receber(Aparelho a)
+        {
+            a.Tela.Executar("tocar 1 |");
+            Texto(a, "Receber");
+            a.Tela.Executar("tocar Receber");
+            Esperar(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo para receber");
+            a.Tela.Executar("tocar RECEBER");
+            Texto(a, "Restante R$ 55,00");
+        }
+
+        /// <summary>
+        /// A consulta do Pix roda numa thread que sobreviveria ao teste (num aparelho o processo morre): se o QR
+        /// ainda está na tela, o teste cancela como o usuário faria, para ela parar antes do próximo teste.
+        /// </summary>
+        static void PararConsulta(Aparelho a)
+        {
+            try
+            {
+                while (a.Tela.Dialogo != null) a.Tela.Executar("cancelar");
+                if (!(a.Pagina is PixZoopView) || !a.Tela.Mostrar().Contains("[CANCELAR]")) return;
+                a.Tela.Executar("tocar CANCELAR");
+                a.Tela.Executar("ok");
+                a.Tela.EsperarAte(() => !(a.Pagina is PixZoopView), Limite);
+            }
+            catch (Exception) { }
+        }
+
+        static Backoffice.CobrancaPix Cobranca() => Servidor.Estado.CobrancasPix.Single();
+
+        [Fact]
+        public void Pix_pago_confirma_e_lanca_o_pagamento_da_mesa()
+        {
+            using var a = NoPix();
+            try { PixPago(a); } finally { PararConsulta(a); }
+        }
+
+        static void PixPago(Aparelho a)
+        {
+            var c = Cobranca();
+            Assert.Equal(55m, c.Valor);
+            Texto(a, c.QrCode);
+            var tela = a.Tela.Mostrar();
+            Assert.Contains("Leia o QR Code para realizar o pagamento.", tela);
+            Assert.Contains("R$ 55,00", tela);
+            Texto(a, "04:5");                                    // contagem regressiva dos 5 minutos
+
+            Assert.True(Servidor.Estado.MarcarPixPago(c.ReferenceId));
+            Texto(a, "Pagamento Autorizado");
+            Assert.Equal(2, Cobranca().SituacaoLocal);
+            a.Tela.Executar("tocar OK");
+            Esperar(a, () => Servidor.Estado.Mesa(1).Status == 4, "mesa recebida");   // Recebida
+            var pg = Servidor.Estado.Mesa(1).Pagamentos.Single();
+            Assert.Equal((55m, "PIX", c.Id), (pg.Valor, pg.Forma, pg.ApiPagamentoId));
+            Assert.True(Cobranca().Usada);
+        }
+
+        [Fact]
+        public void Pix_expirado_gera_novo_qr_e_cancelar_avisa_o_back_office()
+        {
+            // O QR vence em dataExpiracao e o app ainda consulta por um minuto; para o teste não esperar 6 minutos,
+            // o servidor emite a cobrança já com só 8 s desse minuto restando.
+            using var a = NoPix(expiracaoSegundos: -52);
+            try { PixExpiradoECancelado(a); } finally { PararConsulta(a); }
+        }
+
+        static void PixExpiradoECancelado(Aparelho a)
+        {
+            Texto(a, "Aguarde enquanto confirmamos o pagamento...");
+            Texto(a, "QR Code expirado...");
+            Assert.Contains("Por gentileza, gere um novo QR Code!", a.Tela.Mostrar());
+            Assert.Equal(4, Cobranca().SituacaoLocal);
+
+            Servidor.Estado.Dados.ExpiracaoPixSegundos = 300;
+            a.Tela.Executar("tocar GERAR NOVO QR CODE");
+            Esperar(a, () => Servidor.Estado.CobrancasPix.Count == 2, "nova cobrança");
+            var nova = Servidor.Estado.CobrancasPix.Single(x => x.SituacaoLocal == 1);
+            Texto(a, nova.QrCode);
+            Assert.Equal(55m, nova.Valor);
+
+            // Cancelar pergunta antes; a cobrança vai para a situação 3 e nada é lançado na mesa.
+            a.Tela.Executar("tocar CANCELAR");
+            Assert.Contains("Tem certeza que gostaria de cancelar transação?", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Esperar(a, () => a.Pagina is ResumoView && Sessao.Sossegado(), "volta ao resumo");
+            Assert.Equal(3, Servidor.Estado.CobrancasPix.Single(x => x.ReferenceId == nova.ReferenceId).SituacaoLocal);
+            Assert.False(Servidor.Estado.MarcarPixPago(nova.ReferenceId));
+            Assert.Empty(Servidor.Estado.Mesa(1).Pagamentos);
+        }
+
+        /// <summary>Terminal 1 (POS) com a opção da licença "Mercado Pago" e o interruptor da configuração ligados.</summary>
+        static Aparelho NoMercadoPago()
+        {
+            var a = Sessao.Abrir(antesDeAbrir: x => Pedido.NaMesa(1));
+            SettingsStore.ShowMercadoPago = true;
+            SettingsStore.HabilitaMercadoPago = true;
+            SettingsStore.UrlApiPagamentos = "http://127.0.0.1:8086";
+            Receber(a);
+            a.Tela.Executar("tocar CRÉDITO");
+            Texto(a, "Escolha a forma de pagamento");
+            a.Tela.Executar("tocar Mercado Pago");
+            Texto(a, "efetue o pagamento via Mercado Pago");
+            return a;
+        }
+
+        [Fact]
+        public void MercadoPago_pago_imprime_recibo_e_estorno_devolve()
+        {
+            var atividades = new System.Collections.Generic.List<string>();
+            Action<Android.App.Activity> aoMudar = at => { lock (atividades) atividades.Add(at.GetType().Name); };
+            Android.App.Dispositivo.PilhaMudou += aoMudar;
+            try
+            {
+                using var a = NoMercadoPago();
+                var p = Servidor.Estado.PedidosMercadoPago.Single();
+                Assert.Equal((55m, 1), (p.Valor, p.CodigoPOS));
+                Assert.Contains("R$ 55,00", a.Tela.Mostrar());
+                Assert.Null(p.Status);                                   // pendente: o popup segue consultando
+                Assert.IsType<Components.PopUpMpQrCode>(a.Pagina);
+
+                Assert.True(Servidor.Estado.MarcarMercadoPagoPago(p.Id));
+                Texto(a, "Deseja Imprimir Comprovante?");
+                a.Tela.Executar("ok");
+                Texto(a, "Deseja Imprimir Segunda Via?");
+                a.Tela.Executar("ok");
+                Esperar(a, () => a.Pagina is MesaView && Sessao.Sossegado(), "volta às mesas");
+                Assert.Contains("SoltaRixPrintActivity", atividades);
+                var recibo = string.Join("\n", ViewModel.ResumoViewModel.operacaoCartao.TextoImpressaoNF);
+                Assert.Contains("COMPROVANTE DE PAGAMENTO", recibo);
+                Assert.Contains("Mercado Pago", recibo);
+
+                a.Tela.Executar("tocar Estorno");
+                a.Tela.Executar("ok");
+                Texto(a, "Escolha o tipo de estorno");
+                a.Tela.Executar("tocar Mercado Pago");
+                Texto(a, "Pagamento Estornado com Sucesso");
+                Assert.Equal("refunded", Servidor.Estado.PedidosMercadoPago.Single().Status);
+            }
+            finally { Android.App.Dispositivo.PilhaMudou -= aoMudar; }
+        }
+    }
+}
