@@ -96,6 +96,7 @@ namespace ComandaEletronica.Tests
             Assert.Equal(2, Cobranca().SituacaoLocal);
             a.Tela.Executar("tocar OK");
             Esperar(a, () => Servidor.Estado.Mesa(1).Status == 4, "mesa recebida");   // Recebida
+            Texto(a, "Restante R$ 0,00");
             var pg = Servidor.Estado.Mesa(1).Pagamentos.Single();
             Assert.Equal((55m, "PIX", c.Id), (pg.Valor, pg.Forma, pg.ApiPagamentoId));
             Assert.True(Cobranca().Usada);
@@ -135,9 +136,13 @@ namespace ComandaEletronica.Tests
         }
 
         /// <summary>Terminal 1 (POS) com a opção da licença "Mercado Pago" e o interruptor da configuração ligados.</summary>
-        static Aparelho NoMercadoPago()
+        static Aparelho NoMercadoPago(int expiracaoSegundos = 120)
         {
-            var a = Sessao.Abrir(antesDeAbrir: x => Pedido.NaMesa(1));
+            var a = Sessao.Abrir(antesDeAbrir: x =>
+            {
+                Pedido.NaMesa(1);
+                Servidor.Estado.Dados.ExpiracaoMercadoPagoSegundos = expiracaoSegundos;
+            });
             SettingsStore.ShowMercadoPago = true;
             SettingsStore.HabilitaMercadoPago = true;
             SettingsStore.UrlApiPagamentos = "http://127.0.0.1:8086";
@@ -183,6 +188,21 @@ namespace ComandaEletronica.Tests
                 Assert.Equal("refunded", Servidor.Estado.PedidosMercadoPago.Single().Status);
             }
             finally { Android.App.Dispositivo.PilhaMudou -= aoMudar; }
+        }
+    
+        [Fact]
+        public void MercadoPago_vencido_oferece_nova_tentativa_e_depois_manda_ao_caixa()
+        {
+            using var a = NoMercadoPago(expiracaoSegundos: 5);
+            Texto(a, "Tente Novamente");
+            Assert.Contains("Falha ao processar a transaço retornada", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Esperar(a, () => Servidor.Estado.PedidosMercadoPago.Count == 2 && a.Pagina is Components.PopUpMpQrCode, "novo pedido e QR");
+            Texto(a, "Dirija-se ao Caixa para Pagamento!");
+            a.Tela.Executar("ok");
+            Assert.All(Servidor.Estado.PedidosMercadoPago, p => Assert.NotEqual("approved", p.Status));
+            Assert.Equal(3, Servidor.Estado.Mesa(1).Status);          // fechada, nada recebido
+            Assert.Empty(Servidor.Estado.Mesa(1).Pagamentos);
         }
     }
 }
