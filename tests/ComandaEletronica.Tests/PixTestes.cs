@@ -47,6 +47,7 @@ namespace ComandaEletronica.Tests
         /// <summary>Toca a mesa 1, Receber, e no resumo o botão RECEBER (abre a escolha da forma de pagamento).</summary>
         static void Receber(Aparelho a)
         {
+            Texto(a, "[1 | ");
             a.Tela.Executar("tocar 1 |");
             Texto(a, "Receber");
             a.Tela.Executar("tocar Receber");
@@ -189,7 +190,7 @@ namespace ComandaEletronica.Tests
             }
             finally { Android.App.Dispositivo.PilhaMudou -= aoMudar; }
         }
-    
+
         [Fact]
         public void MercadoPago_vencido_oferece_nova_tentativa_e_depois_manda_ao_caixa()
         {
