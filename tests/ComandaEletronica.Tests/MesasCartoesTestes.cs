@@ -1,94 +1,175 @@
 using System;
 using System.Linq;
-using Servidor = Backoffice.Servidor;
-using PedidoIn = Backoffice.PedidoIn;
-using ItemIn = Backoffice.ItemIn;
 using ComandaEletronica.Components;
-using ComandaEletronica.Utils;
+using Cartao = ComandaEletronica.Model.Cartao;
+using Mesa = ComandaEletronica.Model.Mesa;
 using ComandaEletronica.Tests.Suporte;
+using ComandaEletronica.Utils;
 using ComandaEletronica.View;
 using ComandaEletronica.ViewModel;
 using Xunit;
+using Servidor = Backoffice.Servidor;
 
 namespace ComandaEletronica.Tests
 {
+    /// <summary>Jobs 4 e 5: ver as mesas e os cartões e abrir um para lançar o pedido.</summary>
     public class MesasCartoesTestes
     {
-        internal static void Lancar(int mesa, long produto, int divisao = 0) =>
-            Servidor.Estado.LancarPedido(Servidor.Estado.PorSenha("1", "1", 1), false, mesa,
-                new PedidoIn { SolicitacaoId = Guid.NewGuid(), DivisaoMesa = divisao, Itens = new() { new ItemIn { CodigoProduto = produto, Quantidade = 1 } } });
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
 
-        [Fact]
-        public void Lista_de_mesas_filtra_busca_atualiza_e_mostra_menu_pelo_status()
+        // (a tela só é mostrada na falha: Mostrar() limpa os toasts já vistos)
+        static void Ver(Aparelho a, Func<bool> condicao, string oQue)
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            Lancar(5, 101);
-            Sessao.Entrar(a);
+            if (!a.Tela.EsperarAte(condicao, Limite)) Assert.Fail(oQue + " não apareceu:\n" + a.Tela.Mostrar());
+        }
+
+        static void VerTexto(Aparelho a, params string[] textos)
+        {
+            foreach (var t in textos)
+                if (!a.Tela.EsperarTexto(t, Limite)) Assert.Fail("'" + t + "' não apareceu:\n" + a.Tela.Mostrar());
+        }
+
+        /// <summary>Toca a linha da mesa/cartão de número <paramref name="n"/> (pelo dado da linha, não pelo nº do item) e espera o menu.</summary>
+        static void TocarNumero(Aparelho a, int n)
+        {
+            VerTexto(a, "lista (");
+            var linha = a.Tela.Itens.FirstOrDefault(i => i.Dado is Mesa m && m.Id == n || i.Dado is Cartao c && c.Id == n);
+            Assert.True(linha != null, $"não há a linha {n}:\n" + a.Tela.Mostrar());
+            linha.Tocar();
+            Ver(a, () => a.Pagina.Title.EndsWith(" " + n) && a.Tela.Mostrar().Contains("[Entrar]") && Sessao.Sossegado(), "o menu de " + n);
+        }
+
+        /// <summary>Toca Entrar e espera a pergunta do app (sem o "carregando").</summary>
+        static void Entrar(Aparelho a, Func<bool> ate)
+        {
+            a.Tela.Executar("tocar Entrar");
+            Ver(a, ate, "a resposta ao Entrar");
+        }
+
+        // Job 4 (mesas): lista, status, filtro por status, busca, atualizar e menu pelo status.
+        [Fact]
+        public void Mesas_listam_filtram_buscam_atualizam_e_mostram_o_menu_pelo_status()
+        {
+            using var a = Sessao.Abrir(terminal: 1, antesDeAbrir: _ => Pedido.NaMesa(5));
+            VerTexto(a, "lista (20 itens)");
             var vm = (MesaViewModel)a.Pagina.BindingContext;
-            Assert.Equal(20, vm.MesasExibicao.Count);
 
             a.Tela.Executar("tocar Ocupadas");
+            VerTexto(a, "lista (1 itens)");
             Assert.Equal(new[] { 5 }, vm.MesasExibicao.Select(m => m.Id));
-            a.Tela.Executar("tocar 17");
-            a.Tela.Executar("esperar 2");
+            TocarNumero(a, 5);
             var tela = a.Tela.Mostrar();
             foreach (var opcao in new[] { "Resumo", "Entrar", "Fechar", "Transferir" }) Assert.Contains("[" + opcao + "]", tela);
             a.Tela.Executar("tocar Ocupadas");
+            VerTexto(a, "lista (20 itens)");
 
-            var pagina = (SearchPage)a.Pagina;   // o que o renderer da barra de busca faz ao digitar
+            // A busca da barra (o renderer de SearchPage põe o texto e executa o comando).
+            var pagina = (SearchPage)a.Pagina;
             pagina.SearchText = "3";
             pagina.SearchCommand.Execute("3");
+            VerTexto(a, "lista (2 itens)");
             Assert.Equal(new[] { 3, 13 }, vm.MesasExibicao.Select(m => m.Id));
 
-            Lancar(9, 401);
+            Pedido.NaMesa(9);
             a.Tela.Executar("atualizar");
-            a.Tela.Executar("esperar 2");
-            Assert.Equal(Enum.StatusMesaEnum.Ocupada.GetDescription(), vm.MesasExibicao.Single(m => m.Id == 9).Status);
+            Ver(a, () => vm.MesasExibicao.Count == 20 && vm.MesasExibicao.Single(m => m.Id == 9).Status == Enum.StatusMesaEnum.Ocupada.GetDescription(),
+                "a mesa 9 ocupada depois de atualizar");
+            Assert.Contains("9 | 50", a.Tela.Mostrar());
         }
 
+        // Job 5 (mesa): Entrar pede o nome do cliente (vazio e uma letra recusados) e abre os produtos.
         [Fact]
         public void Entrar_na_mesa_pede_o_nome_do_cliente_e_abre_os_produtos()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            Sessao.Entrar(a);
-            a.Tela.Executar("tocar 17");
-            a.Tela.Executar("esperar 2");
+            using var a = Sessao.Abrir(terminal: 1);
+            TocarNumero(a, 3);
             foreach (var (nome, aviso) in new[] { ("", "toast: Informe o Nome do Cliente"), ("A", "toast: Nome Inválido") })
             {
-                a.Tela.Executar("tocar Entrar");
-                Assert.True(a.Tela.EsperarAte(() => a.Tela.Dialogo != null, TimeSpan.FromSeconds(10)));
+                Entrar(a, () => a.Tela.Dialogo != null);
                 a.Tela.Executar("responder " + nome);
-                Assert.Contains(aviso, a.Tela.Mostrar());
+                VerTexto(a, aviso);
+                Assert.IsType<MesaView>(a.Pagina);
+                a.Tela.Mostrar();
             }
-            a.Tela.Executar("tocar Entrar");
-            Assert.True(a.Tela.EsperarAte(() => a.Tela.Dialogo != null, TimeSpan.FromSeconds(10)));
+            Entrar(a, () => a.Tela.Dialogo != null);
             a.Tela.Executar("responder Joao");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ProdutoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
-            Assert.Equal("Mesa 1", a.Pagina.Title);
-            Assert.Null(Servidor.Estado.Mesa(1).TerminalBloqueio);
+            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
+            Assert.Equal("Mesa 3", a.Pagina.Title);
+            Assert.Null(Servidor.Estado.Mesa(3).TerminalBloqueio);   // verificou com bloqueio e desbloqueou
         }
 
+        // Jobs 4 e 5 (cartão): lista de cartões, PopupNomeClienteNumeroMesa (nome e mesa, o terminal entrega na mesa).
+        [Fact]
+        public void Cartao_pede_nome_e_mesa_no_popup_e_abre_os_produtos()
+        {
+            using var a = Sessao.Abrir(terminal: 2);
+            VerTexto(a, "lista (20 itens)");
+            Assert.IsType<CartaoView>(a.Pagina);
+            TocarNumero(a, 3);
+            Entrar(a, () => a.Pagina is PopupNomeClienteNumeroMesa);
+            foreach (var (nome, mesa, avisos) in new[] {
+                ("", "", new[] { "Informe o Nome do Cliente", "Número de Cartão/Mesa inválido" }),
+                ("Jo", "7", new[] { "Nome Inválido" }),
+                ("Ana", "x", new[] { "Número de Cartão/Mesa inválido" }) })
+            {
+                a.Tela.Executar("digitar nome do cliente = " + nome);
+                a.Tela.Executar("digitar número da mesa = " + mesa);
+                a.Tela.Executar("tocar Confirmar");
+                VerTexto(a, avisos.Select(x => "toast: " + x).ToArray());
+                Assert.IsType<PopupNomeClienteNumeroMesa>(a.Pagina);
+                a.Tela.Mostrar();
+            }
+            a.Tela.Executar("digitar número da mesa = 7");
+            a.Tela.Executar("tocar Confirmar");
+            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
+            Assert.Equal("Cartão 3", a.Pagina.Title);
+            Assert.Null(Servidor.Estado.Comanda(3).TerminalBloqueio);
+        }
+
+        // Job 5 (divisão da mesa): PopUpDivisaoMesa → DivisaoMesaView; 0, letra e repetido recusados.
         [Fact]
         public void Divisao_da_mesa_recusa_numero_invalido_ou_repetido_e_abre_os_produtos_da_divisao()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            Servidor.Estado.Dados.ConfiguracaoVenda.DivisaoMesa = 1;
-            Servidor.Estado.Dados.ConfiguracaoVenda.NomeClientePedidosComanda = false;
-            Lancar(2, 101, divisao: 2);
-            Sessao.Entrar(a);
-            foreach (var c in new[] { "tocar 18", "esperar 2", "tocar Entrar", "esperar 3", "tocar comanda", "esperar 3" })
-                a.Tela.Executar(c);
-            Assert.IsType<DivisaoMesaView>(a.Pagina);
+            using var a = Sessao.Abrir(terminal: 1, antesDeAbrir: _ =>
+            {
+                Servidor.Estado.Dados.ConfiguracaoVenda.DivisaoMesa = 1;
+                Servidor.Estado.Dados.ConfiguracaoVenda.NomeClientePedidosComanda = false;
+                Servidor.Estado.LancarPedido(Servidor.Estado.PorSenha("1", "1", 1), false, 2, new Backoffice.PedidoIn
+                {
+                    SolicitacaoId = Guid.NewGuid(), DivisaoMesa = 2,
+                    Itens = new() { new Backoffice.ItemIn { CodigoProduto = 101, Quantidade = 1 } }
+                });
+            });
+            TocarNumero(a, 2);
+            Entrar(a, () => a.Pagina is PopUpDivisaoMesa);
+            a.Tela.Executar("tocar p/ comanda");
+            Ver(a, () => a.Pagina is DivisaoMesaView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("[2]"), "DivisaoMesaView com a comanda 2");
             foreach (var (numero, aviso) in new[] { ("0", "Número digitado inválido"), ("x", "Número digitado inválido"), ("2", "Número digitado já cadastrado") })
             {
-                a.Tela.Executar("tocar 3");
+                a.Tela.Executar("tocar \uf067");
+                Ver(a, () => a.Tela.Dialogo != null, "a pergunta do número");
                 a.Tela.Executar("responder " + numero);
-                Assert.Contains("toast: " + aviso, a.Tela.Mostrar());
+                VerTexto(a, "toast: " + aviso);
+                a.Tela.Mostrar();
             }
-            a.Tela.Executar("tocar 3");
+            a.Tela.Executar("tocar \uf067");
+            Ver(a, () => a.Tela.Dialogo != null, "a pergunta do número");
             a.Tela.Executar("responder 3");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ProdutoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
             Assert.Equal("Mesa 2 | 3", a.Pagina.Title);
+        }
+
+        // Job 5: mesa em uso em outro terminal não abre; o texto do back-office aparece.
+        [Fact]
+        public void Mesa_em_uso_em_outro_terminal_nao_abre_e_mostra_o_motivo()
+        {
+            using var a = Sessao.Abrir(terminal: 1, antesDeAbrir: _ => Servidor.Estado.Mesa(4).TerminalBloqueio = 2);
+            TocarNumero(a, 4);
+            Entrar(a, () => a.Tela.Dialogo != null);
+            Assert.Contains("Mesa 4 está em uso no terminal MOBILE 02 - COMANDAS", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Ver(a, () => a.Pagina is MesaView && Sessao.Sossegado(), "a lista de mesas");
+            Assert.Equal(2, Servidor.Estado.Mesa(4).TerminalBloqueio);
         }
     }
 }
