@@ -14,112 +14,126 @@ namespace ComandaEletronica.Tests
     {
         static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
 
-        static void Tocar(Aparelho a, params string[] comandos)
+        // (a tela só é mostrada na falha: Mostrar() limpa os toasts já vistos)
+        static void Ver(Aparelho a, Func<bool> condicao, string oQue)
         {
-            foreach (var c in comandos) a.Tela.Executar(c);
+            if (!a.Tela.EsperarAte(condicao, Limite)) Assert.Fail(oQue + " não apareceu:\n" + a.Tela.Mostrar());
         }
 
-        static void Esperar<T>(Aparelho a) where T : Page =>
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is T && !AiForms.Dialogs.Loading.Instance.IsShowing, Limite),
-                typeof(T).Name + " não apareceu:\n" + a.Tela.Mostrar());
+        static void VerTexto(Aparelho a, string texto)
+        {
+            if (!a.Tela.EsperarTexto(texto, Limite)) Assert.Fail("'" + texto + "' não apareceu:\n" + a.Tela.Mostrar());
+        }
 
-        // Job 1
+        /// <summary>Executa o comando e espera o texto aparecer na tela.</summary>
+        static void Tocar(Aparelho a, string comando, string espera)
+        {
+            a.Tela.Executar(comando);
+            VerTexto(a, espera);
+        }
+
+        static void Esperar<T>(Aparelho a) where T : Page => Ver(a, () => a.Pagina is T && Sessao.Sossegado(), typeof(T).Name);
+
+        /// <summary>Na lista (mesas ou cartões), "Seletor de Telas" e confirma "Deseja Sair ?".</summary>
+        static void IrAoSeletor(Aparelho a)
+        {
+            Tocar(a, "tocar Seletor de Telas", "Deseja Sair ?");
+            a.Tela.Executar("ok");
+            Esperar<SeletorTelaView>(a);
+        }
+
+        // Job 1: a configuração fica gravada (vista de novo na tela de configuração depois de reiniciar o programa).
         [Fact]
         public void Configurar_servidor_e_terminal_ficam_gravados_depois_de_reiniciar()
         {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Sessao.Configurar(a, terminal: 2);
-                Assert.Equal("127.0.0.1", SettingsStore.EnderecoIP);
-                Assert.Equal(2, SettingsStore.Mobile);
+            using var a = Aparelho.Ligar(comBackoffice: true);
+            Sessao.Configurar(a, terminal: 2);
+            Assert.Equal("127.0.0.1", SettingsStore.EnderecoIP);
+            Assert.Equal(2, SettingsStore.Mobile);
 
-                Sessao.Reabrir(a);
-                Esperar<LoginView>(a);
-                Tocar(a, "tocar settings");
-                Assert.True(a.Tela.EsperarTexto("seletor «Selecione Mobile»: MOBILE 02 - COMANDAS", Limite), a.Tela.Mostrar());
-                Assert.Contains("«»: 127", a.Tela.Mostrar());
-            }
+            Sessao.Reabrir(a);
+            // o ⚙ entra na barra um pouco depois de a tela de login aparecer
+            Ver(a, () => a.Pagina is LoginView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
+            a.Tela.Executar("tocar settings");
+            VerTexto(a, "seletor «Selecione Mobile»: MOBILE 02 - COMANDAS");
+            var tela = a.Tela.Mostrar();
+            foreach (var octeto in new[] { "«»: 127", "«»: 0", "«»: 1" }) Assert.Contains(octeto, tela);
         }
 
-        // Job 2 (e o login automático no próximo início)
+        [Fact]
+        public void Configuracao_recusa_ip_invalido_e_ok_sem_terminal()
+        {
+            using var a = Aparelho.Ligar(comBackoffice: true);
+            Ver(a, () => a.Pagina is LoginView && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
+            a.Tela.Executar("tocar settings");
+            Esperar<ConfiguracaoView>(a);
+            foreach (var c in new[] { "digitar 2 = 300", "digitar 3 = 1", "digitar 4 = 1", "digitar 5 = 1" }) a.Tela.Executar(c);
+            Tocar(a, "tocar Conectar", "Endereço de IP inválida, corrija e tente novamente");
+            a.Tela.Executar("ok");
+            foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0" }) a.Tela.Executar(c);
+            Tocar(a, "tocar Conectar", "opções: MOBILE 01 - SALAO | MOBILE 02 - COMANDAS");
+            Ver(a, Sessao.Sossegado, "o fim do Conectar");
+            Tocar(a, "tocar OK", "Nenhum Mobile Inserido");
+            Assert.Equal(0, SettingsStore.Mobile);
+        }
+
+        // Job 2: carga de dados (cache), licenças recusadas deixam as opções pagas desligadas, tela do modo inicial,
+        // e o login automático no próximo início.
         [Fact]
         public void Entrar_carrega_os_dados_e_abre_a_tela_do_modo_inicial_do_terminal()
         {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Sessao.Entrar(a, terminal: 2);
-                Esperar<CartaoView>(a);
-                Assert.Contains("lista (20 itens)", a.Tela.Mostrar());
-                Assert.True(new[] { "cardapios/produtos", "cardapios/observacoes", "cardapios/etapas" }.All(Barrel.Current.Exists));
-                Assert.Equal(Backoffice.Servidor.Estado.Dados.SincronizadorProdutos, SettingsStore.SyncDataProduct);
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ =>
+                SettingsStore.CupomDescontoIsEnable = SettingsStore.CashBackIsEnable = SettingsStore.ShowPixZoop = true);
+            Esperar<CartaoView>(a);
+            VerTexto(a, "lista (20 itens)");
+            Assert.True(new[] { "cardapios/produtos", "cardapios/observacoes", "cardapios/etapas" }.All(Barrel.Current.Exists), a.Tela.Mostrar());
+            Assert.Equal(Backoffice.Servidor.Estado.Dados.SincronizadorProdutos, SettingsStore.SyncDataProduct);
+            Assert.False(SettingsStore.CupomDescontoIsEnable || SettingsStore.CashBackIsEnable || SettingsStore.ShowPixZoop || SettingsStore.ShowMercadoPago);
 
-                Sessao.Reabrir(a);
-                Assert.True(Sessao.EsperarFimDoLogin(a), a.Tela.Mostrar());
-                Esperar<CartaoView>(a);
-            }
+            Sessao.Reabrir(a);
+            Assert.True(Sessao.EsperarFimDoLogin(a), a.Tela.Mostrar());
+            Esperar<CartaoView>(a);
+            VerTexto(a, "lista (20 itens)");
         }
 
         // Job 3
         [Fact]
         public void Seletor_de_telas_abre_mesas_e_cartoes_e_volta_depois_de_confirmar()
         {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Sessao.Entrar(a, terminal: 2);
-                Esperar<CartaoView>(a);
-                Tocar(a, "tocar Seletor de Telas");
-                Assert.Contains("Deseja Sair ?", a.Tela.Mostrar());
-                Tocar(a, "ok");
-                Esperar<SeletorTelaView>(a);
-                Tocar(a, "tocar Mesa");
-                Esperar<MesaView>(a);
-                Assert.True(a.Tela.EsperarTexto("lista (20 itens)", Limite), a.Tela.Mostrar());
-                Tocar(a, "tocar Seletor de Telas", "ok");
-                Esperar<SeletorTelaView>(a);
-                Tocar(a, "tocar Cartão");
-                Esperar<CartaoView>(a);
+            using var a = Sessao.Abrir(terminal: 2);
+            Esperar<CartaoView>(a);
+            IrAoSeletor(a);
+            a.Tela.Executar("tocar Mesa");
+            Esperar<MesaView>(a);
+            VerTexto(a, "lista (20 itens)");
+            IrAoSeletor(a);
+            a.Tela.Executar("tocar Cartão");
+            Esperar<CartaoView>(a);
+            VerTexto(a, "lista (20 itens)");
 
-                // Desconectar do seletor volta ao login sem deixar o seletor na pilha.
-                Tocar(a, "tocar Seletor de Telas", "ok", "tocar Desconectar", "ok");
-                Esperar<LoginView>(a);
-                Assert.Single(Application.Current.MainPage.Navigation.NavigationStack);
-            }
+            // Desconectar do seletor volta ao login sem deixar o seletor na pilha.
+            IrAoSeletor(a);
+            Tocar(a, "tocar Desconectar", "Deseja se desconectar da API ?");
+            a.Tela.Executar("ok");
+            Esperar<LoginView>(a);
+            Assert.Single(Application.Current.MainPage.Navigation.NavigationStack);
         }
 
         // Job 24
         [Fact]
         public void Atualizar_dados_importa_e_desconectar_volta_ao_login()
         {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Sessao.Entrar(a, terminal: 1);
-                Esperar<MesaView>(a);
-                Tocar(a, "tocar Atualizando Dados");
-                Assert.True(a.Tela.EsperarTexto("toast: Importação realizada com sucesso", Limite), a.Tela.Mostrar());
-                Tocar(a, "tocar Fale Conosco");
-                Assert.Contains("WhatsApp", a.Tela.Mostrar());
-                Tocar(a, "ok", "tocar Desconectar");
-                Assert.Contains("Deseja se desconectar da API ?", a.Tela.Mostrar());
-                Tocar(a, "ok");
-                Esperar<LoginView>(a);
-                Assert.Single(Application.Current.MainPage.Navigation.NavigationStack);
-                Assert.Equal("", SettingsStore.DataU);
-            }
-        }
-
-        [Fact]
-        public void Configuracao_recusa_ip_invalido_e_ok_sem_terminal()
-        {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Tocar(a, "esperar 2", "tocar settings", "digitar 2 = 300", "digitar 3 = 1", "digitar 4 = 1", "digitar 5 = 1", "tocar Conectar");
-                Assert.Contains("Endereço de IP inválida, corrija e tente novamente", a.Tela.Mostrar());
-                Tocar(a, "ok", "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0", "tocar Conectar");
-                Assert.True(a.Tela.EsperarTexto("opções: MOBILE 01 - SALAO | MOBILE 02 - COMANDAS", Limite), a.Tela.Mostrar());
-                Tocar(a, "tocar OK");
-                Assert.Contains("Nenhum Mobile Inserido", a.Tela.Mostrar());
-                Assert.Equal(0, SettingsStore.Mobile);
-            }
+            using var a = Sessao.Abrir(terminal: 1);
+            Esperar<MesaView>(a);
+            Tocar(a, "tocar Atualizando Dados", "toast: Importação realizada com sucesso");
+            Ver(a, Sessao.Sossegado, "o fim da importação");
+            Tocar(a, "tocar Fale Conosco", "WhatsApp");
+            a.Tela.Executar("ok");
+            Tocar(a, "tocar Desconectar", "Deseja se desconectar da API ?");
+            a.Tela.Executar("ok");
+            Esperar<LoginView>(a);
+            Assert.Single(Application.Current.MainPage.Navigation.NavigationStack);
+            Assert.Equal("", SettingsStore.DataU);
         }
 
         [Theory]
@@ -128,30 +142,14 @@ namespace ComandaEletronica.Tests
         [InlineData("1", "2", "Não e possivel autenticar")]
         public void Login_recusado_mostra_a_mensagem(string operador, string senha, string mensagem)
         {
-            using (var a = Aparelho.Ligar(comBackoffice: true))
-            {
-                Sessao.Configurar(a);
-                Tocar(a, "digitar Operador = " + operador, "digitar Senha = " + senha, "tocar Entrar");
-                Assert.True(a.Tela.EsperarTexto(mensagem, Limite), a.Tela.Mostrar());
-                Tocar(a, "ok");
-                Assert.IsType<LoginView>(a.Pagina);
-            }
-        }
-
-        [Fact]
-        public void Licencas_recusadas_deixam_cupom_cashback_pix_e_mercado_pago_desligados()
-        {
-            void LigadosAntes(Aparelho _) =>
-                SettingsStore.CupomDescontoIsEnable = SettingsStore.CashBackIsEnable = SettingsStore.ShowPixZoop = true;
-            using (var a = Aparelho.Ligar(comBackoffice: true, antesDeAbrir: LigadosAntes))
-            {
-                Sessao.Entrar(a);
-                Esperar<MesaView>(a);
-                Assert.False(SettingsStore.CupomDescontoIsEnable);
-                Assert.False(SettingsStore.CashBackIsEnable);
-                Assert.False(SettingsStore.ShowPixZoop);
-                Assert.False(SettingsStore.ShowMercadoPago);
-            }
+            using var a = Aparelho.Ligar(comBackoffice: true);
+            Sessao.Configurar(a);
+            foreach (var c in new[] { "digitar Operador = " + operador, "digitar Senha = " + senha, "tocar Entrar" }) a.Tela.Executar(c);
+            Ver(a, () => a.Tela.Dialogo?.ToString().Contains(mensagem) == true, mensagem);
+            a.Tela.Executar("ok");
+            // com a senha errada o popup de carga fecha depois do alerta: espera a tela de login sozinha
+            Esperar<LoginView>(a);
+            Assert.True(string.IsNullOrEmpty(SettingsStore.TokenAuth));
         }
     }
 }
