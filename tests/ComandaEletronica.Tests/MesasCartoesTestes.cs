@@ -59,7 +59,7 @@ namespace ComandaEletronica.Tests
             Assert.Equal(new[] { 5 }, vm.MesasExibicao.Select(m => m.Id));
             TocarNumero(a, 5);
             var tela = a.Tela.Mostrar();
-            foreach (var opcao in new[] { "Resumo", "Entrar", "Fechar", "Transferir" }) Assert.Contains("[" + opcao + "]", tela);
+            foreach (var opcao in new[] { "Resumo", "Entrar", "Fechar", "Receber", "Transferir" }) Assert.Contains("[" + opcao + "]", tela);
             a.Tela.Executar("tocar Ocupadas");
             VerTexto(a, "lista (20 itens)");
 
@@ -83,6 +83,7 @@ namespace ComandaEletronica.Tests
         {
             using var a = Sessao.Abrir(terminal: 1);
             TocarNumero(a, 3);
+            Assert.DoesNotContain("[Resumo]", a.Tela.Mostrar());   // mesa livre: só Entrar
             foreach (var (nome, aviso) in new[] { ("", "toast: Informe o Nome do Cliente"), ("A", "toast: Nome Inválido") })
             {
                 Entrar(a, () => a.Tela.Dialogo != null);
@@ -105,6 +106,11 @@ namespace ComandaEletronica.Tests
             using var a = Sessao.Abrir(terminal: 2);
             VerTexto(a, "lista (20 itens)");
             Assert.IsType<CartaoView>(a.Pagina);
+            a.Tela.Executar("tocar Bloqueio do Cartão");   // o cartão 20 é bloqueado no back-office
+            VerTexto(a, "lista (1 itens)");
+            Assert.Equal(20, ((CartaoViewModel)a.Pagina.BindingContext).CartoesExibicao.Single().Id);
+            a.Tela.Executar("tocar Bloqueio do Cartão");
+            VerTexto(a, "lista (20 itens)");
             TocarNumero(a, 3);
             Entrar(a, () => a.Pagina is PopupNomeClienteNumeroMesa);
             foreach (var (nome, mesa, avisos) in new[] {
