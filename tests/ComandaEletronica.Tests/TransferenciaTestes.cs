@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using ComandaEletronica.Tests.Suporte;
+using ComandaEletronica.View;
+using Xunit;
+using Servidor = Backoffice.Servidor;
+
+namespace ComandaEletronica.Tests
+{
+    /// <summary>Job 16: transferir a mesa/cartão inteiro (Todos) ou itens escolhidos (Escolher), as checagens e o 403.</summary>
+    public class TransferenciaTestes
+    {
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+
+        /// <summary>Lança produtos (um item por código) na mesa ou no cartão, como o operador 1.</summary>
+        static void Lancar(int numero, bool cartao, params long[] produtos)
+        {
+            var e = Servidor.Estado;
+            e.LancarPedido(e.PorSenha("1", "1", cartao ? 2 : 1), cartao, numero, new Backoffice.PedidoIn
+            {
+                SolicitacaoId = Guid.NewGuid(), Mesa = cartao ? null : numero, Comanda = cartao ? numero : null,
+                Itens = produtos.Select(p => new Backoffice.ItemIn { CodigoProduto = p, Quantidade = 1 }).ToList()
+            });
+        }
+
+        /// <summary>Toca a mesa/cartão <paramref name="numero"/> na lista, Transferir, marca o tipo, digita o destino e confirma.</summary>
+        static string Transferir(Aparelho a, int numero, string tipo, string destino)
+        {
+            var t = a.Tela;
+            t.Mostrar();
+            var linha = "tocar " + t.Itens.First(i => i.Texto.StartsWith(numero + " | ")).Numero;
+            t.Executar(linha);
+            if (!t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5))) { t.Executar(linha); t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5)); }
+            t.Executar("tocar Transferir");
+            return Popup(a, tipo, destino);
+        }
+
+        /// <summary>No popup de transferência: marca o tipo (o botão ao lado do rótulo), digita o destino e confirma.</summary>
+        static string Popup(Aparelho a, string tipo, string destino)
+        {
+            var t = a.Tela;
+            Assert.True(t.EsperarTexto("Transferir Produtos", Limite), t.Mostrar());
+            if (tipo != null)
+            {
+                var linhas = t.Mostrar().Split('\n').Select(l => l.Trim()).ToList();
+                t.Executar("tocar " + Regex.Match(linhas[linhas.IndexOf(tipo) - 1], @"^#(\d+)\[\(").Groups[1].Value);
+            }
+            t.Executar("digitar «» = " + destino);
+            t.Executar("tocar Confirmar");
+            return t.Mostrar();
+        }
+
+        /// <summary>Na lista de itens a transferir: marca a caixa da primeira linha ainda desmarcada que tem o texto.</summary>
+        static void MarcarItem(Aparelho a, string texto)
+        {
+            a.Tela.Mostrar();
+            var linha = a.Tela.Itens.First(i => i.Dado is ComandaEletronica.Model.ResumoItem r && !r.Transferir && i.Texto.Contains(texto));
+            a.Tela.Executar("tocar " + a.Tela.Itens.First(i => i.Elemento is Xamarin.Forms.CheckBox c && c.BindingContext == linha.Dado).Numero);
+        }
+
+        [Fact]
+        public void Todos_leva_a_mesa_inteira_para_a_mesa_destino()
+        {
+            using var a = Sessao.Abrir(antesDeAbrir: _ => { Lancar(5, false, 101, 101); Lancar(7, false, 101); });
+            Transferir(a, 5, "Todos", "7");
+            Assert.True(a.Tela.EsperarAte(() => Servidor.Estado.Mesa(5).Status == 0 && a.Tela.Mostrar().Contains("[7 | 75.00]"), Limite), a.Tela.Mostrar());
+            var tela = a.Tela.Mostrar();
+            Assert.Contains("[5 | 0]", tela);
+            Assert.Equal((1, 3), (Servidor.Estado.Mesa(7).Status, Servidor.Estado.Mesa(7).Itens.Count));
+        }
+
+        [Fact]
+        public void Escolher_leva_so_os_itens_marcados_para_a_mesa_destino()
+        {
+            using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(7, false, 101, 102, 103));
+            Transferir(a, 7, "Escolher", "9");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (3 itens)"), Limite), a.Tela.Mostrar());
+            MarcarItem(a, "X-Burguer");
+            MarcarItem(a, "Misto Quente");
+            a.Tela.Executar("tocar Transferir Itens");
+            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
+            Assert.True(a.Tela.EsperarAte(() => a.Tela.Mostrar().Contains("lista (1 itens)"), Limite), a.Tela.Mostrar());
+            Assert.Contains("X-Salada", a.Tela.Mostrar());
+            Assert.Equal(new long?[] { 102 }, Servidor.Estado.Mesa(7).Itens.Select(i => i.CodigoProduto));
+            Assert.Equal(new long?[] { 101, 103 }, Servidor.Estado.Mesa(9).Itens.Select(i => i.CodigoProduto).OrderBy(c => c));
+            Assert.Equal(1, Servidor.Estado.Mesa(9).Status);
+        }
+    }
+}
