@@ -86,5 +86,73 @@ namespace ComandaEletronica.Tests
             Assert.Equal(new long?[] { 101, 103 }, Servidor.Estado.Mesa(9).Itens.Select(i => i.CodigoProduto).OrderBy(c => c));
             Assert.Equal(1, Servidor.Estado.Mesa(9).Status);
         }
+
+        [Fact]
+        public void Popup_recusa_sem_tipo_destino_invalido_ou_igual_a_origem()
+        {
+            using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(5, false, 101));
+            var tela = Transferir(a, 5, null, "7");
+            Assert.Contains("toast: Selecione um tipo para transferir", tela);
+            foreach (var (destino, aviso) in new[] { ("", "fora do Range"), ("21", "fora do Range"), ("x", "fora do Range"), ("5", "origem igual") })
+            {
+                tela = Popup(a, destino == "" ? "Todos" : null, destino);
+                Assert.True(tela.Contains("toast: ") && tela.Contains(aviso) && tela.Contains("--- popup PoupUPTranferenciaItens"), $"destino '{destino}':\n{tela}");
+            }
+            Assert.Equal(1, Servidor.Estado.Mesa(5).Itens.Count);
+        }
+
+        [Fact]
+        public void Escolher_exige_item_marcado_e_fracao_inteira()
+        {
+            using var a = Sessao.Abrir(antesDeAbrir: _ => Servidor.Estado.LancarPedido(Servidor.Estado.PorSenha("1", "1", 1), false, 7, new Backoffice.PedidoIn
+            {
+                SolicitacaoId = Guid.NewGuid(), Mesa = 7, Itens = new() { new Backoffice.ItemIn { Fracao = new() {
+                    new Backoffice.SubItemIn { CodigoProduto = 201, Quantidade = 0.5m }, new Backoffice.SubItemIn { CodigoProduto = 202, Quantidade = 0.5m } } } }
+            }));
+            Transferir(a, 7, "Escolher", "9");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), Limite), a.Tela.Mostrar());
+            a.Tela.Executar("tocar Transferir Itens");
+            Assert.Contains("toast: Nenhum Item Selecionado", a.Tela.Mostrar());
+            MarcarItem(a, "Calabresa");
+            a.Tela.Executar("tocar Transferir Itens");
+            var tela = a.Tela.Mostrar();
+            Assert.True(tela.Contains("toast: ") && tela.Contains("Fração") && Servidor.Estado.Mesa(9).Status == 0, tela);
+            MarcarItem(a, "Mussarela");
+            a.Tela.Executar("tocar Transferir Itens");
+            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
+            Assert.Single(Servidor.Estado.Mesa(9).Itens);
+            Assert.Equal(0, Servidor.Estado.Mesa(7).Status);
+        }
+
+        [Fact]
+        public void Operador_sem_permissao_transfere_com_o_supervisor()
+        {
+            using var a = Sessao.Abrir(operador: "2", senha: "2", antesDeAbrir: _ => Lancar(5, false, 101));
+            Transferir(a, 5, "Todos", "7");
+            Assert.True(a.Tela.EsperarTexto("Permissão de acesso", Limite), a.Tela.Mostrar());
+            Assert.Equal(0, Servidor.Estado.Mesa(7).Status);
+            foreach (var c in new[] { "digitar Digite o operador = 99", "digitar Digite a senha = 9999", "tocar Confirmar" })
+                a.Tela.Executar(c);
+            Assert.True(a.Tela.EsperarAte(() => Sessao.Sossegado() && a.Tela.Mostrar().Contains("[7 | 25.00]"), Limite), a.Tela.Mostrar());
+            Assert.Equal((0, 1), (Servidor.Estado.Mesa(5).Status, Servidor.Estado.Mesa(7).Status));
+        }
+
+        [Fact]
+        public void Cartoes_transferem_todos_e_itens_escolhidos()
+        {
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Lancar(3, true, 101, 102));
+            Transferir(a, 3, "Escolher", "4");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), Limite), a.Tela.Mostrar());
+            MarcarItem(a, "X-Salada");
+            a.Tela.Executar("tocar Transferir Itens");
+            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
+            Assert.Equal(new long?[] { 102 }, Servidor.Estado.Comanda(4).Itens.Select(i => i.CodigoProduto));
+
+            a.Tela.Executar("tocar ic_arrow_down");
+            Assert.True(a.Tela.EsperarAte(() => a.Pagina is CartaoView && Sessao.Sossegado(), Limite), a.Tela.Mostrar());
+            Transferir(a, 3, "Todos", "4");
+            Assert.True(a.Tela.EsperarAte(() => a.Tela.Mostrar().Contains("[4 | 52.00]"), Limite), a.Tela.Mostrar());
+            Assert.Equal((0, 2), (Servidor.Estado.Comanda(3).Status, Servidor.Estado.Comanda(4).Itens.Count));
+        }
     }
 }
