@@ -28,7 +28,7 @@ namespace ComandaEletronica.Tests
         static string Transferir(Aparelho a, int numero, string tipo, string destino)
         {
             var t = a.Tela;
-            t.Mostrar();
+            Assert.True(t.EsperarAte(() => { t.Mostrar(); return t.Itens.Any(i => i.Texto.StartsWith(numero + " | ")); }, Limite), t.Mostrar());
             var linha = "tocar " + t.Itens.First(i => i.Texto.StartsWith(numero + " | ")).Numero;
             t.Executar(linha);
             if (!t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5))) { t.Executar(linha); t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5)); }
