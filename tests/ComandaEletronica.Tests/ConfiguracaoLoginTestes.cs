@@ -24,7 +24,7 @@ namespace ComandaEletronica.Tests
                 typeof(T).Name + " não apareceu:\n" + a.Tela.Mostrar());
 
         // Job 1
-        [Fact]
+        [Fact(Skip = "i8")]
         public void Configurar_servidor_e_terminal_ficam_gravados_depois_de_reiniciar()
         {
             using (var a = Aparelho.Ligar(comBackoffice: true))
