@@ -1,54 +1,119 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.Json;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.Utils;
 using ComandaEletronica.View;
+using Xamarin.Forms;
 using Xunit;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 20 (cupom de desconto) e 21 (cashback), começando atrás da licença (a opção já ligada).</summary>
+    /// <summary>Jobs 20 (cupom de desconto) e 21 (cashback), começando atrás da licença (a opção já ligada, como o app a grava).</summary>
     public class DescontoCashbackTestes
     {
-        /// <summary>Mesa 1 com 2 X-BURGUER (R$ 50 + 10 %), login, opção da licença ligada, Resumo da mesa 1 aberto.</summary>
-        static Aparelho NoResumo(Action ligarOpcao)
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+
+        /// <summary>A tela contém o texto agora (sem esperar, sem limpar os toasts).</summary>
+        static bool Ve(Aparelho a, string texto) => a.Tela.EsperarTexto(texto, TimeSpan.Zero);
+
+        static void Exigir(Aparelho a, Func<bool> condicao) => Assert.True(a.Tela.EsperarAte(condicao, Limite), a.Tela.Mostrar());
+
+        /// <summary>
+        /// Mesa 1 com 2 X-BURGUER (R$ 50 + 10 %), fechada e com <paramref name="pago"/> em dinheiro se pedido;
+        /// login, opção da licença ligada, toca a mesa 1 e a opção do menu (Resumo, Receber).
+        /// </summary>
+        static Aparelho NaMesa1(string opcao, Action ligarOpcao, string operador = "1", string senha = "1", bool fechada = false, decimal pago = 0)
         {
-            var a = Sessao.Abrir(antesDeAbrir: x => Pedido.NaMesa(1));
+            var a = Sessao.Abrir(operador: operador, senha: senha, antesDeAbrir: x =>
+            {
+                Pedido.NaMesa(1);
+                var e = Backoffice.Servidor.Estado;
+                var s = e.PorSenha("1", "1", 1);
+                if (fechada) e.Fechar(s, false, 1, new Backoffice.FecharIn { NumeroPessoa = 1 });
+                if (pago > 0) e.Pagar(s, false, 1, new Backoffice.PagamentosIn { Pagamentos = new List<Backoffice.PagamentoIn> {
+                    new Backoffice.PagamentoIn { FormaPagamentoId = 1, Valor = JsonDocument.Parse($"\"{pago:0.00}\"").RootElement } } });
+            });
             ligarOpcao();
-            a.Tela.Executar("esperar 2");
-            a.Tela.Executar("tocar 1 |");
-            a.Tela.Executar("tocar Resumo");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
-            a.Tela.Executar("esperar 1");
+            Exigir(a, () => Ve(a, "1 | 50.00"));
+            a.Tela.Executar("tocar 1 | 50.00");
+            if (!a.Tela.EsperarTexto("[" + opcao + "]", TimeSpan.FromSeconds(5))) a.Tela.Executar("tocar 1 | 50.00");
+            Exigir(a, () => Ve(a, "[" + opcao + "]"));
+            a.Tela.Executar("tocar " + opcao);
+            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "X-Burguer"));
             return a;
         }
 
-        static Aparelho NoCupom()
+        static void LigarCupom() => SettingsStore.CupomDescontoIsEnable = true;
+
+        static void LigarCashback() { SettingsStore.CashBackIsEnable = true; SettingsStore.CashBackId = 6; }
+
+        /// <summary>Do resumo: Desconto, DIGITAR CÓDIGO e espera a lista de cupons aplicados carregar.</summary>
+        static void AbrirCupom(Aparelho a)
         {
-            var a = NoResumo(() => SettingsStore.CupomDescontoIsEnable = true);
             a.Tela.Executar("tocar Desconto");
+            Exigir(a, () => Ve(a, "DIGITAR CÓDIGO"));
             a.Tela.Executar("tocar DIGITAR CÓDIGO");
-            return a;
+            Exigir(a, () => a.Pagina is CumpomDescontoView v && v.FindByName<ListView>("_cupomList").ItemsSource != null && Sessao.Sossegado());
+        }
+
+        /// <summary>Numa tela de resumo: o desconto e o restante mostrados.</summary>
+        static void NoResumoCom(Aparelho a, string desconto, string restante) =>
+            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "Desconto | " + desconto) && Ve(a, "Restante " + restante));
+
+        static void Supervisor(Aparelho a)
+        {
+            Exigir(a, () => a.Tela.Pagina is Components.PopupPermissionCupomDesconto);
+            a.Tela.Executar("digitar Operador = 99");
+            a.Tela.Executar("digitar Senha = 9999");
+            a.Tela.Executar("tocar Confirmar");
         }
 
         [Fact]
         public void Cupom_aplicado_baixa_o_total_e_nao_aplica_duas_vezes()
         {
-            using var a = NoCupom();
+            using var a = NaMesa1("Resumo", LigarCupom);
+            AbrirCupom(a);
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
-            Assert.Contains("DESEJA APLICAR ESTE CUPOM?", a.Tela.Mostrar());
+            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
             a.Tela.Executar("ok");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView && a.Tela.Mostrar().Contains("Desconto | R$ 5,00"), TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
-            Assert.Contains("R$ 50,00\nP/ Pessoa", a.Tela.Mostrar().Replace("\r", ""));
+            NoResumoCom(a, "R$ 5,00", "R$ 50,00");
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
 
-            a.Tela.Executar("tocar Desconto");
-            a.Tela.Executar("tocar DIGITAR CÓDIGO");
+            AbrirCupom(a);
+            Exigir(a, () => Ve(a, "BEM-VINDO 10% | R$ 5,00"));
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
+            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
             a.Tela.Executar("ok");
-            Assert.True(a.Tela.EsperarTexto("Esse cupom já foi aplicado!", TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
+            Exigir(a, () => Ve(a, "Esse cupom já foi aplicado!"));
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+        }
+
+        /// <summary>Operador 2 não pode dar nem tirar desconto (403): o supervisor autoriza no popup; remover volta o total.</summary>
+        [Fact]
+        public void Cupom_sem_permissao_pede_supervisor_para_aplicar_e_remover()
+        {
+            using var a = NaMesa1("Resumo", LigarCupom, "2", "2");
+            AbrirCupom(a);
+            a.Tela.Executar("digitar Digite = bemvindo10");
+            a.Tela.Executar("tocar APLICAR");
+            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
+            a.Tela.Executar("ok");
+            Supervisor(a);
+            NoResumoCom(a, "R$ 5,00", "R$ 50,00");
+            Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+
+            AbrirCupom(a);
+            Exigir(a, () => Ve(a, "BEM-VINDO 10% | R$ 5,00"));
+            a.Tela.Executar("tocar Remove.png");
+            Supervisor(a);
+            Exigir(a, () => a.Pagina is CumpomDescontoView && Sessao.Sossegado() && !Ve(a, "BEM-VINDO 10%"));
+            a.Tela.Executar("tocar Fechar");
+            NoResumoCom(a, "R$ 0,00", "R$ 55,00");
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
 
         [Theory]
@@ -56,38 +121,73 @@ namespace ComandaEletronica.Tests
         [InlineData("xyz", "Cupom não encontrado.")]
         public void Cupom_invalido_mostra_o_motivo(string codigo, string mensagem)
         {
-            using var a = NoCupom();
+            using var a = NaMesa1("Resumo", LigarCupom);
+            AbrirCupom(a);
             if (codigo.Length > 0) a.Tela.Executar("digitar Digite = " + codigo);
             a.Tela.Executar("tocar APLICAR");
-            Assert.Contains(mensagem, a.Tela.Mostrar());
+            Exigir(a, () => Ve(a, mensagem));
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
-    
-        static Aparelho NoCashback()
+
+        [Fact]
+        public void Cupom_com_pagamento_feito_nao_abre()
         {
-            var a = NoResumo(() => { SettingsStore.CashBackIsEnable = true; SettingsStore.CashBackId = 6; });
+            using var a = NaMesa1("Resumo", LigarCupom, fechada: true, pago: 10);
+            a.Tela.Executar("tocar Desconto");
+            Exigir(a, () => Ve(a, "Não é possível aplicar descontos com pagamento(s) na lista"));
+            Assert.IsType<ResumoView>(a.Pagina);
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
+        }
+
+        /// <summary>Cliente conhecido (saldo R$ 25) ao receber: mais que o disponível é recusado; R$ 10 vira pagamento cashback.</summary>
+        [Fact]
+        public void Cashback_cliente_conhecido_usa_parte_do_saldo()
+        {
+            using var a = NaMesa1("Receber", LigarCashback, fechada: true);
             a.Tela.Executar("tocar FIDELIDADE");
-            return a;
-        }
-
-        [Fact]
-        public void Cashback_cliente_conhecido_fica_na_conta()
-        {
-            using var a = NoCashback();
+            Exigir(a, () => a.Pagina is CashBackView);
             a.Tela.Executar("digitar CPF = 52998224725");
+            Exigir(a, () => Ve(a, "MARIA DA SILVA") && Ve(a, "«R$10,00»: R$ 25,00"));
+
+            a.Tela.Executar("digitar R$10,00 = 3000");
             a.Tela.Executar("tocar CONFIRMAR");
-            Assert.True(a.Tela.EsperarTexto("Cashback Habilitado!", TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
-            Assert.Contains("CPF: 529.982.247-25", a.Tela.Mostrar());
-            Assert.Equal("52998224725", Backoffice.Servidor.Estado.Mesa(1).ClienteCashback.ClienteCashbackCpf);
+            Exigir(a, () => Ve(a, "O valor digitado é incompatível com o valor disponível para essa venda!"));
+            a.Tela.Executar("ok");
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
+
+            a.Tela.Executar("digitar R$10,00 = 1000");
+            a.Tela.Executar("tocar CONFIRMAR");
+            Exigir(a, () => a.Pagina is ResumoView && Ve(a, "CPF: 529.982.247-25") && Ve(a, "Restante R$ 45,00"));
+            var p = Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
+            Assert.Equal(("CASHBACK", 10m), (p.Forma, p.Valor));
+            Assert.Equal(15m, Backoffice.Servidor.Estado.Dados.ClientesCashback.Single(c => c.Cpf == "52998224725").Saldo);
         }
 
+        /// <summary>CPF inválido avisa; CPF novo pede o telefone (curto → aviso) e cadastra o cliente na conta.</summary>
         [Fact]
-        public void Cashback_cpf_invalido()
+        public void Cashback_cliente_novo_cadastra_com_telefone()
         {
-            using var a = NoCashback();
+            using var a = NaMesa1("Resumo", LigarCashback);
+            a.Tela.Executar("tocar FIDELIDADE");
+            Exigir(a, () => a.Pagina is CashBackView);
             a.Tela.Executar("digitar CPF = 11111111111");
-            Assert.Contains("CPF Inválido", a.Tela.Mostrar());
+            Exigir(a, () => Ve(a, "CPF Inválido"));
+            a.Tela.Executar("ok");
+
+            a.Tela.Executar("digitar CPF = 11144477735");
+            Exigir(a, () => Ve(a, "Cliente não habilitado para o fidelidade"));
+            a.Tela.Executar("digitar telefone = 1199999");
+            a.Tela.Executar("tocar CONFIRMAR");
+            Exigir(a, () => Ve(a, "Número de telefone incorreto!"));
+            a.Tela.Executar("ok");
             Assert.Null(Backoffice.Servidor.Estado.Mesa(1).ClienteCashback);
+
+            a.Tela.Executar("digitar telefone = 11999998888");
+            a.Tela.Executar("tocar CONFIRMAR");
+            Exigir(a, () => a.Pagina is ResumoView && Ve(a, "Cashback Habilitado!") && Ve(a, "CPF: 111.444.777-35"));
+            Assert.Equal("11144477735", Backoffice.Servidor.Estado.Mesa(1).ClienteCashback.ClienteCashbackCpf);
+            Assert.Equal("11999998888", Backoffice.Servidor.Estado.Dados.ClientesCashback.Single(c => c.Cpf == "11144477735").Telefone);
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
         }
-}
+    }
 }
