@@ -1,185 +1,196 @@
 using System;
 using System.Linq;
+using ComandaEletronica.Components;
 using ComandaEletronica.Tests.Suporte;
-using ComandaEletronica.ViewModel;
+using ComandaEletronica.View;
 using Xunit;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 6–12: pedido na mesa 5, do login ao envio, e as regras em que o pedido se apoia.</summary>
+    /// <summary>Jobs 6–12: pedido na mesa 5 (e no cartão 7), do login ao envio, e as regras em que o pedido se apoia.</summary>
     public class PedidoTestes
     {
-        /// <summary>Login, toca a mesa 5, Entrar, nome do cliente → ProdutoView; devolve o view model da página.</summary>
-        static ProdutoViewModel EntrarNaMesa5(Aparelho a)
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+
+        /// <summary>Espera a condição com a tela sossegada; falha mostrando a tela.</summary>
+        static void Esperar(Aparelho a, Func<bool> condicao, string oque)
         {
-            a.Tela.Executar("esperar 2");
-            Sessao.Entrar(a);
-            a.Tela.EsperarTexto("5 | 0", TimeSpan.FromSeconds(15));
-            a.Tela.Executar("tocar 5 | 0");
-            a.Tela.Executar("tocar Entrar");
-            a.Tela.EsperarAte(() => a.Tela.Dialogo != null, TimeSpan.FromSeconds(10));
-            a.Tela.Executar("responder Joao");
-            a.Tela.EsperarAte(() => a.Pagina?.BindingContext is ProdutoViewModel, TimeSpan.FromSeconds(10));
-            a.Tela.Executar("esperar 3");
-            return (ProdutoViewModel)a.Pagina.BindingContext;
+            bool ok = a.Tela.EsperarAte(() => condicao() && Sessao.Sossegado(), Limite);
+            Assert.True(ok, oque + "\n" + a.Tela.Mostrar());
         }
 
-        static string Passo(Aparelho a, string comando)
+        /// <summary>Executa o comando e espera o texto na tela (toast, diálogo, item).</summary>
+        static void Ver(Aparelho a, string comando, string texto)
         {
             a.Tela.Executar(comando);
-            return a.Tela.Mostrar();
+            Assert.True(a.Tela.EsperarTexto(texto, Limite), $"'{comando}' → esperava '{texto}'\n{a.Tela.Mostrar()}");
+            a.Tela.Mostrar();
         }
 
-        /// <summary>Finalizar → Sim; espera a volta à lista de mesas.</summary>
-        static void Enviar(Aparelho a)
+        static void Produtos(Aparelho a, string texto = "X-Burguer") =>
+            Esperar(a, () => a.Pagina is ProdutoView && a.Tela.Mostrar().Contains(texto), "tela de produtos com " + texto);
+
+        /// <summary>Login no terminal de mesas, toca a mesa 5, Entrar, nome do cliente → ProdutoView.</summary>
+        static Aparelho NaMesa5()
         {
-            Passo(a, "tocar Finalize o Pedido");
-            Passo(a, "opcao Sim");
-            a.Tela.EsperarAte(() => a.Pagina?.GetType().Name == "MesaView", TimeSpan.FromSeconds(15));
-            Passo(a, "tela");
+            var a = Sessao.Abrir();
+            Esperar(a, () => a.Tela.Mostrar().Contains("5 | 0"), "lista de mesas");
+            a.Tela.Executar("tocar 5 | 0");
+            Esperar(a, () => a.Tela.Mostrar().Contains("[Entrar]"), "menu da mesa");
+            a.Tela.Executar("tocar Entrar");
+            Assert.True(a.Tela.EsperarAte(() => a.Tela.Dialogo != null, Limite), a.Tela.Mostrar());
+            a.Tela.Executar("responder Joao");
+            Produtos(a);
+            return a;
         }
 
-        static Backoffice.Item[] Itens() => Backoffice.Servidor.Estado.Mesa(5).Itens.ToArray();
+        /// <summary>Finalizar → Sim; o app consulta a solicitação e volta à lista.</summary>
+        static void Enviar(Aparelho a, string lista = "MesaView")
+        {
+            Ver(a, "tocar Finalize o Pedido", "Deseja Finalizar o Pedido?");
+            a.Tela.Executar("opcao Sim");
+            Esperar(a, () => a.Pagina?.GetType().Name == lista, "volta à lista depois do envio");
+        }
+
+        static Backoffice.Item[] Itens(int mesa = 5) => Backoffice.Servidor.Estado.Mesa(mesa).Itens.ToArray();
 
         [Fact]
-        public void Job06_produtos_com_multiplicador_e_toque_longo_vao_para_a_mesa()
+        public void Job06_12_produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a).MultiplicadorCommand.Execute(null);
-            Passo(a, "responder 2");
-            Passo(a, "tocar Misto Quente");
-            Passo(a, "tocar X-Salada");
-            Assert.DoesNotContain("X-Salada | 1", Passo(a, "segurar X-Salada"));
+            using var a = NaMesa5();
+            Ver(a, "tocar +1", "Informe a Quantidade");
+            Ver(a, "responder 2", "+2");
+            Ver(a, "tocar Misto Quente", "Misto Quente | 2");
+            Ver(a, "tocar X-Salada", "X-Salada | 1");
+            a.Tela.Executar("segurar X-Salada");
+            Assert.DoesNotContain("X-Salada | 1", a.Tela.Mostrar());
+
+            var pagina = (SearchPage)a.Pagina;   // o que o renderer da barra de busca faz ao digitar
+            pagina.SearchText = "agua";
+            pagina.SearchCommand.Execute("agua");
+            Ver(a, "tocar Agua", "Agua | 1");
+
             Enviar(a);
-            var item = Assert.Single(Itens());
-            Assert.Equal((103L, 2m, 30m), (item.CodigoProduto.Value, item.Quantidade, item.ValorTotal));
-            Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(5).Status);
+            Assert.True(a.Tela.EsperarTexto("5 | 34.00", Limite), a.Tela.Mostrar());
+            var mesa = Backoffice.Servidor.Estado.Mesa(5);
+            Assert.Equal(new[] { (103L, 2m, 30m), (403L, 1m, 4m) },
+                mesa.Itens.Select(i => (i.CodigoProduto.Value, i.Quantidade, i.ValorTotal)).OrderBy(i => i.Item1));
+            Assert.Equal((1, "Joao"), (mesa.Status, mesa.NomeCliente));
         }
 
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Job07_combo_em_etapas()
+        [Fact]
+        public void Job07_combo_em_etapas_respeita_minimo_e_maximo()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a);
-            Passo(a, "tocar Pratos");
-            Passo(a, "tocar Executivo");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is EtapaViewModel, TimeSpan.FromSeconds(10)));
-            var etapa = (EtapaViewModel)a.Pagina.BindingContext;
-            Passo(a, "tela");
-            etapa.AdicionarProdutoEtapaCommand.Execute(etapa.Produtos.First());
-            Passo(a, "tela");
-            etapa.ProximaEtapaCommand.Execute(null);
-            Passo(a, "tela");
-            etapa.AdicionarProdutoEtapaCommand.Execute(etapa.Produtos.First());
-            Passo(a, "tela");
-            etapa.ProximaEtapaCommand.Execute(null);
-            Passo(a, "tela");
-            etapa.FecharProdutoEtapaCommand.Execute(null);
-            Passo(a, "tela");
+            using var a = NaMesa5();
+            a.Tela.Executar("tocar Pratos");
+            a.Tela.Executar("tocar Executivo");
+            Esperar(a, () => a.Pagina is EtapaView && a.Tela.Mostrar().Contains("FRANGO GRELHADO"), "etapa 1");
+            Ver(a, "tocar >>", "Mínimo de 1 item nesta etapa.");
+            a.Tela.Executar("tocar +");   // frango: máximo 1, avança sozinho
+            Esperar(a, () => a.Pagina.Title == "ESCOLHA O ACOMPANHAMENTO", "etapa 2");
+            a.Tela.Executar("tocar +");
+            a.Tela.Executar("tocar +");
+            Ver(a, "tocar +", "Máximo de 2");
+            a.Tela.Executar("tocar >>");
+            Esperar(a, () => a.Pagina.Title == "ESCOLHA A BEBIDA", "etapa 3");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a, "Executivo | 1");
+
             Enviar(a);
             var item = Assert.Single(Itens());
-            Assert.Equal(301L, item.CodigoProduto);
+            Assert.Equal((301L, 35m), (item.CodigoProduto.Value, item.ValorTotal));
+            Assert.Equal(new[] { 611L, 621L, 621L }, item.Combinados.Select(c => c.CodigoProduto).OrderBy(c => c));
         }
 
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Job08_adicional_entra_no_item()
+        [Fact]
+        public void Job08_09_adicional_e_observacoes_sugerida_e_nova_entram_no_item()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a);
-            Passo(a, "tocar X-Burguer");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is AdicionalViewModel, TimeSpan.FromSeconds(10)));
-            var adc = (AdicionalViewModel)a.Pagina.BindingContext;
-            adc.AdicionarAdicionalCommand.Execute(adc.Adicionais.First(p => p.Codigo == 901));
-            Passo(a, "tela");
-            adc.FecharObservacaoCommand.Execute(null);
-            Passo(a, "tela");
+            using var a = NaMesa5();
+            a.Tela.Executar("tocar X-Burguer");   // sugere adicionais
+            Esperar(a, () => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Bacon | 0"), "adicionais");
+            Ver(a, "tocar +", "Bacon | 1");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a);
+
+            a.Tela.Executar("tocar img anexar");
+            Esperar(a, () => a.Pagina is ObservacaoView && a.Tela.Mostrar().Contains("Sem Cebola"), "observações");
+            Ver(a, "tocar Sem Cebola", "Sem Cebola | ligado");
+            Ver(a, "tocar ic_keyboard", "Escreva Nova Obs");
+            Ver(a, "responder sem sal", "sem sal | ligado");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a);
+
             Enviar(a);
             var item = Assert.Single(Itens());
             Assert.Equal((101L, 29m), (item.CodigoProduto.Value, item.ValorTotal));
             Assert.Equal(901L, Assert.Single(item.Adicionais).CodigoProduto);
+            Assert.Equal(new[] { "Sem Cebola", "sem sal" }, item.Observacoes.OrderBy(o => o, StringComparer.Ordinal));
         }
 
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Job09_observacao_sugerida_e_nova()
+        [Fact]
+        public void Job10_pizza_meio_a_meio_so_fecha_completa()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a);
-            Passo(a, "tocar Bebidas");
-            Passo(a, "tocar Suco Natural");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina?.BindingContext is ObservacaoViewModel, TimeSpan.FromSeconds(10)));
-            var obs = (ObservacaoViewModel)a.Pagina.BindingContext;
-            obs.AdicionarObservacaoCommand.Execute(null);
-            Passo(a, "responder sem gelo");
-            obs.FecharObservacaoCommand.Execute(null);
-            Passo(a, "tela");
+            using var a = NaMesa5();
+            Ver(a, "tocar img meio", "Finalizar Fração");
+            Ver(a, "tocar Calabresa", "Calabresa | 1/2");
+            Ver(a, "tocar Finalizar Fração", "Complete ou Saia");
+            Ver(a, "tocar Mussarela", "Mussarela | 1/2");
+            Ver(a, "tocar Portuguesa", "A Fração já está complata");
+            a.Tela.Executar("tocar Finalizar Fração");
+            Esperar(a, () => a.Tela.Mostrar().Contains("Finalize o Pedido"), "fração fechada, modo normal");
+
             Enviar(a);
             var item = Assert.Single(Itens());
-            Assert.Equal((402L, 9m), (item.CodigoProduto.Value, item.ValorTotal));
-            Assert.Contains("sem gelo", item.Observacoes);
+            Assert.Equal(57.5m, item.ValorTotal);
+            Assert.Equal(new[] { 201L, 202L }, item.Fracao.Select(f => f.CodigoProduto.Value).OrderBy(c => c));
         }
 
-        [Fact(Skip = "j9: passes alone, but hangs when run after another test in the same process (harness state)")]
-        public void Job10_pizza_meio_a_meio()
+        [Fact]
+        public void Job11_no_cartao_resumo_exclui_item_antes_do_envio()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            var vm = EntrarNaMesa5(a);
-            vm.EntrarModoFracaoCommand.Execute(null);
-            Passo(a, "tela");
-            vm.FracaoCommand.Execute(null);
-            Passo(a, "opcao 1/2");
-            Passo(a, "tocar Calabresa");
-            Passo(a, "tocar Mussarela");
-            Passo(a, "tocar Finalizar Fração");
-            Enviar(a);
-            var item = Assert.Single(Itens());
-            Assert.Equal((57.5m, 2), (item.ValorTotal, item.Fracao.Count));
+            using var a = Sessao.Abrir(terminal: 2);
+            Esperar(a, () => a.Tela.Mostrar().Contains("7 | 0"), "lista de cartões");
+            a.Tela.Executar("tocar 7 | 0");
+            Esperar(a, () => a.Tela.Mostrar().Contains("[Entrar]"), "menu do cartão");
+            a.Tela.Executar("tocar Entrar");
+            Assert.True(a.Tela.EsperarTexto("Digite o número da mesa", Limite), a.Tela.Mostrar());
+            a.Tela.Executar("digitar Digite o nome do cliente = Maria");
+            a.Tela.Executar("digitar Digite o número da mesa = 3");
+            a.Tela.Executar("tocar Confirmar");
+            Produtos(a);
+
+            Ver(a, "tocar Misto Quente", "Misto Quente | 1");
+            Ver(a, "tocar X-Salada", "X-Salada | 1");
+            a.Tela.Executar("tocar Resumo do Pedido");
+            Esperar(a, () => a.Pagina is ResumoAndamentoView && a.Tela.Mostrar().Contains("lista (2 itens)"), "resumo");
+            Ver(a, "tocar X-Salada", "[Excluir]");
+            Ver(a, "tocar Excluir", "Deseja Excluir o Item ?");
+            Ver(a, "opcao Sim", "lista (1 itens)");
+            a.Tela.Executar("tocar ic_arrow_down");
+            Produtos(a);
+            Assert.DoesNotContain("X-Salada | 1", a.Tela.Mostrar());
+
+            Enviar(a, "CartaoView");
+            var cartao = Backoffice.Servidor.Estado.Comanda(7);
+            Assert.Equal(103L, Assert.Single(cartao.Itens).CodigoProduto);
+            Assert.Equal(("Maria", 3), (cartao.NomeCliente, cartao.MesaDoCartao));
         }
 
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Job11_resumo_exclui_item()
+        [Fact]
+        public void Regras_do_pedido_mostram_suas_mensagens_e_sair_desbloqueia()
         {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a);
-            Passo(a, "tocar Misto Quente");
-            Passo(a, "tocar X-Salada");
-            Passo(a, "tocar Resumo do Pedido");
-            Passo(a, "tela");
-            Passo(a, "tocar X-Salada");
-            Passo(a, "tela");
-        }
+            using var a = NaMesa5();
+            Ver(a, "tocar Finalize o Pedido", "Nenhum Produto Adicionado");
+            Ver(a, "tocar img adicionar", "Selecione um Produto para Adicionar Adicionais");
+            Ver(a, "tocar img anexar", "Selecione um Produto para Adicionar Observação");
+            Ver(a, "tocar +1", "Informe a Quantidade");
+            Ver(a, "responder 0", "Quantidade Inválida informada");
+            Backoffice.Servidor.Estado.Mesa(5).TerminalBloqueio = 1;   // uma trava deste terminal (o Entrar só a testa e solta)
 
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Job12_envio_e_consulta_da_solicitacao()
-        {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            EntrarNaMesa5(a);
-            Passo(a, "tocar Misto Quente");
-            Enviar(a);
-            Assert.Equal(15m, Assert.Single(Itens()).ValorTotal);
-            Assert.True(a.Tela.EsperarTexto("5 | 15.00", TimeSpan.FromSeconds(10)));
-        }
-
-        [Fact(Skip = "j9 unfinished: a failing run hangs the harness at Dispose, assertion not yet confirmed")]
-        public void Regras_do_pedido_mostram_suas_mensagens()
-        {
-            using var a = Aparelho.Ligar(comBackoffice: true);
-            var vm = EntrarNaMesa5(a);
-            Assert.Contains("Nenhum Produto Adicionado", Passo(a, "tocar Finalize"));
-            vm.AdicionalCommand.Execute(null);
-            Assert.Contains("Selecione um Produto para Adicionar Adicionais", Passo(a, "tela"));
-            vm.ObservacaoCommand.Execute(null);
-            Assert.Contains("Selecione um Produto para Adicionar Observação", Passo(a, "tela"));
-            vm.MultiplicadorCommand.Execute(null);
-            Assert.Contains("Quantidade Inválida informada", Passo(a, "responder 0"));
-            vm.EntrarModoFracaoCommand.Execute(null);
-            vm.FracaoCommand.Execute(null);
-            Passo(a, "opcao 1/2");
-            Passo(a, "tocar Calabresa");
-            Assert.Contains("Complete", Passo(a, "tocar Finalizar Fração"));
-            Passo(a, "voltar");
-            Assert.Contains("Deseja Cancelar a Operação ?", Passo(a, "tela"));
-            Passo(a, "opcao Sim");
-            Assert.Null(Backoffice.Servidor.Estado.Mesa(5).TerminalBloqueio);
+            Ver(a, "voltar", "Deseja Cancelar a Operação ?");
+            a.Tela.Executar("opcao Sim");
+            Esperar(a, () => a.Pagina is MesaView && Backoffice.Servidor.Estado.Mesa(5).TerminalBloqueio == null, "saída desbloqueia a mesa");
+            Assert.Empty(Itens());
         }
     }
 }

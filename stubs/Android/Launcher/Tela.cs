@@ -183,6 +183,11 @@ namespace ComandaEletronica.Launcher
             return r;
         }
 
+        /// <summary>Um tocável só com ícone: o nome da imagem dentro dele ("img meio").</summary>
+        static string Imagem(Element e) =>
+            Descendentes(e).OfType<Image>().Where(i => i.IsVisible).Select(i => (i.Source as FileImageSource)?.File)
+                .Where(f => f != null).Select(f => "img " + f).FirstOrDefault();
+
         static IEnumerable<Element> Descendentes(Element e) =>
             new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Descendentes));
 
@@ -205,7 +210,7 @@ namespace ComandaEletronica.Launcher
                     foreach (var f in Filhos(e)) Percorrer(f, nivel, ativo);
                     return;
                 }
-                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : e.GetType().Name, () => { foreach (var t in ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) t.SendTapped((View)e); }));
+                Linha(nivel, R(textos.Count > 0 ? string.Join(" | ", textos) : Imagem(e) ?? e.GetType().Name, () => { foreach (var t in ((View)e).GestureRecognizers.OfType<TapGestureRecognizer>().ToList()) t.SendTapped((View)e); }));
                 foreach (var f in Filhos(e)) PercorrerInternos(f, nivel + 1, ativo);
                 return;
             }
@@ -330,6 +335,8 @@ namespace ComandaEletronica.Launcher
         /// <summary>Toque numa linha como a plataforma faz: comando de toque da lista (AiForms) ou ItemSelected/ItemTapped.</summary>
         static void TocarLinha(ItemTela item)
         {
+            // Uma linha de chave (SwitchCell): o toque é na chave dela.
+            if (item.Celula is SwitchCell sc) { sc.On = !sc.On; return; }
             var comando = item.Lista.GetType().GetProperty("ItemTapCommand")?.GetValue(item.Lista) as ICommand;
             if (comando != null)
             {
@@ -405,7 +412,7 @@ namespace ComandaEletronica.Launcher
         public ItemTela Achar(string alvo)
         {
             alvo = alvo.Trim();
-            if (int.TryParse(alvo.TrimStart('#'), out var n))
+            if (alvo.TrimStart('#').All(char.IsDigit) && int.TryParse(alvo.TrimStart('#'), out var n))
                 return Itens.FirstOrDefault(i => i.Numero == n) ?? throw new InvalidOperationException($"não há item #{n}");
             bool Contem(string t, string a) => t != null && t.IndexOf(a, StringComparison.OrdinalIgnoreCase) >= 0;
             return Itens.FirstOrDefault(i => string.Equals(i.Texto, alvo, StringComparison.OrdinalIgnoreCase))
