@@ -72,6 +72,8 @@ namespace ComandaEletronica.Tests
 
             Enviar(a);
             Assert.True(a.Tela.EsperarTexto("5 | 34.00", Limite), a.Tela.Mostrar());
+            a.Tela.Executar("tocar Ocupadas");
+            Esperar(a, () => { var t = a.Tela.Mostrar(); return t.Contains("lista (1 itens)") && t.Contains("5 | 34.00"); }, "só a mesa 5 ocupada");
             var mesa = Backoffice.Servidor.Estado.Mesa(5);
             Assert.Equal(new[] { (103L, 2m, 30m), (403L, 1m, 4m) },
                 mesa.Itens.Select(i => (i.CodigoProduto.Value, i.Quantidade, i.ValorTotal)).OrderBy(i => i.Item1));
