@@ -264,8 +264,9 @@ namespace Android.App
         {
             if (chave.StartsWith("soltarix://pagamento/v1/getinfos", StringComparison.OrdinalIgnoreCase))
                 return _ => (Result.Ok, new Intent());
+            // the payment app reports its outcome in "result" (2 = cancelled) of an Ok answer, with no card "type"
             if (chave.StartsWith("soltarix://pagamento/", StringComparison.OrdinalIgnoreCase))
-                return _ => (Result.Canceled, new Intent().PutExtra("result", "2").PutExtra("resultDetails", "Operação cancelada"));
+                return _ => (Result.Ok, new Intent().PutExtra("result", "2").PutExtra("resultDetails", "Operação cancelada").PutExtra("type", ""));
             if (chave.StartsWith("payment-app://pay", StringComparison.OrdinalIgnoreCase))
                 return PagamentoStoneRecusado;
             return null;

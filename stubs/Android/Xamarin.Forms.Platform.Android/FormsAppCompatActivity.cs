@@ -1,5 +1,7 @@
 // Stand-in for Xamarin.Forms' Android platform assembly: the activity that hosts the Forms application.
 // LoadApplication starts it (Start, MainPage on screen, modal stack); back and the toolbar Home button go to the pages.
+// Pause/resume send Disappearing/Appearing to the navigation page's current page, as the page fragments of Forms' own
+// platform do (SendDisappearingEventOnPause / SendAppearingEventOnResume, both on by default).
 // (FindViewById of the Android stand-in finds the toolbar the ToolbarResource layout would inflate.)
 using Android.OS;
 using Android.Views;
@@ -16,6 +18,24 @@ namespace Xamarin.Forms.Platform.Android
         protected void LoadApplication(Application application)
         {
             Plataforma.CarregarAplicacao(application);
+        }
+
+        protected override void OnPause()
+        {
+            base.OnPause();
+            PaginaDoFragmento()?.SendDisappearing();
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            PaginaDoFragmento()?.SendAppearing();
+        }
+
+        static Page PaginaDoFragmento()
+        {
+            var principal = Xamarin.Forms.Application.Current?.MainPage;
+            return ((principal is FlyoutPage f ? f.Detail : principal) as IPageContainer<Page>)?.CurrentPage;
         }
 
         public override void OnBackPressed()
