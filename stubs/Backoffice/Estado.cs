@@ -430,7 +430,8 @@ namespace Backoffice
                 var valor = R(Valor(p.Valor));
                 if (valor <= 0) throw new Falha(400, "O valor do pagamento deve ser maior que zero.");
                 var divisao = cartao ? 0 : p.Comanda ?? 0;
-                if (c.Status == 1 && !(divisao > 0 && c.DivisoesFechadas.Contains(divisao))) throw new Falha(400, $"Feche a conta da {Nome(c)} antes de receber.");
+                // a partial payment of an open table is taken (the app closes only cards before a partial payment)
+                if (cartao && c.Status == 1) throw new Falha(400, $"Feche a conta da {Nome(c)} antes de receber.");
                 var forma = Forma(p.FormaPagamentoId, p.RetornoTEF1);
                 if (forma.Tipo == 10)
                 {

@@ -1,35 +1,176 @@
+// Jobs 17, 22 and 23: payment on the card terminal (RECEBER / partial amount → payment app → back-office),
+// NFC-e with CPF/CNPJ, refund (Estorno) and reprint. The stand-in payment app answers cancelled; the tests that
+// need a paid answer register it themselves (Dispositivo.Responder).
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using Android.App;
+using Android.Content;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.View;
 using ComandaEletronica.ViewModel;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace ComandaEletronica.Tests
 {
     public class PagamentoCartaoTestes
     {
-        [Fact]
-        public void Depurar()
+        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+        const string Pagamento = "soltarix://pagamento/v3/payment";
+
+        /// <summary>O app de pagamento aprova (result 0) um débito VISA com o valor pedido.</summary>
+        static void AparelhoAprova(List<Intent> pedidos = null) =>
+            Dispositivo.Responder(Pagamento, i =>
+            {
+                pedidos?.Add(i);
+                return (Result.Ok, new Intent().PutExtra("result", "0").PutExtra("nsu", "000123").PutExtra("type", "02")
+                    .PutExtra("brand", "VISA").PutExtra("amount", i.GetStringExtra("amount")));
+            });
+
+        /// <summary>Mesa 1 com 2 X-BURGUER (R$ 55,00 com serviço): toca a mesa, Receber, espera o resumo.</summary>
+        static Aparelho ReceberMesa1(int terminal = 1, Action<Aparelho> antes = null)
         {
-            using var a = Sessao.Abrir(antesDeAbrir: _ => Pedido.NaMesa(1));
+            var a = Sessao.Abrir(terminal: terminal, antesDeAbrir: x => { antes?.Invoke(x); Pedido.NaMesa(1); });
+            Exigir(a, () => a.Tela.Mostrar().Contains("1 | 50"), "lista de mesas");
             a.Tela.Executar("tocar 1 | 50");
-            a.Tela.EsperarTexto("Receber", TimeSpan.FromSeconds(5));
+            Exigir(a, () => a.Tela.Mostrar().Contains("[Receber]"), "menu da mesa");
             a.Tela.Executar("tocar Receber");
-            a.Tela.EsperarAte(() => a.Pagina is ResumoView && Sessao.Sossegado(), TimeSpan.FromSeconds(10));
-            a.Tela.Esperar();
-            var vm = (ResumoViewModel)Xamarin.Forms.Platform.Android.Plataforma.PaginaAtual.BindingContext;
-            var s = $"InPayment={vm.InPayment} btnReceber={vm.btnReceber} IsReceber={vm.IsReceber}\n";
-            try { new ComandaEletronica.Components.PopUpValorPagamento(vm); } catch (Exception e) { s += e + "\n"; }
-            a.Tela.Executar("tocar RECEBER");
-            a.Tela.Esperar(TimeSpan.FromSeconds(2));
-            s += a.Tela.Mostrar();
-            var atividades = new System.Collections.Generic.List<string>();
-            Android.App.Dispositivo.PilhaMudou += at => atividades.Add(at.GetType().Name);
+            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo");
+            return a;
+        }
+
+        /// <summary>Abre o popup de valor pelo "Restante" (parcial) ou pelo RECEBER (total).</summary>
+        static void AbrirPopupValor(Aparelho a, bool parcial)
+        {
+            a.Tela.Executar(parcial ? "tocar Restante" : "tocar RECEBER");
+            Exigir(a, () => a.Tela.Mostrar().Contains("DÉBITO"), "popup de valor");
+        }
+
+        static void Exigir(Aparelho a, Func<bool> cond, string etapa) =>
+            Assert.True(cond() || a.Tela.EsperarAte(cond, Limite), etapa + "\n" + a.Tela.Mostrar());
+
+        static bool SemBloqueio() => Backoffice.Servidor.Estado.Mesa(1).TerminalBloqueio == null;
+
+        [Fact]
+        public void Receber_total_aprovado_lanca_o_pagamento_e_emite_a_nfce_com_cpf()
+        {
+            var pedidos = new List<Intent>();
+            var atividades = new List<string>();
+            Action<Activity> aoMudar = at => atividades.Add(at.GetType().Name);
+            using var a = ReceberMesa1();
+            AparelhoAprova(pedidos);
+            Dispositivo.PilhaMudou += aoMudar;
+            try
+            {
+                AbrirPopupValor(a, parcial: false);
+                a.Tela.Executar("tocar DÉBITO");
+                Exigir(a, () => a.Tela.Mostrar().Contains("Informar CPF/CNPJ"), "popup de CPF/CNPJ depois do pagamento");
+                var mesa = Backoffice.Servidor.Estado.Mesa(1);
+                Assert.Equal("000000005500", pedidos.Single().GetStringExtra("amount"));
+                Assert.Equal("debit", pedidos.Single().GetStringExtra("paymentType"));
+                var pago = Assert.Single(mesa.Pagamentos);
+                Assert.Equal((3, 55.00m, "000123", "DEBITO"), (pago.FormaPagamentoId, pago.Valor, pago.Nsu, pago.RetornoTEF1));
+                Assert.Equal(4, mesa.Status);   // Recebida
+                Assert.Contains("Restante R$ 0,00", a.Tela.Mostrar());
+
+                // documento vazio ou com dígito errado: avisa e continua no popup
+                foreach (var doc in new[] { "", "52998224700" })
+                {
+                    a.Tela.Executar("digitar 1 = " + doc);
+                    a.Tela.Executar("tocar SIM");
+                    Assert.Contains("toast: CPF/CNPJ inválido", a.Tela.Mostrar());
+                    Assert.Empty(Backoffice.Servidor.Estado.NotasEmitidas);
+                }
+                a.Tela.Executar("digitar 1 = 52998224725");
+                Assert.Contains("529.982.247-25", a.Tela.Mostrar());
+                a.Tela.Executar("tocar SIM");
+                Exigir(a, () => Plataforma.PaginaAtual is MesaView && Backoffice.Servidor.Estado.NotasEmitidas.Count == 1, "NFC-e e volta às mesas");
+                Assert.Contains("CONSUMIDOR CPF: 52998224725", Backoffice.Servidor.Estado.NotasEmitidas[0]);
+                Assert.Contains("SoltaRixPrintActivity", atividades);     // a nota vai para a impressora do aparelho
+                Assert.Equal(0, Backoffice.Servidor.Estado.Mesa(1).Status);   // liberada pela emissão
+            }
+            finally { Dispositivo.PilhaMudou -= aoMudar; }
+        }
+
+        [Fact]
+        public void Receber_parcial_aprovado_lanca_o_valor_e_deixa_o_restante()
+        {
+            using var a = ReceberMesa1();
+            AparelhoAprova();
+            AbrirPopupValor(a, parcial: true);
+            a.Tela.Executar("digitar 1 = 2000");
+            Assert.Contains("R$ 20,00", a.Tela.Mostrar());
             a.Tela.Executar("tocar DÉBITO");
-            for (int i = 0; i < 8; i++) { a.Tela.Esperar(TimeSpan.FromSeconds(1)); s += a.Tela.Mostrar(); }
-            s += string.Join(",", atividades) + "\n" + Backoffice.Servidor.Estado.Mesa(1).Status + "\n";
-            System.IO.File.WriteAllText("/tmp/i12/dep.txt", s + a.Tela.Mostrar());
+            Exigir(a, () => a.Tela.Mostrar().Contains("Restante R$ 35,00") && SemBloqueio(), "restante depois do parcial");
+            var mesa = Backoffice.Servidor.Estado.Mesa(1);
+            Assert.Equal(20.00m, Assert.Single(mesa.Pagamentos).Valor);
+            Assert.Equal(1, mesa.Status);                                  // continua ocupada
+            Assert.DoesNotContain("CPF/CNPJ", a.Tela.Mostrar());          // sem nota com saldo em aberto
+        }
+
+        [Theory]
+        [InlineData(null, "A operação foi cancelada.")]                 // resposta padrão do app de pagamento
+        [InlineData("1", "A transação foi negada pela operadora.")]
+        [InlineData("3", "Falha ao processar o pagamento.")]
+        [InlineData("4", "Erro desconhecido.")]
+        public void Pagamento_nao_aprovado_mostra_a_mensagem_e_nao_recebe(string resultado, string mensagem)
+        {
+            using var a = ReceberMesa1();
+            if (resultado != null)
+                Dispositivo.Responder(Pagamento, _ => (Result.Ok, new Intent().PutExtra("result", resultado).PutExtra("type", "02")));
+            AbrirPopupValor(a, parcial: false);
+            a.Tela.Executar("tocar DÉBITO");
+            Exigir(a, () => a.Tela.Dialogo != null, "mensagem do pagamento");
+            Assert.Contains(mensagem, a.Tela.Mostrar());
+            var mesa = Backoffice.Servidor.Estado.Mesa(1);
+            Assert.Empty(mesa.Pagamentos);
+            Assert.Equal(3, mesa.Status);     // a conta foi fechada antes de chamar o aparelho
+            Assert.True(SemBloqueio(), "a mesa deve ser desbloqueada");
+        }
+
+        [Theory]
+        [InlineData("0", "Valor Incorreto")]
+        [InlineData("6000", "O Valor Informado é maior que o Valor da Conta")]
+        public void Valor_parcial_invalido_avisa_e_nao_chama_o_aparelho(string digitado, string aviso)
+        {
+            var atividades = new List<string>();
+            Action<Activity> aoMudar = at => atividades.Add(at.GetType().Name);
+            using var a = ReceberMesa1();
+            Dispositivo.PilhaMudou += aoMudar;
+            try
+            {
+                AbrirPopupValor(a, parcial: true);
+                a.Tela.Executar("digitar 1 = " + digitado);
+                a.Tela.Executar("tocar DÉBITO");
+                Exigir(a, () => a.Tela.Mostrar().Contains("toast: " + aviso), "aviso de valor");
+                Assert.DoesNotContain("SoltaRixPaymentActivity", atividades);
+                Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
+            }
+            finally { Dispositivo.PilhaMudou -= aoMudar; }
+        }
+
+        [Fact]
+        public void Estorno_e_Reimprimir_chamam_o_app_de_pagamento_e_guardam_a_resposta()
+        {
+            using var a = Sessao.Abrir();
+            var chamados = new List<string>();
+            foreach (var (uri, resultado) in new[] { ("soltarix://pagamento/v1/refund", "0"), ("soltarix://pagamento/v1/reprint", "7") })
+                Dispositivo.Responder(uri, i => { chamados.Add(i.DataString); return (Result.Ok, new Intent().PutExtra("result", resultado).PutExtra("nsu", "000123")); });
+
+            a.Tela.Executar("tocar Estorno");
+            Assert.Contains("Deseja estornar conta?", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Exigir(a, () => chamados.Count == 1 && Sessao.Sossegado(), "estorno");
+            Assert.Equal(("0", "000123"), (MesaViewModel.operacaoCartao.Result, MesaViewModel.operacaoCartao.Nsu));
+
+            a.Tela.Executar("tocar Reimprimir");
+            Assert.Contains("Deseja Reimprimir?", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Exigir(a, () => chamados.Count == 2 && Sessao.Sossegado(), "reimpressão");
+            Assert.Equal("7", MesaViewModel.operacaoCartao.Result);
+            Assert.Equal(new[] { "soltarix://pagamento/v1/refund", "soltarix://pagamento/v1/reprint" }, chamados);
+            Assert.True(Plataforma.PaginaAtual is MesaView, a.Tela.Mostrar());
         }
     }
 }
