@@ -151,6 +151,34 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
+        public void Terminal_stone_le_a_resposta_do_deep_link_recusada_e_aprovada()
+        {
+            // o terminal 1 passa a operar com a adquirente Stone (adquirenteOperacao 2)
+            using var a = ReceberMesa1(antes: _ => Backoffice.Servidor.Estado.Dados.Terminais.First(t => t.Id == 1).AdquirenteOperacao = 2);
+            AbrirPopupValor(a, parcial: false);
+            a.Tela.Executar("tocar DÉBITO");          // o app de pagamento padrão recusa (reason 1016)
+            Exigir(a, () => a.Tela.Dialogo != null, "recusa da Stone");
+            Assert.Contains("Transação não autorizada", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
+
+            Dispositivo.Responder("payment-app://pay", i =>
+            {
+                var pedido = i.Data;
+                var resposta = new Android.Net.Uri.Builder().Scheme(pedido.GetQueryParameter("return_scheme")).Authority("pay-response")
+                    .AppendQueryParameter("code", "0").AppendQueryParameter("atk", "ATK77")
+                    .AppendQueryParameter("amount", pedido.GetQueryParameter("amount")).AppendQueryParameter("brand", "MASTERCARD").Build();
+                return (Result.Ok, new Intent(Intent.ActionView, resposta));
+            });
+            Exigir(a, () => Sessao.Sossegado() && SemBloqueio(), "resumo depois da recusa");
+            AbrirPopupValor(a, parcial: false);
+            a.Tela.Executar("tocar DÉBITO");
+            Exigir(a, () => Backoffice.Servidor.Estado.Mesa(1).Pagamentos.Count == 1, "pagamento Stone lançado");
+            var pago = Backoffice.Servidor.Estado.Mesa(1).Pagamentos[0];
+            Assert.Equal((3, 55.00m, "ATK77", "DEBITO", "MASTERCARD"), (pago.FormaPagamentoId, pago.Valor, pago.Nsu, pago.RetornoTEF1, pago.RetornoTEF2));
+        }
+
+        [Fact]
         public void Estorno_e_Reimprimir_chamam_o_app_de_pagamento_e_guardam_a_resposta()
         {
             using var a = Sessao.Abrir();

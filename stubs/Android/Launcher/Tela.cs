@@ -65,7 +65,8 @@ namespace ComandaEletronica.Launcher
         void AoSair() { lock (_avisos) _avisos.Add("(o aplicativo foi para o fundo)"); }
 
         /// <summary>A página sobre a qual os comandos agem: o popup do topo, senão a página visível.</summary>
-        public Page Pagina => (Page)PopupNavigation.Instance.PopupStack.LastOrDefault() ?? Plataforma.PaginaAtual;
+        // (um popup que o app escondeu com IsVisible = false fica na pilha, mas não é desenhado nem recebe toques)
+        public Page Pagina => (Page)PopupNavigation.Instance.PopupStack.LastOrDefault(p => p.IsVisible) ?? Plataforma.PaginaAtual;
 
         public Dialogo Dialogo => Dialogos.Atual;
 
@@ -96,7 +97,7 @@ namespace ComandaEletronica.Launcher
             var pagina = Plataforma.PaginaAtual;
             if (pagina == null) { _sb.AppendLine("(nenhuma página)"); return _sb.ToString(); }
 
-            var popups = PopupNavigation.Instance.PopupStack;
+            var popups = PopupNavigation.Instance.PopupStack.Where(p => p.IsVisible).ToList();
             Cabecalho(pagina, popups.Count == 0);
             if (popups.Count == 0) Percorrer(pagina, 0, true);
             else Percorrer(pagina, 0, false);

@@ -50,7 +50,7 @@ namespace ComandaEletronica.Tests.Suporte
             a.Tela.EsperarAte(() => !(Plataforma.PaginaAtual is LoginView) && Sossegado(), Limite);
 
         /// <summary>Sem popup, sem diálogo e sem "carregando" na tela.</summary>
-        public static bool Sossegado() => PopupNavigation.Instance.PopupStack.Count == 0 && Dialogos.Atual == null
+        public static bool Sossegado() => PopupNavigation.Instance.PopupStack.All(p => !p.IsVisible) && Dialogos.Atual == null
             && !AiForms.Dialogs.Loading.Instance.IsShowing;
 
         static void Exigir(Aparelho a, Func<bool> condicao, string etapa)
