@@ -58,6 +58,24 @@ namespace ComandaEletronica.Tests.Suporte
 
         public Page Pagina => Tela.Pagina;
 
+        public static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
+
+        /// <summary>
+        /// Espera a condição até o limite; se não vier, falha mostrando a tela. A tela só é lida na falha:
+        /// Mostrar() limpa os toasts já vistos, e há testes que esperam dois toasts seguidos.
+        /// </summary>
+        public void Exigir(Func<bool> condicao, string oQue)
+        {
+            if (!(condicao() || Tela.EsperarAte(condicao, Limite))) Xunit.Assert.Fail(oQue + " não veio:\n" + Tela.Mostrar());
+        }
+
+        /// <summary>Espera cada texto na tela (toast, diálogo, item); falha mostrando a tela.</summary>
+        public void ExigirTexto(params string[] textos)
+        {
+            foreach (var t in textos)
+                if (!Tela.EsperarTexto(t, Limite)) Xunit.Assert.Fail("'" + t + "' não apareceu:\n" + Tela.Mostrar());
+        }
+
         public void Dispose()
         {
             Tela?.Dispose();
