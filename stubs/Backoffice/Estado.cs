@@ -2,13 +2,17 @@
 // seeded from dados.json and the work each call does (pricing from the menu, totals, status, locks, transfers,
 // payments, printouts, coupons, cashback, Pix and Mercado Pago charges that stay unpaid unless test code pays them).
 using System;
+using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using ZXing;
+using ZXing.QrCode;
 
 namespace Backoffice
 {
@@ -51,32 +55,6 @@ namespace Backoffice
         {
             var dados = JsonSerializer.Deserialize<Dados>(File.ReadAllText(arquivo), Servidor.Json);
             return new Estado(dados, urlBackoffice, urlPagamentos);
-        }
-
-        // ---------- test hooks (in-process only; no HTTP route reaches them) ----------
-
-        /// <summary>Marks a pending, unexpired Zoop Pix charge as paid. Test code only.</summary>
-        public bool MarcarPixPago(string referenceId)
-        {
-            lock (Trava)
-            {
-                if (referenceId == null || !pix.TryGetValue(referenceId, out var c) || c.Situacao != 1) return false;
-                c.SituacaoApi = 2;
-                c.CodigoAutorizacao = Random.Shared.Next(100000, 999999).ToString();
-                return true;
-            }
-        }
-
-        /// <summary>Marks a pending, unexpired Mercado Pago order as approved. Test code only.</summary>
-        public bool MarcarMercadoPagoPago(string id)
-        {
-            lock (Trava)
-            {
-                if (id == null || !mercadoPago.TryGetValue(id, out var p) || p.Status != null || DateTime.Now > p.Expira) return false;
-                p.Status = "approved";
-                p.ValorPago = p.Valor;
-                return true;
-            }
         }
 
         public Conta Mesa(int id) { lock (Trava) return mesas.GetValueOrDefault(id); }
@@ -610,7 +588,7 @@ namespace Backoffice
             {
                 isValid = motivo == null, title = cupom?.Titulo ?? "", description = cupom?.Descricao ?? "", discountCouponId = cupom?.Id ?? "",
                 discountValue = motivo == null ? DescontoDe(cupom, venda) : 0, invalidReason = motivo,
-                customer = new { id = cupom?.ClienteId ?? "", name = cupom?.ClienteNome ?? "" }
+                customer = string.IsNullOrEmpty(cupom?.ClienteId) ? null : new { id = cupom.ClienteId, name = cupom.ClienteNome }
             };
         }
 
@@ -744,7 +722,7 @@ namespace Backoffice
             return new
             {
                 id = c.Id, referenceId = c.ReferenceId, qrCode = c.QrCode, amount = c.Valor, idExternoSwPay = c.ReferenceId, dataAtual = c.Criada, dataExpiracao = c.Expira,
-                codigoAutorizacao = (string)null, cnpjInstituicaoPagamento = "00000000000191", cnpjRecebedor = Dados.Loja.Cnpj, razaoSocialRecebedor = Dados.Loja.RazaoSocial
+                codigoAutorizacao = (string)null, cnpjInstituicaoPagamento = Dados.CnpjInstituicaoPagamento, cnpjRecebedor = Dados.Loja.Cnpj, razaoSocialRecebedor = Dados.Loja.RazaoSocial
             };
         }
 
@@ -755,7 +733,7 @@ namespace Backoffice
             {
                 lojaId = Dados.Integrador.LojaId, idExternoSwPay = c.ReferenceId, idExternoNormeLia = c.ReferenceId, chavePix = c.QrCode, dataHoraExpiracao = c.Expira,
                 situacaoLocal = c.SituacaoLocal, situacaoApiPagamentos = c.Situacao, codigoAutorizacao = c.CodigoAutorizacao,
-                cnpjInstituicaoPagamento = "00000000000191", cnpjRecebedor = Dados.Loja.Cnpj, razaoSocialRecebedor = Dados.Loja.RazaoSocial
+                cnpjInstituicaoPagamento = Dados.CnpjInstituicaoPagamento, cnpjRecebedor = Dados.Loja.Cnpj, razaoSocialRecebedor = Dados.Loja.RazaoSocial
             };
         }
 
@@ -790,6 +768,47 @@ namespace Backoffice
         {
             TerminalDe(externalCode);
             return new { qrCodeImageUrl = $"{UrlPagamentos}/mercado-pago/pos/{externalCode}/qr.png", qrCodeTemplateDocumentUrl = $"{UrlPagamentos}/mercado-pago/pos/{externalCode}/qr.pdf" };
+        }
+
+        /// <summary>The image qrCodeImageUrl names: a PNG (8-bit greyscale) of the point of sale's QR code.</summary>
+        public byte[] QrCodePngMp(int externalCode)
+        {
+            TerminalDe(externalCode);
+            var m = new QRCodeWriter().encode($"{UrlPagamentos}/mercado-pago/pos/{externalCode}", BarcodeFormat.QR_CODE, 256, 256);
+            var linhas = new MemoryStream();
+            using (var z = new ZLibStream(linhas, CompressionLevel.Optimal, true))
+                for (int y = 0; y < m.Height; y++)
+                {
+                    z.WriteByte(0);   // filter: none
+                    for (int x = 0; x < m.Width; x++) z.WriteByte(m[x, y] ? (byte)0 : (byte)255);
+                }
+            var cabecalho = new byte[13];   // width, height, bit depth 8, colour type 0 (greyscale), no interlace
+            BinaryPrimitives.WriteInt32BigEndian(cabecalho, m.Width);
+            BinaryPrimitives.WriteInt32BigEndian(cabecalho.AsSpan(4), m.Height);
+            cabecalho[8] = 8;
+            var png = new MemoryStream();
+            png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+            BlocoPng(png, "IHDR", cabecalho);
+            BlocoPng(png, "IDAT", linhas.ToArray());
+            BlocoPng(png, "IEND", Array.Empty<byte>());
+            return png.ToArray();
+        }
+
+        /// <summary>A PNG chunk: length, type, data, CRC-32 of type and data.</summary>
+        static void BlocoPng(Stream s, string tipo, byte[] dados)
+        {
+            var b = new byte[dados.Length + 12];
+            BinaryPrimitives.WriteInt32BigEndian(b, dados.Length);
+            Encoding.ASCII.GetBytes(tipo, 0, 4, b, 4);
+            dados.CopyTo(b, 8);
+            uint crc = 0xFFFFFFFF;
+            for (int i = 4; i < b.Length - 4; i++)
+            {
+                crc ^= b[i];
+                for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
+            }
+            BinaryPrimitives.WriteUInt32BigEndian(b.AsSpan(b.Length - 4), ~crc);
+            s.Write(b);
         }
 
         public object StatusMp(string id)

@@ -39,6 +39,8 @@ namespace Backoffice
         public decimal PercentualServicoComanda { get; set; }
         public decimal PercentualUsoCashback { get; set; } = 100;
         public int ExpiracaoPixSegundos { get; set; } = 300;
+        /// <summary>CNPJ of the payment institution that settles the Zoop Pix charges.</summary>
+        public string CnpjInstituicaoPagamento { get; set; } = "";
         public int ExpiracaoMercadoPagoSegundos { get; set; } = 120;
         public long SincronizadorProdutos { get; set; } = 1;
         public long SincronizadorEtapas { get; set; } = 1;

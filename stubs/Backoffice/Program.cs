@@ -245,6 +245,8 @@ namespace Backoffice
             IResult Mp(HttpContext c, Func<object> f) { var e = E; lock (e.Trava) { e.VerificarAppKey(c.Request.Headers["appKey"]); return Saida(f()); } }
             app.MapPost("/mercado-pago/pedidos", async (HttpContext c) => { var b = await Ler<PedidoMpIn>(c); return Mp(c, () => E.CriarPedidoMp(b)); });
             app.MapGet("/mercado-pago/pos/qr-code", (HttpContext c, int? externalCode) => Mp(c, () => E.QrCodeMp(externalCode ?? 0)));
+            // The QR image is loaded by the app's Image control, which sends no appKey.
+            app.MapGet("/mercado-pago/pos/{codigo:int}/qr.png", (int codigo) => Livre(() => Results.File(E.QrCodePngMp(codigo), "image/png")));
             app.MapGet("/mercado-pago/pedidos/{id}", (HttpContext c, string id) => Mp(c, () => E.StatusMp(id)));
             app.MapDelete("/mercado-pago/pedidos/{id?}", (HttpContext c, string id) => Mp(c, () => E.EstornarMp(id)));
         }

@@ -78,6 +78,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
             Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
+            Assert.False(Ve(a, "Cliente:"));                     // cupom sem cliente: nenhuma linha "Cliente:" vazia
             a.Tela.Executar("ok");
             NoResumoCom(a, "R$ 5,00", "R$ 50,00");
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);

@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
+using System.Net.Http;
 using Servidor = Backoffice.Servidor;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.Utils;
 using ComandaEletronica.View;
+using Xamarin.Forms;
 using Xunit;
 
 namespace ComandaEletronica.Tests
@@ -23,16 +25,15 @@ namespace ComandaEletronica.Tests
             Assert.True(a.Tela.EsperarTexto(texto, Limite), $"esperava '{texto}'\n{a.Tela.Mostrar()}");
 
         /// <summary>
-        /// Mesa 1 com 2 X-BURGUER (R$ 55,00 com serviço) num celular (terminal sem adquirente, pagamento habilitado),
+        /// Mesa 1 com 2 X-BURGUER (R$ 55,00 com serviço) no celular (terminal 3: sem adquirente, pagamento habilitado),
         /// opções da licença 16 ligadas como o login as grava; Receber → RECEBER → PIX até o QR aparecer.
         /// </summary>
         static Aparelho NoPix(int expiracaoSegundos = 300)
         {
-            var a = Sessao.Abrir(antesDeAbrir: x =>
+            var a = Sessao.Abrir(terminal: 3, antesDeAbrir: x =>
             {
                 Pedido.NaMesa(1);
                 Servidor.Estado.Dados.ExpiracaoPixSegundos = expiracaoSegundos;
-                Servidor.Estado.Dados.Terminais.First(t => t.Id == 1).AdquirenteOperacao = 0;
             });
             Assert.False(SettingsStore.DispositivoPos, a.Tela.Mostrar());
             SettingsStore.ShowPixZoop = true;
@@ -92,7 +93,8 @@ namespace ComandaEletronica.Tests
             Assert.Contains("R$ 55,00", tela);
             Texto(a, "04:5");                                    // contagem regressiva dos 5 minutos
 
-            Assert.True(Servidor.Estado.MarcarPixPago(c.ReferenceId));
+            c.CodigoAutorizacao = "123456";                      // a Zoop confirma o pagamento: só o teste paga
+            c.SituacaoApi = 2;
             Texto(a, "Pagamento Autorizado");
             Assert.Equal(2, Cobranca().SituacaoLocal);
             a.Tela.Executar("tocar OK");
@@ -132,7 +134,6 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("ok");
             Esperar(a, () => a.Pagina is ResumoView && Sessao.Sossegado(), "volta ao resumo");
             Assert.Equal(3, Servidor.Estado.CobrancasPix.Single(x => x.ReferenceId == nova.ReferenceId).SituacaoLocal);
-            Assert.False(Servidor.Estado.MarcarPixPago(nova.ReferenceId));
             Assert.Empty(Servidor.Estado.Mesa(1).Pagamentos);
         }
 
@@ -170,7 +171,17 @@ namespace ComandaEletronica.Tests
                 Assert.Null(p.Status);                                   // pendente: o popup segue consultando
                 Assert.IsType<Components.PopUpMpQrCode>(a.Pagina);
 
-                Assert.True(Servidor.Estado.MarcarMercadoPagoPago(p.Id));
+                // a imagem que o popup carrega: um PNG servido pela API de pagamentos
+                var qr = ((UriImageSource)a.Pagina.FindByName<Image>("QrCodeImg").Source).Uri;
+                using (var http = new HttpClient())
+                {
+                    var r = http.GetAsync(qr).Result;
+                    Assert.Equal("image/png", r.Content.Headers.ContentType?.MediaType);
+                    Assert.Equal(new byte[] { 137, 80, 78, 71 }, r.Content.ReadAsByteArrayAsync().Result.Take(4));
+                }
+
+                p.ValorPago = p.Valor;                                   // o Mercado Pago aprova: só o teste paga
+                p.Status = "approved";
                 Texto(a, "Deseja Imprimir Comprovante?");
                 a.Tela.Executar("ok");
                 Texto(a, "Deseja Imprimir Segunda Via?");
