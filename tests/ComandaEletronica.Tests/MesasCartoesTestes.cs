@@ -63,10 +63,8 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar Ocupadas");
             VerTexto(a, "lista (20 itens)");
 
-            // A busca da barra (o renderer de SearchPage põe o texto e executa o comando).
-            var pagina = (SearchPage)a.Pagina;
-            pagina.SearchText = "3";
-            pagina.SearchCommand.Execute("3");
+            // A busca da barra (a SearchView que o SearchPageRenderer pôs no menu).
+            a.Tela.Executar("digitar busca = 3");
             VerTexto(a, "lista (2 itens)");
             Assert.Equal(new[] { 3, 13 }, vm.MesasExibicao.Select(m => m.Id));
 

@@ -65,9 +65,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("segurar X-Salada");
             Assert.DoesNotContain("X-Salada | 1", a.Tela.Mostrar());
 
-            var pagina = (SearchPage)a.Pagina;   // o que o renderer da barra de busca faz ao digitar
-            pagina.SearchText = "agua";
-            pagina.SearchCommand.Execute("agua");
+            a.Tela.Executar("digitar busca = agua");   // a busca da barra (SearchPageRenderer)
             Ver(a, "tocar Agua", "Agua | 1");
 
             Enviar(a);

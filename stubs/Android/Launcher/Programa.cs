@@ -1,5 +1,5 @@
 // The start: plays Android's part (launches the app's MainLauncher activity), then shows the screen as text and
-// reads commands on stdin until 'sair' or end of input.
+// reads commands on stdin until 'sair', end of input or the app's end.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -45,7 +45,7 @@ namespace ComandaEletronica.Launcher
                     try { tela.Executar(comando); }
                     catch (Exception e) { Console.WriteLine("!! " + e.Message); }
                     Console.WriteLine(tela.Mostrar());
-                    if (ServicosPlataforma.Encerrado) return 0;
+                    if (ServicosPlataforma.Encerrado || tela.AppTerminou) return 0;
                 }
             }
         }

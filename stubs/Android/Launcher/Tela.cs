@@ -29,6 +29,8 @@ namespace ComandaEletronica.Launcher
         public int Indice { get; set; }
         public Cell Celula { get; set; }
         public object Dado { get; set; }
+        /// <summary>A caixa de busca que um renderer pôs no menu da barra (SearchView).</summary>
+        public AndroidX.AppCompat.Widget.SearchView Busca { get; set; }
         public Action Tocar { get; set; }
     }
 
@@ -51,6 +53,7 @@ namespace ComandaEletronica.Launcher
             UserDialogs.ToastMostrado += AoToast;
             Xamarin.Essentials.Launcher.Aberto += AoAbrir;
             Plataforma.VoltarNaoTratado += AoSair;
+            Android.App.Dispositivo.AppEncerradoPorLimpeza += AoTerminar;
         }
 
         public void Dispose()
@@ -58,11 +61,16 @@ namespace ComandaEletronica.Launcher
             UserDialogs.ToastMostrado -= AoToast;
             Xamarin.Essentials.Launcher.Aberto -= AoAbrir;
             Plataforma.VoltarNaoTratado -= AoSair;
+            Android.App.Dispositivo.AppEncerradoPorLimpeza -= AoTerminar;
         }
 
         void AoToast(string t) { lock (_toasts) _toasts.Add(t); }
         void AoAbrir(Uri u) { lock (_avisos) _avisos.Add("(abriu " + u + ")"); }
         void AoSair() { lock (_avisos) _avisos.Add("(o aplicativo foi para o fundo)"); }
+        void AoTerminar() { AppTerminou = true; lock (_avisos) _avisos.Add("(o aplicativo terminou: os dados dele foram apagados)"); }
+
+        /// <summary>O app terminou (Restaurar e fechar apagou os dados): a tela não tem mais página dele.</summary>
+        public bool AppTerminou { get; private set; }
 
         /// <summary>A página sobre a qual os comandos agem: o popup do topo, senão a página visível.</summary>
         // (um popup que o app escondeu com IsVisible = false fica na pilha, mas não é desenhado nem recebe toques)
@@ -95,7 +103,12 @@ namespace ComandaEletronica.Launcher
             _sb = new StringBuilder();
             Itens.Clear();
             var pagina = Plataforma.PaginaAtual;
-            if (pagina == null) { _sb.AppendLine("(nenhuma página)"); return _sb.ToString(); }
+            if (pagina == null || AppTerminou)
+            {
+                _sb.AppendLine("(nenhuma página)");
+                lock (_avisos) foreach (var a in _avisos) _sb.AppendLine(a);
+                return _sb.ToString();
+            }
 
             var popups = PopupNavigation.Instance.PopupStack.Where(p => p.IsVisible).ToList();
             Cabecalho(pagina, popups.Count == 0);
@@ -141,7 +154,8 @@ namespace ComandaEletronica.Launcher
             var itens = new List<ToolbarItem>();
             for (Element e = pagina; e != null; e = e.Parent)
                 if (e is Page p) itens.AddRange(p.ToolbarItems.Where(t => !itens.Contains(t)));
-            if (itens.Count == 0) return;
+            var buscas = BuscasDaBarra();
+            if (itens.Count == 0 && buscas.Count == 0) return;
             var partes = new List<string>();
             foreach (var t in itens)
             {
@@ -151,7 +165,23 @@ namespace ComandaEletronica.Launcher
                 if (t.Order == ToolbarItemOrder.Secondary) nome = "⋮ " + nome;
                 partes.Add(ativo ? Registrar(nome, t, () => ((IMenuItemController)t).Activate()) : "[" + nome + "]");
             }
+            // A caixa de busca como um campo, com a dica do renderer (o texto digitado fica fora do que se procura).
+            foreach (var sv in buscas)
+            {
+                var nome = $"busca «{sv.QueryHint}»";
+                partes.Add((ativo ? Registrar(nome, null, () => sv.RequestFocus(), new ItemTela { Busca = sv }) : "[" + nome + "]") + ": " + sv.Query);
+            }
             _sb.AppendLine("barra: " + string.Join("  ", partes));
+        }
+
+        /// <summary>As caixas de busca (SearchView) do menu da barra da atividade do app.</summary>
+        static List<AndroidX.AppCompat.Widget.SearchView> BuscasDaBarra()
+        {
+            var r = new List<AndroidX.AppCompat.Widget.SearchView>();
+            var menu = (Forms.Context as AndroidX.AppCompat.App.AppCompatActivity)?.SupportToolbar?.Menu;
+            for (int i = 0; i < (menu?.Size() ?? 0); i++)
+                if (menu.GetItem(i).IsVisible && menu.GetItem(i).ActionView is AndroidX.AppCompat.Widget.SearchView sv) r.Add(sv);
+            return r;
         }
 
         string Registrar(string texto, Element elemento, Action tocar, ItemTela item = null)
@@ -361,7 +391,7 @@ namespace ComandaEletronica.Launcher
 @"comandos:
   tocar <n | texto>            toca botão, item da barra, texto tocável ou linha de lista
   segurar <n | texto>          toque longo numa linha de lista
-  digitar <n | dica> = <texto> escreve num campo (enter <n | dica> confirma o campo)
+  digitar <n | dica> = <texto> escreve num campo ou na busca da barra (enter <n | dica> confirma)
   escolher <n | título> = <opção>   escolhe num seletor
   ok | cancelar | opcao <texto> | responder <texto>   responde o diálogo aberto
   voltar                       botão voltar do aparelho
@@ -386,7 +416,9 @@ namespace ComandaEletronica.Launcher
                 case "digitar": case "d": ExigirSemDialogo(); Digitar(resto); break;
                 case "enter":
                     ExigirSemDialogo();
-                    var campo = Achar(resto).Elemento as Entry ?? throw new InvalidOperationException("não é um campo de texto");
+                    var alvo = Achar(resto);
+                    if (alvo.Busca != null) { alvo.Busca.EnviarConsulta(); break; }
+                    var campo = alvo.Elemento as Entry ?? throw new InvalidOperationException("não é um campo de texto");
                     campo.SendCompleted();
                     break;
                 case "escolher": ExigirSemDialogo(); Escolher(resto); break;
@@ -433,6 +465,7 @@ namespace ComandaEletronica.Launcher
         {
             var (alvo, valor) = Dividir(resto);
             var item = Achar(alvo);
+            if (item.Busca != null) { item.Busca.SetQuery(valor, false); return; }
             switch (item.Elemento)
             {
                 case Entry en: en.Focus(); en.Text = valor; break;

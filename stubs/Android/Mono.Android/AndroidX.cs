@@ -1,5 +1,5 @@
 // Stand-in for AndroidX AppCompat/Core (Android support libraries, not available here): only the members this
-// app's parts call. Menus hold the items added in code; menu resources have nothing to inflate here.
+// app's parts call. Menus hold the items added in code and those of the app's menu resources (InflateMenu).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -102,7 +102,25 @@ namespace AndroidX.AppCompat.Widget
         public virtual string Subtitle { get; set; }
         public virtual IMenu Menu => menu;
         public virtual Android.Graphics.Drawables.Drawable NavigationIcon { get; set; }
-        public virtual void InflateMenu(int resId) { }
+        /// <summary>Stand-in: reads the app's menu resource (Resources/menu/name.xml) and adds its items, with their action views.</summary>
+        public virtual void InflateMenu(int resId)
+        {
+            var arquivo = Android.App.Dispositivo.ArquivoRecurso(resId)
+                ?? throw new Android.Content.Res.Resources.NotFoundException("Resource ID #0x" + resId.ToString("x"));
+            foreach (var item in System.Xml.Linq.XDocument.Load(arquivo).Root.Elements("item"))
+            {
+                string Atributo(string nome) => item.Attributes().FirstOrDefault(a => a.Name.LocalName == nome)?.Value;
+                var id = Atributo("id");
+                var novo = (AndroidX.AppCompat.View.Menu.MenuItemImpl)menu.Add(0,
+                    id == null ? 0 : Android.App.Dispositivo.IdRecurso("id", id.Substring(id.IndexOf('/') + 1)), 0, Atributo("title"));
+                var classe = Atributo("actionViewClass");
+                if (classe == null) continue;
+                // the view's Java class, found by the managed type's [Register] as Xamarin.Android does
+                var tipo = typeof(Toolbar).Assembly.GetTypes()
+                    .First(t => t.GetCustomAttributes(typeof(RegisterAttribute), false).Cast<RegisterAttribute>().Any(r => r.Name == classe.Replace('.', '/')));
+                novo.ActionView = (Android.Views.View)Activator.CreateInstance(tipo, Context);
+            }
+        }
         public virtual void SetTitleTextColor(Android.Graphics.Color color) { }
         public virtual void SetNavigationIcon(int resId) { }
         public virtual void SetNavigationOnClickListener(Android.Views.View.IOnClickListener listener) { }
@@ -151,6 +169,9 @@ namespace AndroidX.AppCompat.Widget
             QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(false, Query));
             if (submit) QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(false, Query));
         }
+
+        /// <summary>Stand-in: the keyboard's search (enter) key on the typed query.</summary>
+        public void EnviarConsulta() => QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(false, Query));
 
         public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
         public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;

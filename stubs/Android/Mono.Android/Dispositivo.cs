@@ -145,6 +145,40 @@ namespace Android.App
             AppEncerradoPorLimpeza?.Invoke();
         }
 
+        /// <summary>
+        /// The app's resource table (an APK's resources.arsc): the id is looked up in the app's Resource class, whose
+        /// nested class names the kind (Menu, Layout...); the file is Resources/kind/name.xml beside the app's assembly
+        /// (the build copies it there). Null when the app has no such file.
+        /// </summary>
+        internal static string ArquivoRecurso(int id)
+        {
+            foreach (var (tipo, campo) in CamposRecurso())
+            {
+                if ((int)campo.GetRawConstantValue() != id) continue;
+                var arquivo = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(tipo.Assembly.Location),
+                    "Resources", tipo.Name.ToLowerInvariant(), campo.Name + ".xml");
+                if (System.IO.File.Exists(arquivo)) return arquivo;
+            }
+            return null;
+        }
+
+        /// <summary>The id of the app's resource of that kind and name ("@+id/name" → IdRecurso("id", "name")); 0 if none.</summary>
+        internal static int IdRecurso(string tipo, string nome) =>
+            CamposRecurso().Where(c => string.Equals(c.tipo.Name, tipo, StringComparison.OrdinalIgnoreCase) && c.campo.Name == nome)
+                .Select(c => (int)c.campo.GetRawConstantValue()).FirstOrDefault();
+
+        private static IEnumerable<(Type tipo, FieldInfo campo)> CamposRecurso()
+        {
+            Assembly[] assemblies;
+            lock (trava) assemblies = assembliesApp.ToArray();
+            return from a in assemblies
+                   from t in a.GetTypes()
+                   where t.DeclaringType?.Name == "Resource"
+                   from f in t.GetFields(BindingFlags.Public | BindingFlags.Static)
+                   where f.IsLiteral && f.FieldType == typeof(int)
+                   select (t, f);
+        }
+
         internal static void Lancar(Intent intent, Activity chamador, int codigo)
         {
             if (intent == null) throw new ArgumentNullException(nameof(intent));

@@ -10,42 +10,43 @@ namespace ComandaEletronica.Droid {
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
 		
+		// Ids escritos à mão para os recursos de Resources/ (os valores são fixos).
 		public partial class Drawable {
 			
-			// aapt resource value: 0x7F08007A
+			// 0x7F08007A: Resources/drawable/ic_show.xml
 			public const int ic_show = 2131230842;
 		}
 		
 		public partial class Id {
 			
-			// aapt resource value: 0x7F090001
+			// 0x7F090001: item de Resources/menu/search.xml
 			public const int menu_search = 2131296257;
 			
-			// aapt resource value: 0x7F090002
+			// 0x7F090002: view de Resources/layout/Toolbar.xml
 			public const int toolbar = 2131296258;
 		}
 		
 		public partial class Layout {
 			
-			// aapt resource value: 0x7F0C0001
+			// 0x7F0C0001: Resources/layout/activity_sybeno_printer.xml
 			public const int activity_sybeno_printer = 2131492865;
 			
-			// aapt resource value: 0x7F0C0002
+			// 0x7F0C0002: Resources/layout/PrintPosDigital.xml
 			public const int PrintPosDigital = 2131492866;
 			
-			// aapt resource value: 0x7F0C0003
+			// 0x7F0C0003: Resources/layout/SoltarixInfoScreen.xml
 			public const int SoltarixInfoScreen = 2131492867;
 			
-			// aapt resource value: 0x7F0C0004
+			// 0x7F0C0004: Resources/layout/Tabbar.xml
 			public const int Tabbar = 2131492868;
 			
-			// aapt resource value: 0x7F0C0005
+			// 0x7F0C0005: Resources/layout/Toolbar.xml
 			public const int Toolbar = 2131492869;
 		}
 		
 		public partial class Menu {
 			
-			// aapt resource value: 0x7F0D0001
+			// 0x7F0D0001: Resources/menu/search.xml
 			public const int search = 2131558401;
 		}
 	}

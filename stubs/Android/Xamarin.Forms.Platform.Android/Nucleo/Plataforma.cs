@@ -115,6 +115,9 @@ namespace Xamarin.Forms.Platform.Android
                 var raiz = PaginaRaiz;
                 var folha = Folha(raiz);
                 if (raiz == _raizVisivel && folha == _folhaVisivel) return;
+                // Outra página na tela: a barra refaz o menu (como a NavigationPage do Forms, menu.Clear()) e os
+                // renderers das páginas novas põem nele o que é deles (a busca do SearchPageRenderer, por exemplo).
+                (Forms.Context as AndroidX.AppCompat.App.AppCompatActivity)?.SupportToolbar?.Menu.Clear();
                 for (Page p = raiz; p != null; p = p == folha ? null : Filho(p))
                 {
                     if (p is NavigationPage np && _assinadas.Add(np)) Assinar(np);
