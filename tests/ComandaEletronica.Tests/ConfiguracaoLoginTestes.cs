@@ -90,10 +90,25 @@ namespace ComandaEletronica.Tests
             Assert.Equal(Backoffice.Servidor.Estado.Dados.SincronizadorProdutos, SettingsStore.SyncDataProduct);
             Assert.False(SettingsStore.CupomDescontoIsEnable || SettingsStore.CashBackIsEnable || SettingsStore.ShowPixZoop || SettingsStore.ShowMercadoPago);
 
+            // uma etapa renomeada no servidor, com o carimbo das etapas (só ele) aumentado
+            Backoffice.Servidor.Estado.Dados.Etapas[0].Descricao = "ESCOLHA A CARNE";
+            Backoffice.Servidor.Estado.Dados.SincronizadorEtapas++;
+
             Sessao.Reabrir(a);
             Assert.True(Sessao.EsperarFimDoLogin(a), a.Tela.Mostrar());
             Esperar<CartaoView>(a);
             VerTexto(a, "lista (20 itens)");
+
+            // o combo mostra a etapa com o nome novo
+            a.Tela.Executar("tocar 7 | 0");
+            a.ExigirTexto("[Entrar]");
+            a.Tela.Executar("tocar Entrar");
+            a.ExigirTexto("Digite o número da mesa");
+            foreach (var c in new[] { "digitar Digite o nome do cliente = Maria", "digitar Digite o número da mesa = 3", "tocar Confirmar" }) a.Tela.Executar(c);
+            a.Exigir(() => a.Pagina is ProdutoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("Pratos"), "tela de produtos");
+            a.Tela.Executar("tocar Pratos");
+            a.Tela.Executar("tocar Executivo");
+            a.Exigir(() => a.Pagina is EtapaView && a.Pagina.Title == "ESCOLHA A CARNE", "a etapa com o nome novo");
         }
 
         // Job 3

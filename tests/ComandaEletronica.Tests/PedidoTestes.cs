@@ -122,10 +122,29 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar Ok");
             Produtos(a);
 
+            // depois da Agua, o adicional escolhido no resumo vai para o X-Burguer (o item escolhido), não para o último
+            a.Tela.Executar("tocar Bebidas");
+            a.Tela.Executar("tocar Agua");
+            a.ExigirTexto("Agua | 1");
+            a.Tela.Executar("tocar Resumo do Pedido");
+            a.Exigir(() => a.Pagina is ResumoAndamentoView && a.Tela.Mostrar().Contains("lista (2 itens)"), "resumo");
+            a.Tela.Executar("tocar X-Burguer");
+            a.ExigirTexto("[Adicionais]");
+            a.Tela.Executar("tocar Adicionais");
+            a.Exigir(() => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Bacon | 1"), "adicionais do X-Burguer");
+            a.Tela.Executar("tocar +");
+            a.ExigirTexto("Bacon | 2");
+            a.Tela.Executar("tocar Ok");
+            a.Exigir(() => a.Pagina is ResumoAndamentoView && Sessao.Sossegado(), "volta ao resumo");
+            a.Tela.Executar("tocar ic_arrow_down");
+            Produtos(a, "Agua | 1");
+
             Enviar(a);
-            var item = Assert.Single(Itens());
-            Assert.Equal((101L, 29m), (item.CodigoProduto.Value, item.ValorTotal));
-            Assert.Equal(901L, Assert.Single(item.Adicionais).CodigoProduto);
+            var itens = Itens();
+            var item = Assert.Single(itens, i => i.CodigoProduto == 101);
+            Assert.Equal(33m, item.ValorTotal);
+            Assert.Equal(new[] { 901L, 901L }, item.Adicionais.Select(c => c.CodigoProduto));
+            Assert.Empty(Assert.Single(itens, i => i.CodigoProduto == 403).Adicionais);
             Assert.Equal(new[] { "Sem Cebola", "sem sal" }, item.Observacoes.OrderBy(o => o, StringComparer.Ordinal));
         }
 

@@ -270,7 +270,7 @@ namespace ComandaEletronica.Services
 
                 var produtoSynchronized = await RestPolicyStructure._restPolicy.ExecuteAsync(async () =>
                 {
-                    return await ApiEntrypoints.ProdutoSync
+                    return await ApiEntrypoints.EtapaSync
                                                .WithOAuthBearerToken(SettingsStore.TokenAuth)
                                                .WithTimeout(TimeSpan.FromSeconds(20))
                                                .GetJsonAsync<List<EtapaSync>>();

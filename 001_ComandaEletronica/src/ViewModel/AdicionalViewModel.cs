@@ -66,7 +66,7 @@ namespace ComandaEletronica.ViewModel
                 {
                     if ((ItemPedido.Adicionais?.Count ?? 0) != adicionados.Count)
                     {
-                        _pedido.Itens.LastOrDefault().Adicionais = adicionados;
+                        ItemPedido.Adicionais = adicionados;
                         MessagingCenter.Send("NovoAdc", "RefreshList");
                     }
                 }
