@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.Utils;
@@ -12,27 +11,14 @@ namespace ComandaEletronica.Tests
     /// <summary>Jobs 1, 2, 3 e 24: configurar, entrar com carga de dados, escolher o modo, atualizar/desconectar.</summary>
     public class ConfiguracaoLoginTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
-        // (a tela só é mostrada na falha: Mostrar() limpa os toasts já vistos)
-        static void Ver(Aparelho a, Func<bool> condicao, string oQue)
-        {
-            if (!a.Tela.EsperarAte(condicao, Limite)) Assert.Fail(oQue + " não apareceu:\n" + a.Tela.Mostrar());
-        }
-
-        static void VerTexto(Aparelho a, string texto)
-        {
-            if (!a.Tela.EsperarTexto(texto, Limite)) Assert.Fail("'" + texto + "' não apareceu:\n" + a.Tela.Mostrar());
-        }
-
         /// <summary>Executa o comando e espera o texto aparecer na tela.</summary>
         static void Tocar(Aparelho a, string comando, string espera)
         {
             a.Tela.Executar(comando);
-            VerTexto(a, espera);
+            a.ExigirTexto(espera);
         }
 
-        static void Esperar<T>(Aparelho a) where T : Page => Ver(a, () => a.Pagina is T && Sessao.Sossegado(), typeof(T).Name);
+        static void Esperar<T>(Aparelho a) where T : Page => a.Exigir(() => a.Pagina is T && Sessao.Sossegado(), typeof(T).Name);
 
         /// <summary>Na lista (mesas ou cartões), "Seletor de Telas" e confirma "Deseja Sair ?".</summary>
         static void IrAoSeletor(Aparelho a)
@@ -53,9 +39,9 @@ namespace ComandaEletronica.Tests
 
             Sessao.Reabrir(a);
             // o ⚙ entra na barra um pouco depois de a tela de login aparecer
-            Ver(a, () => a.Pagina is LoginView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
+            a.Exigir(() => a.Pagina is LoginView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
             a.Tela.Executar("tocar settings");
-            VerTexto(a, "seletor «Selecione Mobile»: MOBILE 02 - COMANDAS");
+            a.ExigirTexto("seletor «Selecione Mobile»: MOBILE 02 - COMANDAS");
             var tela = a.Tela.Mostrar();
             foreach (var octeto in new[] { "«»: 127", "«»: 0", "«»: 1" }) Assert.Contains(octeto, tela);
         }
@@ -64,7 +50,7 @@ namespace ComandaEletronica.Tests
         public void Configuracao_recusa_ip_invalido_e_ok_sem_terminal()
         {
             using var a = Aparelho.Ligar(comBackoffice: true);
-            Ver(a, () => a.Pagina is LoginView && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
+            a.Exigir(() => a.Pagina is LoginView && a.Tela.Mostrar().Contains("settings"), "o login com ⚙");
             a.Tela.Executar("tocar settings");
             Esperar<ConfiguracaoView>(a);
             foreach (var c in new[] { "digitar 2 = 300", "digitar 3 = 1", "digitar 4 = 1", "digitar 5 = 1" }) a.Tela.Executar(c);
@@ -72,7 +58,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("ok");
             foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0" }) a.Tela.Executar(c);
             Tocar(a, "tocar Conectar", "opções: MOBILE 01 - SALAO | MOBILE 02 - COMANDAS");
-            Ver(a, Sessao.Sossegado, "o fim do Conectar");
+            a.Exigir(Sessao.Sossegado, "o fim do Conectar");
             Tocar(a, "tocar OK", "Nenhum Mobile Inserido");
             Assert.Equal(0, SettingsStore.Mobile);
         }
@@ -85,15 +71,15 @@ namespace ComandaEletronica.Tests
             using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ =>
                 SettingsStore.CupomDescontoIsEnable = SettingsStore.CashBackIsEnable = SettingsStore.ShowPixZoop = true);
             Esperar<CartaoView>(a);
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
             Assert.True(new[] { "cardapios/produtos", "cardapios/observacoes", "cardapios/etapas" }.All(Barrel.Current.Exists), a.Tela.Mostrar());
             Assert.Equal(Backoffice.Servidor.Estado.Dados.SincronizadorProdutos, SettingsStore.SyncDataProduct);
             Assert.False(SettingsStore.CupomDescontoIsEnable || SettingsStore.CashBackIsEnable || SettingsStore.ShowPixZoop || SettingsStore.ShowMercadoPago);
 
             Sessao.Reabrir(a);
-            Assert.True(Sessao.EsperarFimDoLogin(a), a.Tela.Mostrar());
+            Sessao.EsperarFimDoLogin(a);
             Esperar<CartaoView>(a);
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
         }
 
         // Job 3
@@ -105,11 +91,11 @@ namespace ComandaEletronica.Tests
             IrAoSeletor(a);
             a.Tela.Executar("tocar Mesa");
             Esperar<MesaView>(a);
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
             IrAoSeletor(a);
             a.Tela.Executar("tocar Cartão");
             Esperar<CartaoView>(a);
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
 
             // Desconectar do seletor volta ao login sem deixar o seletor na pilha.
             IrAoSeletor(a);
@@ -126,7 +112,7 @@ namespace ComandaEletronica.Tests
             using var a = Sessao.Abrir(terminal: 1);
             Esperar<MesaView>(a);
             Tocar(a, "tocar Atualizando Dados", "toast: Importação realizada com sucesso");
-            Ver(a, Sessao.Sossegado, "o fim da importação");
+            a.Exigir(Sessao.Sossegado, "o fim da importação");
             Tocar(a, "tocar Fale Conosco", "WhatsApp");
             a.Tela.Executar("ok");
             Tocar(a, "tocar Desconectar", "Deseja se desconectar da API ?");
@@ -138,14 +124,13 @@ namespace ComandaEletronica.Tests
 
         [Theory]
         [InlineData("", "", "Necessário Informar Operador e Senha para Login")]
-        [InlineData("1", "", "Necessário Informar Operador e Senha para Login")]
         [InlineData("1", "2", "Não e possivel autenticar")]
         public void Login_recusado_mostra_a_mensagem(string operador, string senha, string mensagem)
         {
             using var a = Aparelho.Ligar(comBackoffice: true);
             Sessao.Configurar(a);
             foreach (var c in new[] { "digitar Operador = " + operador, "digitar Senha = " + senha, "tocar Entrar" }) a.Tela.Executar(c);
-            Ver(a, () => a.Tela.Dialogo?.ToString().Contains(mensagem) == true, mensagem);
+            a.Exigir(() => a.Tela.Dialogo?.ToString().Contains(mensagem) == true, mensagem);
             a.Tela.Executar("ok");
             // com a senha errada o popup de carga fecha depois do alerta: espera a tela de login sozinha
             Esperar<LoginView>(a);

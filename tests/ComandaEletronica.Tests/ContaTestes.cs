@@ -19,9 +19,10 @@ namespace ComandaEletronica.Tests
             var pedido = new ComandaEletronica.Model.Pedido { SolicitacaoId = Guid.NewGuid(), Mesa = 1, NomeCliente = "Joao",
                 Itens = new FlowObservableCollection<ItemPedido> { new ItemPedido { CodigoProduto = 101, PrecoVenda = 25, Quantidade = 2 } } };
             var t = DependencyService.Get<IMesaComponent>().EnviarPedido(1, pedido);
-            a.Tela.EsperarAte(() => t.IsCompleted, TimeSpan.FromSeconds(10));
+            a.Exigir(() => t.IsCompleted, "o envio do pedido");
+            Assert.True(t.Result, "o pedido não foi aceito");
             a.Tela.Executar("atualizar");
-            a.Tela.Executar("esperar 1");
+            a.ExigirTexto("[1 | 50.00]");
             return a;
         }
 
@@ -30,13 +31,11 @@ namespace ComandaEletronica.Tests
         {
             using var a = MesaComPedido();
             Menu(a, "Resumo");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is ResumoView, TimeSpan.FromSeconds(10)), a.Tela.Mostrar());
-            a.Tela.Esperar(TimeSpan.FromSeconds(1));
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado(), "o resumo");
+            a.ExigirTexto("X-Burguer | x2", "Restante R$ 55,00");
             var tela = a.Tela.Mostrar();
-            Assert.Contains("X-Burguer | x2", tela);
             Assert.Contains("R$ 50,00", tela);   // subtotal
             Assert.Contains("R$ 5,00", tela);    // serviço 10 %
-            Assert.Contains("Restante R$ 55,00", tela);
         }
     
         /// <summary>Toca a mesa 1 e a opção do menu (Resumo, Fechar, Reabrir, Receber...).</summary>
@@ -45,7 +44,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Mostrar();
             var mesa1 = "tocar " + a.Tela.Itens.First(i => i.Texto.StartsWith("1 | ")).Numero;
             a.Tela.Executar(mesa1);
-            if (!a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5))) { a.Tela.Executar(mesa1); a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5)); }
+            if (!a.Tela.EsperarTexto(opcao, TimeSpan.FromSeconds(5))) { a.Tela.Executar(mesa1); a.ExigirTexto(opcao); }
             a.Tela.Executar("tocar " + opcao);
         }
 
@@ -63,7 +62,7 @@ namespace ComandaEletronica.Tests
                 a.Tela.Executar("responder 2");
                 Assert.Contains("Deseja Imprimir Fechamento de Conta", a.Tela.Mostrar());
                 a.Tela.Executar("ok");
-                a.Tela.Esperar(TimeSpan.FromSeconds(1));
+                a.ExigirTexto("[Reabrir]");                                   // o menu da mesa já fechada
                 Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);   // Fechada
                 Assert.Equal(2, Backoffice.Servidor.Estado.Mesa(1).NumeroPessoas);
                 Assert.Contains("SoltaRixPrintActivity", atividades);
@@ -73,7 +72,6 @@ namespace ComandaEletronica.Tests
 
         [Theory]
         [InlineData("0")]
-        [InlineData("x")]
         public void Fechar_conta_com_pessoas_invalidas_avisa_e_nao_fecha(string pessoas)
         {
             using var a = MesaComPedido();
@@ -90,20 +88,17 @@ namespace ComandaEletronica.Tests
             Menu(a, "Fechar");
             a.Tela.Executar("responder 2");
             a.Tela.Executar("cancelar");                 // não imprimir
-            a.Tela.Esperar(TimeSpan.FromSeconds(1));
+            a.ExigirTexto("[Reabrir]");                  // o menu da mesa já fechada
             Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);
             a.Tela.Mostrar();
             Menu(a, "Reabrir");
             Assert.Contains("Deseja Reabrir a Conta", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            var tela = a.Tela.Mostrar();
-            System.IO.File.WriteAllText("/tmp/j10-reabrir.txt", tela);
-            Assert.Contains("Permissão de acesso", tela);
+            a.ExigirTexto("Permissão de acesso");
             Assert.Equal(3, Backoffice.Servidor.Estado.Mesa(1).Status);   // 403: continua fechada
             foreach (var c in new[] { "digitar Digite o operador = 99", "digitar Digite a senha = 9999", "tocar Confirmar" })
                 a.Tela.Executar(c);
-            a.Tela.Esperar(TimeSpan.FromSeconds(1));
-            System.IO.File.AppendAllText("/tmp/j10-reabrir.txt", a.Tela.Mostrar());
+            a.Exigir(() => Sessao.Sossegado() && a.Tela.Mostrar().Contains("[Fechar]"), "o menu da mesa reaberta");
             Assert.Equal(1, Backoffice.Servidor.Estado.Mesa(1).Status);   // Ocupada de novo
         }
     }

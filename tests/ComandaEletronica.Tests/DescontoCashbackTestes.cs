@@ -13,12 +13,8 @@ namespace ComandaEletronica.Tests
     /// <summary>Jobs 20 (cupom de desconto) e 21 (cashback), começando atrás da licença (a opção já ligada, como o app a grava).</summary>
     public class DescontoCashbackTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
         /// <summary>A tela contém o texto agora (sem esperar, sem limpar os toasts).</summary>
         static bool Ve(Aparelho a, string texto) => a.Tela.EsperarTexto(texto, TimeSpan.Zero);
-
-        static void Exigir(Aparelho a, Func<bool> condicao) => Assert.True(a.Tela.EsperarAte(condicao, Limite), a.Tela.Mostrar());
 
         /// <summary>
         /// Mesa 1 com 2 X-BURGUER (R$ 50 + 10 %), fechada e com <paramref name="pago"/> em dinheiro se pedido;
@@ -36,12 +32,12 @@ namespace ComandaEletronica.Tests
                     new Backoffice.PagamentoIn { FormaPagamentoId = 1, Valor = JsonDocument.Parse($"\"{pago:0.00}\"").RootElement } } });
             });
             ligarOpcao();
-            Exigir(a, () => Ve(a, "1 | 50.00"));
+            a.ExigirTexto("1 | 50.00");
             a.Tela.Executar("tocar 1 | 50.00");
             if (!a.Tela.EsperarTexto("[" + opcao + "]", TimeSpan.FromSeconds(5))) a.Tela.Executar("tocar 1 | 50.00");
-            Exigir(a, () => Ve(a, "[" + opcao + "]"));
+            a.ExigirTexto("[" + opcao + "]");
             a.Tela.Executar("tocar " + opcao);
-            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "X-Burguer"));
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "X-Burguer"), "o resumo da mesa 1");
             return a;
         }
 
@@ -53,18 +49,18 @@ namespace ComandaEletronica.Tests
         static void AbrirCupom(Aparelho a)
         {
             a.Tela.Executar("tocar Desconto");
-            Exigir(a, () => Ve(a, "DIGITAR CÓDIGO"));
+            a.ExigirTexto("DIGITAR CÓDIGO");
             a.Tela.Executar("tocar DIGITAR CÓDIGO");
-            Exigir(a, () => a.Pagina is CumpomDescontoView v && v.FindByName<ListView>("_cupomList").ItemsSource != null && Sessao.Sossegado());
+            a.Exigir(() => a.Pagina is CumpomDescontoView v && v.FindByName<ListView>("_cupomList").ItemsSource != null && Sessao.Sossegado(), "a lista de cupons");
         }
 
         /// <summary>Numa tela de resumo: o desconto e o restante mostrados.</summary>
         static void NoResumoCom(Aparelho a, string desconto, string restante) =>
-            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "Desconto | " + desconto) && Ve(a, "Restante " + restante));
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "Desconto | " + desconto) && Ve(a, "Restante " + restante), "o resumo com desconto " + desconto);
 
         static void Supervisor(Aparelho a)
         {
-            Exigir(a, () => a.Tela.Pagina is Components.PopupPermissionCupomDesconto);
+            a.Exigir(() => a.Tela.Pagina is Components.PopupPermissionCupomDesconto, "o popup do supervisor");
             a.Tela.Executar("digitar Operador = 99");
             a.Tela.Executar("digitar Senha = 9999");
             a.Tela.Executar("tocar Confirmar");
@@ -77,18 +73,18 @@ namespace ComandaEletronica.Tests
             AbrirCupom(a);
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
-            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
+            a.ExigirTexto("DESEJA APLICAR ESTE CUPOM?");
             a.Tela.Executar("ok");
             NoResumoCom(a, "R$ 5,00", "R$ 50,00");
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
 
             AbrirCupom(a);
-            Exigir(a, () => Ve(a, "BEM-VINDO 10% | R$ 5,00"));
+            a.ExigirTexto("BEM-VINDO 10% | R$ 5,00");
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
-            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
+            a.ExigirTexto("DESEJA APLICAR ESTE CUPOM?");
             a.Tela.Executar("ok");
-            Exigir(a, () => Ve(a, "Esse cupom já foi aplicado!"));
+            a.ExigirTexto("Esse cupom já foi aplicado!");
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
 
@@ -100,17 +96,17 @@ namespace ComandaEletronica.Tests
             AbrirCupom(a);
             a.Tela.Executar("digitar Digite = bemvindo10");
             a.Tela.Executar("tocar APLICAR");
-            Exigir(a, () => Ve(a, "DESEJA APLICAR ESTE CUPOM?"));
+            a.ExigirTexto("DESEJA APLICAR ESTE CUPOM?");
             a.Tela.Executar("ok");
             Supervisor(a);
             NoResumoCom(a, "R$ 5,00", "R$ 50,00");
             Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Cupons);
 
             AbrirCupom(a);
-            Exigir(a, () => Ve(a, "BEM-VINDO 10% | R$ 5,00"));
+            a.ExigirTexto("BEM-VINDO 10% | R$ 5,00");
             a.Tela.Executar("tocar Remove.png");
             Supervisor(a);
-            Exigir(a, () => a.Pagina is CumpomDescontoView && Sessao.Sossegado() && !Ve(a, "BEM-VINDO 10%"));
+            a.Exigir(() => a.Pagina is CumpomDescontoView && Sessao.Sossegado() && !Ve(a, "BEM-VINDO 10%"), "o cupom removido");
             a.Tela.Executar("tocar Fechar");
             NoResumoCom(a, "R$ 0,00", "R$ 55,00");
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
@@ -125,7 +121,7 @@ namespace ComandaEletronica.Tests
             AbrirCupom(a);
             if (codigo.Length > 0) a.Tela.Executar("digitar Digite = " + codigo);
             a.Tela.Executar("tocar APLICAR");
-            Exigir(a, () => Ve(a, mensagem));
+            a.ExigirTexto(mensagem);
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
 
@@ -134,7 +130,7 @@ namespace ComandaEletronica.Tests
         {
             using var a = NaMesa1("Resumo", LigarCupom, fechada: true, pago: 10);
             a.Tela.Executar("tocar Desconto");
-            Exigir(a, () => Ve(a, "Não é possível aplicar descontos com pagamento(s) na lista"));
+            a.ExigirTexto("Não é possível aplicar descontos com pagamento(s) na lista");
             Assert.IsType<ResumoView>(a.Pagina);
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
@@ -145,19 +141,19 @@ namespace ComandaEletronica.Tests
         {
             using var a = NaMesa1("Receber", LigarCashback, fechada: true);
             a.Tela.Executar("tocar FIDELIDADE");
-            Exigir(a, () => a.Pagina is CashBackView);
+            a.Exigir(() => a.Pagina is CashBackView, "a tela do fidelidade");
             a.Tela.Executar("digitar CPF = 52998224725");
-            Exigir(a, () => Ve(a, "MARIA DA SILVA") && Ve(a, "«R$10,00»: R$ 25,00"));
+            a.ExigirTexto("MARIA DA SILVA", "«R$10,00»: R$ 25,00");
 
             a.Tela.Executar("digitar R$10,00 = 3000");
             a.Tela.Executar("tocar CONFIRMAR");
-            Exigir(a, () => Ve(a, "O valor digitado é incompatível com o valor disponível para essa venda!"));
+            a.ExigirTexto("O valor digitado é incompatível com o valor disponível para essa venda!");
             a.Tela.Executar("ok");
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
 
             a.Tela.Executar("digitar R$10,00 = 1000");
             a.Tela.Executar("tocar CONFIRMAR");
-            Exigir(a, () => a.Pagina is ResumoView && Ve(a, "CPF: 529.982.247-25") && Ve(a, "Restante R$ 45,00"));
+            a.Exigir(() => a.Pagina is ResumoView && Ve(a, "CPF: 529.982.247-25") && Ve(a, "Restante R$ 45,00"), "o resumo com o cashback");
             var p = Assert.Single(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
             Assert.Equal(("CASHBACK", 10m), (p.Forma, p.Valor));
             Assert.Equal(15m, Backoffice.Servidor.Estado.Dados.ClientesCashback.Single(c => c.Cpf == "52998224725").Saldo);
@@ -169,22 +165,22 @@ namespace ComandaEletronica.Tests
         {
             using var a = NaMesa1("Resumo", LigarCashback);
             a.Tela.Executar("tocar FIDELIDADE");
-            Exigir(a, () => a.Pagina is CashBackView);
+            a.Exigir(() => a.Pagina is CashBackView, "a tela do fidelidade");
             a.Tela.Executar("digitar CPF = 11111111111");
-            Exigir(a, () => Ve(a, "CPF Inválido"));
+            a.ExigirTexto("CPF Inválido");
             a.Tela.Executar("ok");
 
             a.Tela.Executar("digitar CPF = 11144477735");
-            Exigir(a, () => Ve(a, "Cliente não habilitado para o fidelidade"));
+            a.ExigirTexto("Cliente não habilitado para o fidelidade");
             a.Tela.Executar("digitar telefone = 1199999");
             a.Tela.Executar("tocar CONFIRMAR");
-            Exigir(a, () => Ve(a, "Número de telefone incorreto!"));
+            a.ExigirTexto("Número de telefone incorreto!");
             a.Tela.Executar("ok");
             Assert.Null(Backoffice.Servidor.Estado.Mesa(1).ClienteCashback);
 
             a.Tela.Executar("digitar telefone = 11999998888");
             a.Tela.Executar("tocar CONFIRMAR");
-            Exigir(a, () => a.Pagina is ResumoView && Ve(a, "Cashback Habilitado!") && Ve(a, "CPF: 111.444.777-35"));
+            a.Exigir(() => a.Pagina is ResumoView && Ve(a, "Cashback Habilitado!") && Ve(a, "CPF: 111.444.777-35"), "o resumo com o cliente cadastrado");
             Assert.Equal("11144477735", Backoffice.Servidor.Estado.Mesa(1).ClienteCashback.ClienteCashbackCpf);
             Assert.Equal("11999998888", Backoffice.Servidor.Estado.Dados.ClientesCashback.Single(c => c.Cpf == "11144477735").Telefone);
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);

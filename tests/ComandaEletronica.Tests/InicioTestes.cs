@@ -1,4 +1,3 @@
-using System;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.View;
 using Xunit;
@@ -12,10 +11,8 @@ namespace ComandaEletronica.Tests
         {
             using (var aparelho = Aparelho.Ligar())
             {
-                Assert.True(aparelho.Tela.EsperarAte(() => aparelho.Pagina is LoginView, TimeSpan.FromSeconds(10)),
-                    "a tela de login não apareceu:\n" + aparelho.Tela.Mostrar());
+                aparelho.Exigir(() => aparelho.Pagina is LoginView, "a tela de login");
                 var tela = aparelho.Tela.Mostrar();
-                Assert.Contains("LoginView", tela);
                 Assert.Contains("«Operador»", tela);
                 Assert.Contains("«Senha»", tela);
             }

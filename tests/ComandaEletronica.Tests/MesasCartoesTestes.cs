@@ -15,35 +15,21 @@ namespace ComandaEletronica.Tests
     /// <summary>Jobs 4 e 5: ver as mesas e os cartões e abrir um para lançar o pedido.</summary>
     public class MesasCartoesTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
-        // (a tela só é mostrada na falha: Mostrar() limpa os toasts já vistos)
-        static void Ver(Aparelho a, Func<bool> condicao, string oQue)
-        {
-            if (!a.Tela.EsperarAte(condicao, Limite)) Assert.Fail(oQue + " não apareceu:\n" + a.Tela.Mostrar());
-        }
-
-        static void VerTexto(Aparelho a, params string[] textos)
-        {
-            foreach (var t in textos)
-                if (!a.Tela.EsperarTexto(t, Limite)) Assert.Fail("'" + t + "' não apareceu:\n" + a.Tela.Mostrar());
-        }
-
         /// <summary>Toca a linha da mesa/cartão de número <paramref name="n"/> (pelo dado da linha, não pelo nº do item) e espera o menu.</summary>
         static void TocarNumero(Aparelho a, int n)
         {
-            VerTexto(a, "lista (");
+            a.ExigirTexto("lista (");
             var linha = a.Tela.Itens.FirstOrDefault(i => i.Dado is Mesa m && m.Id == n || i.Dado is Cartao c && c.Id == n);
             Assert.True(linha != null, $"não há a linha {n}:\n" + a.Tela.Mostrar());
             linha.Tocar();
-            Ver(a, () => a.Pagina.Title.EndsWith(" " + n) && a.Tela.Mostrar().Contains("[Entrar]") && Sessao.Sossegado(), "o menu de " + n);
+            a.Exigir(() => a.Pagina.Title.EndsWith(" " + n) && a.Tela.Mostrar().Contains("[Entrar]") && Sessao.Sossegado(), "o menu de " + n);
         }
 
         /// <summary>Toca Entrar e espera a pergunta do app (sem o "carregando").</summary>
         static void Entrar(Aparelho a, Func<bool> ate)
         {
             a.Tela.Executar("tocar Entrar");
-            Ver(a, ate, "a resposta ao Entrar");
+            a.Exigir(ate, "a resposta ao Entrar");
         }
 
         // Job 4 (mesas): lista, status, filtro por status, busca, atualizar e menu pelo status.
@@ -51,28 +37,28 @@ namespace ComandaEletronica.Tests
         public void Mesas_listam_filtram_buscam_atualizam_e_mostram_o_menu_pelo_status()
         {
             using var a = Sessao.Abrir(terminal: 1, antesDeAbrir: _ => Pedido.NaMesa(5));
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
             var vm = (MesaViewModel)a.Pagina.BindingContext;
 
             a.Tela.Executar("tocar Ocupadas");
-            VerTexto(a, "lista (1 itens)");
+            a.ExigirTexto("lista (1 itens)");
             Assert.Equal(new[] { 5 }, vm.MesasExibicao.Select(m => m.Id));
             TocarNumero(a, 5);
             var tela = a.Tela.Mostrar();
             foreach (var opcao in new[] { "Resumo", "Entrar", "Fechar", "Receber", "Transferir" }) Assert.Contains("[" + opcao + "]", tela);
             a.Tela.Executar("tocar Ocupadas");
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
 
             // A busca da barra (o renderer de SearchPage põe o texto e executa o comando).
             var pagina = (SearchPage)a.Pagina;
             pagina.SearchText = "3";
             pagina.SearchCommand.Execute("3");
-            VerTexto(a, "lista (2 itens)");
+            a.ExigirTexto("lista (2 itens)");
             Assert.Equal(new[] { 3, 13 }, vm.MesasExibicao.Select(m => m.Id));
 
             Pedido.NaMesa(9);
             a.Tela.Executar("atualizar");
-            Ver(a, () => vm.MesasExibicao.Count == 20 && vm.MesasExibicao.Single(m => m.Id == 9).Status == Enum.StatusMesaEnum.Ocupada.GetDescription(),
+            a.Exigir(() => vm.MesasExibicao.Count == 20 && vm.MesasExibicao.Single(m => m.Id == 9).Status == Enum.StatusMesaEnum.Ocupada.GetDescription(),
                 "a mesa 9 ocupada depois de atualizar");
             Assert.Contains("9 | 50", a.Tela.Mostrar());
         }
@@ -88,13 +74,13 @@ namespace ComandaEletronica.Tests
             {
                 Entrar(a, () => a.Tela.Dialogo != null);
                 a.Tela.Executar("responder " + nome);
-                VerTexto(a, aviso);
+                a.ExigirTexto(aviso);
                 Assert.IsType<MesaView>(a.Pagina);
                 a.Tela.Mostrar();
             }
             Entrar(a, () => a.Tela.Dialogo != null);
             a.Tela.Executar("responder Joao");
-            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
+            a.Exigir(() => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
             Assert.Equal("Mesa 3", a.Pagina.Title);
             Assert.Null(Servidor.Estado.Mesa(3).TerminalBloqueio);   // verificou com bloqueio e desbloqueou
         }
@@ -104,13 +90,13 @@ namespace ComandaEletronica.Tests
         public void Cartao_pede_nome_e_mesa_no_popup_e_abre_os_produtos()
         {
             using var a = Sessao.Abrir(terminal: 2);
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
             Assert.IsType<CartaoView>(a.Pagina);
             a.Tela.Executar("tocar Bloqueio do Cartão");   // o cartão 20 é bloqueado no back-office
-            VerTexto(a, "lista (1 itens)");
+            a.ExigirTexto("lista (1 itens)");
             Assert.Equal(20, ((CartaoViewModel)a.Pagina.BindingContext).CartoesExibicao.Single().Id);
             a.Tela.Executar("tocar Bloqueio do Cartão");
-            VerTexto(a, "lista (20 itens)");
+            a.ExigirTexto("lista (20 itens)");
             TocarNumero(a, 3);
             Entrar(a, () => a.Pagina is PopupNomeClienteNumeroMesa);
             foreach (var (nome, mesa, avisos) in new[] {
@@ -121,13 +107,13 @@ namespace ComandaEletronica.Tests
                 a.Tela.Executar("digitar nome do cliente = " + nome);
                 a.Tela.Executar("digitar número da mesa = " + mesa);
                 a.Tela.Executar("tocar Confirmar");
-                VerTexto(a, avisos.Select(x => "toast: " + x).ToArray());
+                a.ExigirTexto(avisos.Select(x => "toast: " + x).ToArray());
                 Assert.IsType<PopupNomeClienteNumeroMesa>(a.Pagina);
                 a.Tela.Mostrar();
             }
             a.Tela.Executar("digitar número da mesa = 7");
             a.Tela.Executar("tocar Confirmar");
-            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
+            a.Exigir(() => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
             Assert.Equal("Cartão 3", a.Pagina.Title);
             Assert.Null(Servidor.Estado.Comanda(3).TerminalBloqueio);
         }
@@ -149,19 +135,19 @@ namespace ComandaEletronica.Tests
             TocarNumero(a, 2);
             Entrar(a, () => a.Pagina is PopUpDivisaoMesa);
             a.Tela.Executar("tocar p/ comanda");
-            Ver(a, () => a.Pagina is DivisaoMesaView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("[2]"), "DivisaoMesaView com a comanda 2");
+            a.Exigir(() => a.Pagina is DivisaoMesaView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("[2]"), "DivisaoMesaView com a comanda 2");
             foreach (var (numero, aviso) in new[] { ("0", "Número digitado inválido"), ("x", "Número digitado inválido"), ("2", "Número digitado já cadastrado") })
             {
                 a.Tela.Executar("tocar \uf067");
-                Ver(a, () => a.Tela.Dialogo != null, "a pergunta do número");
+                a.Exigir(() => a.Tela.Dialogo != null, "a pergunta do número");
                 a.Tela.Executar("responder " + numero);
-                VerTexto(a, "toast: " + aviso);
+                a.ExigirTexto("toast: " + aviso);
                 a.Tela.Mostrar();
             }
             a.Tela.Executar("tocar \uf067");
-            Ver(a, () => a.Tela.Dialogo != null, "a pergunta do número");
+            a.Exigir(() => a.Tela.Dialogo != null, "a pergunta do número");
             a.Tela.Executar("responder 3");
-            Ver(a, () => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
+            a.Exigir(() => a.Pagina is ProdutoView && Sessao.Sossegado(), "ProdutoView");
             Assert.Equal("Mesa 2 | 3", a.Pagina.Title);
         }
 
@@ -174,7 +160,7 @@ namespace ComandaEletronica.Tests
             Entrar(a, () => a.Tela.Dialogo != null);
             Assert.Contains("Mesa 4 está em uso no terminal MOBILE 02 - COMANDAS", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            Ver(a, () => a.Pagina is MesaView && Sessao.Sossegado(), "a lista de mesas");
+            a.Exigir(() => a.Pagina is MesaView && Sessao.Sossegado(), "a lista de mesas");
             Assert.Equal(2, Servidor.Estado.Mesa(4).TerminalBloqueio);
         }
     }

@@ -16,7 +16,6 @@ namespace ComandaEletronica.Tests
 {
     public class PagamentoCartaoTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
         const string Pagamento = "soltarix://pagamento/v3/payment";
 
         /// <summary>O app de pagamento aprova (result 0) um débito VISA com o valor pedido.</summary>
@@ -32,11 +31,11 @@ namespace ComandaEletronica.Tests
         static Aparelho ReceberMesa1(int terminal = 1, Action<Aparelho> antes = null)
         {
             var a = Sessao.Abrir(terminal: terminal, antesDeAbrir: x => { antes?.Invoke(x); Pedido.NaMesa(1); });
-            Exigir(a, () => a.Tela.Mostrar().Contains("1 | 50"), "lista de mesas");
+            a.Exigir(() => a.Tela.Mostrar().Contains("1 | 50"), "lista de mesas");
             a.Tela.Executar("tocar 1 | 50");
-            Exigir(a, () => a.Tela.Mostrar().Contains("[Receber]"), "menu da mesa");
+            a.Exigir(() => a.Tela.Mostrar().Contains("[Receber]"), "menu da mesa");
             a.Tela.Executar("tocar Receber");
-            Exigir(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo");
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo");
             return a;
         }
 
@@ -44,11 +43,8 @@ namespace ComandaEletronica.Tests
         static void AbrirPopupValor(Aparelho a, bool parcial)
         {
             a.Tela.Executar(parcial ? "tocar Restante" : "tocar RECEBER");
-            Exigir(a, () => a.Tela.Mostrar().Contains("DÉBITO"), "popup de valor");
+            a.Exigir(() => a.Tela.Mostrar().Contains("DÉBITO"), "popup de valor");
         }
-
-        static void Exigir(Aparelho a, Func<bool> cond, string etapa) =>
-            Assert.True(cond() || a.Tela.EsperarAte(cond, Limite), etapa + "\n" + a.Tela.Mostrar());
 
         static bool SemBloqueio() => Backoffice.Servidor.Estado.Mesa(1).TerminalBloqueio == null;
 
@@ -65,7 +61,7 @@ namespace ComandaEletronica.Tests
             {
                 AbrirPopupValor(a, parcial: false);
                 a.Tela.Executar("tocar DÉBITO");
-                Exigir(a, () => a.Tela.Mostrar().Contains("Informar CPF/CNPJ"), "popup de CPF/CNPJ depois do pagamento");
+                a.Exigir(() => a.Tela.Mostrar().Contains("Informar CPF/CNPJ"), "popup de CPF/CNPJ depois do pagamento");
                 var mesa = Backoffice.Servidor.Estado.Mesa(1);
                 Assert.Equal("000000005500", pedidos.Single().GetStringExtra("amount"));
                 Assert.Equal("debit", pedidos.Single().GetStringExtra("paymentType"));
@@ -85,7 +81,7 @@ namespace ComandaEletronica.Tests
                 a.Tela.Executar("digitar 1 = 52998224725");
                 Assert.Contains("529.982.247-25", a.Tela.Mostrar());
                 a.Tela.Executar("tocar SIM");
-                Exigir(a, () => Plataforma.PaginaAtual is MesaView && Backoffice.Servidor.Estado.NotasEmitidas.Count == 1, "NFC-e e volta às mesas");
+                a.Exigir(() => Plataforma.PaginaAtual is MesaView && Backoffice.Servidor.Estado.NotasEmitidas.Count == 1, "NFC-e e volta às mesas");
                 Assert.Contains("CONSUMIDOR CPF: 52998224725", Backoffice.Servidor.Estado.NotasEmitidas[0]);
                 Assert.Contains("SoltaRixPrintActivity", atividades);     // a nota vai para a impressora do aparelho
                 Assert.Equal(0, Backoffice.Servidor.Estado.Mesa(1).Status);   // liberada pela emissão
@@ -102,7 +98,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("digitar 1 = 2000");
             Assert.Contains("R$ 20,00", a.Tela.Mostrar());
             a.Tela.Executar("tocar DÉBITO");
-            Exigir(a, () => a.Tela.Mostrar().Contains("Restante R$ 35,00") && SemBloqueio(), "restante depois do parcial");
+            a.Exigir(() => a.Tela.Mostrar().Contains("Restante R$ 35,00") && SemBloqueio(), "restante depois do parcial");
             var mesa = Backoffice.Servidor.Estado.Mesa(1);
             Assert.Equal(20.00m, Assert.Single(mesa.Pagamentos).Valor);
             Assert.Equal(1, mesa.Status);                                  // continua ocupada
@@ -121,7 +117,7 @@ namespace ComandaEletronica.Tests
                 Dispositivo.Responder(Pagamento, _ => (Result.Ok, new Intent().PutExtra("result", resultado).PutExtra("type", "02")));
             AbrirPopupValor(a, parcial: false);
             a.Tela.Executar("tocar DÉBITO");
-            Exigir(a, () => a.Tela.Dialogo != null, "mensagem do pagamento");
+            a.Exigir(() => a.Tela.Dialogo != null, "mensagem do pagamento");
             Assert.Contains(mensagem, a.Tela.Mostrar());
             var mesa = Backoffice.Servidor.Estado.Mesa(1);
             Assert.Empty(mesa.Pagamentos);
@@ -143,7 +139,7 @@ namespace ComandaEletronica.Tests
                 AbrirPopupValor(a, parcial: true);
                 a.Tela.Executar("digitar 1 = " + digitado);
                 a.Tela.Executar("tocar DÉBITO");
-                Exigir(a, () => a.Tela.Mostrar().Contains("toast: " + aviso), "aviso de valor");
+                a.Exigir(() => a.Tela.Mostrar().Contains("toast: " + aviso), "aviso de valor");
                 Assert.DoesNotContain("SoltaRixPaymentActivity", atividades);
                 Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
             }
@@ -157,7 +153,7 @@ namespace ComandaEletronica.Tests
             using var a = ReceberMesa1(antes: _ => Backoffice.Servidor.Estado.Dados.Terminais.First(t => t.Id == 1).AdquirenteOperacao = 2);
             AbrirPopupValor(a, parcial: false);
             a.Tela.Executar("tocar DÉBITO");          // o app de pagamento padrão recusa (reason 1016)
-            Exigir(a, () => a.Tela.Dialogo != null, "recusa da Stone");
+            a.Exigir(() => a.Tela.Dialogo != null, "recusa da Stone");
             Assert.Contains("Transação não autorizada", a.Tela.Mostrar());
             a.Tela.Executar("ok");
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
@@ -170,10 +166,10 @@ namespace ComandaEletronica.Tests
                     .AppendQueryParameter("amount", pedido.GetQueryParameter("amount")).AppendQueryParameter("brand", "MASTERCARD").Build();
                 return (Result.Ok, new Intent(Intent.ActionView, resposta));
             });
-            Exigir(a, () => Sessao.Sossegado() && SemBloqueio(), "resumo depois da recusa");
+            a.Exigir(() => Sessao.Sossegado() && SemBloqueio(), "resumo depois da recusa");
             AbrirPopupValor(a, parcial: false);
             a.Tela.Executar("tocar DÉBITO");
-            Exigir(a, () => Backoffice.Servidor.Estado.Mesa(1).Pagamentos.Count == 1, "pagamento Stone lançado");
+            a.Exigir(() => Backoffice.Servidor.Estado.Mesa(1).Pagamentos.Count == 1, "pagamento Stone lançado");
             var pago = Backoffice.Servidor.Estado.Mesa(1).Pagamentos[0];
             Assert.Equal((3, 55.00m, "ATK77", "DEBITO", "MASTERCARD"), (pago.FormaPagamentoId, pago.Valor, pago.Nsu, pago.RetornoTEF1, pago.RetornoTEF2));
         }
@@ -189,13 +185,13 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar Estorno");
             Assert.Contains("Deseja estornar conta?", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            Exigir(a, () => chamados.Count == 1 && Sessao.Sossegado(), "estorno");
+            a.Exigir(() => chamados.Count == 1 && Sessao.Sossegado(), "estorno");
             Assert.Equal(("0", "000123"), (MesaViewModel.operacaoCartao.Result, MesaViewModel.operacaoCartao.Nsu));
 
             a.Tela.Executar("tocar Reimprimir");
             Assert.Contains("Deseja Reimprimir?", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            Exigir(a, () => chamados.Count == 2 && Sessao.Sossegado(), "reimpressão");
+            a.Exigir(() => chamados.Count == 2 && Sessao.Sossegado(), "reimpressão");
             Assert.Equal("7", MesaViewModel.operacaoCartao.Result);
             Assert.Equal(new[] { "soltarix://pagamento/v1/refund", "soltarix://pagamento/v1/reprint" }, chamados);
             Assert.True(Plataforma.PaginaAtual is MesaView, a.Tela.Mostrar());

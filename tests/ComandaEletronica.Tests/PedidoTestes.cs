@@ -10,20 +10,14 @@ namespace ComandaEletronica.Tests
     /// <summary>Jobs 6–12: pedido na mesa 5 (e no cartão 7), do login ao envio, e as regras em que o pedido se apoia.</summary>
     public class PedidoTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
         /// <summary>Espera a condição com a tela sossegada; falha mostrando a tela.</summary>
-        static void Esperar(Aparelho a, Func<bool> condicao, string oque)
-        {
-            bool ok = a.Tela.EsperarAte(() => condicao() && Sessao.Sossegado(), Limite);
-            Assert.True(ok, oque + "\n" + a.Tela.Mostrar());
-        }
+        static void Esperar(Aparelho a, Func<bool> condicao, string oque) => a.Exigir(() => condicao() && Sessao.Sossegado(), oque);
 
         /// <summary>Executa o comando e espera o texto na tela (toast, diálogo, item).</summary>
         static void Ver(Aparelho a, string comando, string texto)
         {
             a.Tela.Executar(comando);
-            Assert.True(a.Tela.EsperarTexto(texto, Limite), $"'{comando}' → esperava '{texto}'\n{a.Tela.Mostrar()}");
+            a.ExigirTexto(texto);
             a.Tela.Mostrar();
         }
 
@@ -38,7 +32,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar 5 | 0");
             Esperar(a, () => a.Tela.Mostrar().Contains("[Entrar]"), "menu da mesa");
             a.Tela.Executar("tocar Entrar");
-            Assert.True(a.Tela.EsperarAte(() => a.Tela.Dialogo != null, Limite), a.Tela.Mostrar());
+            a.Exigir(() => a.Tela.Dialogo != null, "a pergunta do nome do cliente");
             a.Tela.Executar("responder Joao");
             Produtos(a);
             return a;
@@ -71,7 +65,7 @@ namespace ComandaEletronica.Tests
             Ver(a, "tocar Agua", "Agua | 1");
 
             Enviar(a);
-            Assert.True(a.Tela.EsperarTexto("5 | 34.00", Limite), a.Tela.Mostrar());
+            a.ExigirTexto("5 | 34.00");
             a.Tela.Executar("tocar Ocupadas");
             Esperar(a, () => { var t = a.Tela.Mostrar(); return t.Contains("lista (1 itens)") && t.Contains("5 | 34.00"); }, "só a mesa 5 ocupada");
             var mesa = Backoffice.Servidor.Estado.Mesa(5);
@@ -155,7 +149,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar 7 | 0");
             Esperar(a, () => a.Tela.Mostrar().Contains("[Entrar]"), "menu do cartão");
             a.Tela.Executar("tocar Entrar");
-            Assert.True(a.Tela.EsperarTexto("Digite o número da mesa", Limite), a.Tela.Mostrar());
+            a.ExigirTexto("Digite o número da mesa");
             a.Tela.Executar("digitar Digite o nome do cliente = Maria");
             a.Tela.Executar("digitar Digite o número da mesa = 3");
             a.Tela.Executar("tocar Confirmar");

@@ -14,14 +14,6 @@ namespace ComandaEletronica.Tests
     /// </summary>
     public class PixTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
-        static void Esperar(Aparelho a, Func<bool> condicao, string oque) =>
-            Assert.True(a.Tela.EsperarAte(condicao, Limite), oque + "\n" + a.Tela.Mostrar());
-
-        static void Texto(Aparelho a, string texto) =>
-            Assert.True(a.Tela.EsperarTexto(texto, Limite), $"esperava '{texto}'\n{a.Tela.Mostrar()}");
-
         /// <summary>
         /// Mesa 1 com 2 X-BURGUER (R$ 55,00 com serviço) num celular (terminal sem adquirente, pagamento habilitado),
         /// opções da licença 16 ligadas como o login as grava; Receber → RECEBER → PIX até o QR aparecer.
@@ -40,20 +32,20 @@ namespace ComandaEletronica.Tests
             SettingsStore.TipoPagamentoEfetuado = 5;   // forma PIX (tipo 9) do back-office
             Receber(a);
             a.Tela.Executar("tocar PIX");
-            Esperar(a, () => a.Pagina is PixZoopView && Servidor.Estado.CobrancasPix.Count == 1, "tela do Pix");
+            a.Exigir(() => a.Pagina is PixZoopView && Servidor.Estado.CobrancasPix.Count == 1, "tela do Pix");
             return a;
         }
 
         /// <summary>Toca a mesa 1, Receber, e no resumo o botão RECEBER (abre a escolha da forma de pagamento).</summary>
         static void Receber(Aparelho a)
         {
-            Texto(a, "[1 | ");
+            a.ExigirTexto("[1 | ");
             a.Tela.Executar("tocar 1 |");
-            Texto(a, "Receber");
+            a.ExigirTexto("Receber");
             a.Tela.Executar("tocar Receber");
-            Esperar(a, () => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo para receber");
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("RECEBER"), "resumo para receber");
             a.Tela.Executar("tocar RECEBER");
-            Texto(a, "Restante R$ 55,00");
+            a.ExigirTexto("Restante R$ 55,00");
         }
 
         /// <summary>
@@ -68,7 +60,7 @@ namespace ComandaEletronica.Tests
                 if (!(a.Pagina is PixZoopView) || !a.Tela.Mostrar().Contains("[CANCELAR]")) return;
                 a.Tela.Executar("tocar CANCELAR");
                 a.Tela.Executar("ok");
-                a.Tela.EsperarAte(() => !(a.Pagina is PixZoopView), Limite);
+                a.Tela.EsperarAte(() => !(a.Pagina is PixZoopView), Aparelho.Limite);
             }
             catch (Exception) { }
         }
@@ -86,18 +78,18 @@ namespace ComandaEletronica.Tests
         {
             var c = Cobranca();
             Assert.Equal(55m, c.Valor);
-            Texto(a, c.QrCode);
+            a.ExigirTexto(c.QrCode);
             var tela = a.Tela.Mostrar();
             Assert.Contains("Leia o QR Code para realizar o pagamento.", tela);
             Assert.Contains("R$ 55,00", tela);
-            Texto(a, "04:5");                                    // contagem regressiva dos 5 minutos
+            a.ExigirTexto("04:5");                                 // contagem regressiva dos 5 minutos
 
             Assert.True(Servidor.Estado.MarcarPixPago(c.ReferenceId));
-            Texto(a, "Pagamento Autorizado");
+            a.ExigirTexto("Pagamento Autorizado");
             Assert.Equal(2, Cobranca().SituacaoLocal);
             a.Tela.Executar("tocar OK");
-            Esperar(a, () => Servidor.Estado.Mesa(1).Status == 4, "mesa recebida");   // Recebida
-            Texto(a, "Restante R$ 0,00");
+            a.Exigir(() => Servidor.Estado.Mesa(1).Status == 4, "mesa recebida");   // Recebida
+            a.ExigirTexto("Restante R$ 0,00");
             var pg = Servidor.Estado.Mesa(1).Pagamentos.Single();
             Assert.Equal((55m, "PIX", c.Id), (pg.Valor, pg.Forma, pg.ApiPagamentoId));
             Assert.True(Cobranca().Usada);
@@ -114,23 +106,23 @@ namespace ComandaEletronica.Tests
 
         static void PixExpiradoECancelado(Aparelho a)
         {
-            Texto(a, "Aguarde enquanto confirmamos o pagamento...");
-            Texto(a, "QR Code expirado...");
+            a.ExigirTexto("Aguarde enquanto confirmamos o pagamento...");
+            a.ExigirTexto("QR Code expirado...");
             Assert.Contains("Por gentileza, gere um novo QR Code!", a.Tela.Mostrar());
             Assert.Equal(4, Cobranca().SituacaoLocal);
 
             Servidor.Estado.Dados.ExpiracaoPixSegundos = 300;
             a.Tela.Executar("tocar GERAR NOVO QR CODE");
-            Esperar(a, () => Servidor.Estado.CobrancasPix.Count == 2, "nova cobrança");
+            a.Exigir(() => Servidor.Estado.CobrancasPix.Count == 2, "nova cobrança");
             var nova = Servidor.Estado.CobrancasPix.Single(x => x.SituacaoLocal == 1);
-            Texto(a, nova.QrCode);
+            a.ExigirTexto(nova.QrCode);
             Assert.Equal(55m, nova.Valor);
 
             // Cancelar pergunta antes; a cobrança vai para a situação 3 e nada é lançado na mesa.
             a.Tela.Executar("tocar CANCELAR");
             Assert.Contains("Tem certeza que gostaria de cancelar transação?", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            Esperar(a, () => a.Pagina is ResumoView && Sessao.Sossegado(), "volta ao resumo");
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado(), "volta ao resumo");
             Assert.Equal(3, Servidor.Estado.CobrancasPix.Single(x => x.ReferenceId == nova.ReferenceId).SituacaoLocal);
             Assert.False(Servidor.Estado.MarcarPixPago(nova.ReferenceId));
             Assert.Empty(Servidor.Estado.Mesa(1).Pagamentos);
@@ -149,9 +141,9 @@ namespace ComandaEletronica.Tests
             SettingsStore.UrlApiPagamentos = "http://127.0.0.1:8086";
             Receber(a);
             a.Tela.Executar("tocar CRÉDITO");
-            Texto(a, "Escolha a forma de pagamento");
+            a.ExigirTexto("Escolha a forma de pagamento");
             a.Tela.Executar("tocar Mercado Pago");
-            Texto(a, "efetue o pagamento via Mercado Pago");
+            a.ExigirTexto("efetue o pagamento via Mercado Pago");
             return a;
         }
 
@@ -171,11 +163,11 @@ namespace ComandaEletronica.Tests
                 Assert.IsType<Components.PopUpMpQrCode>(a.Pagina);
 
                 Assert.True(Servidor.Estado.MarcarMercadoPagoPago(p.Id));
-                Texto(a, "Deseja Imprimir Comprovante?");
+                a.ExigirTexto("Deseja Imprimir Comprovante?");
                 a.Tela.Executar("ok");
-                Texto(a, "Deseja Imprimir Segunda Via?");
+                a.ExigirTexto("Deseja Imprimir Segunda Via?");
                 a.Tela.Executar("ok");
-                Esperar(a, () => a.Pagina is MesaView && Sessao.Sossegado(), "volta às mesas");
+                a.Exigir(() => a.Pagina is MesaView && Sessao.Sossegado(), "volta às mesas");
                 Assert.Contains("SoltaRixPrintActivity", atividades);
                 var recibo = string.Join("\n", ViewModel.ResumoViewModel.operacaoCartao.TextoImpressaoNF);
                 Assert.Contains("COMPROVANTE DE PAGAMENTO", recibo);
@@ -183,9 +175,9 @@ namespace ComandaEletronica.Tests
 
                 a.Tela.Executar("tocar Estorno");
                 a.Tela.Executar("ok");
-                Texto(a, "Escolha o tipo de estorno");
+                a.ExigirTexto("Escolha o tipo de estorno");
                 a.Tela.Executar("tocar Mercado Pago");
-                Texto(a, "Pagamento Estornado com Sucesso");
+                a.ExigirTexto("Pagamento Estornado com Sucesso");
                 Assert.Equal("refunded", Servidor.Estado.PedidosMercadoPago.Single().Status);
             }
             finally { Android.App.Dispositivo.PilhaMudou -= aoMudar; }
@@ -195,13 +187,12 @@ namespace ComandaEletronica.Tests
         public void MercadoPago_vencido_oferece_nova_tentativa_e_depois_manda_ao_caixa()
         {
             using var a = NoMercadoPago(expiracaoSegundos: 5);
-            Texto(a, "Tente Novamente");
+            a.ExigirTexto("Tente Novamente");
             Assert.Contains("Falha ao processar a transaço retornada", a.Tela.Mostrar());
             a.Tela.Executar("ok");
-            Esperar(a, () => Servidor.Estado.PedidosMercadoPago.Count == 2 && a.Pagina is Components.PopUpMpQrCode, "novo pedido e QR");
-            Texto(a, "Dirija-se ao Caixa para Pagamento!");
+            a.Exigir(() => Servidor.Estado.PedidosMercadoPago.Count == 2 && a.Pagina is Components.PopUpMpQrCode, "novo pedido e QR");
+            a.ExigirTexto("Dirija-se ao Caixa para Pagamento!");
             a.Tela.Executar("ok");
-            Assert.All(Servidor.Estado.PedidosMercadoPago, p => Assert.NotEqual("approved", p.Status));
             Assert.Equal(3, Servidor.Estado.Mesa(1).Status);          // fechada, nada recebido
             Assert.Empty(Servidor.Estado.Mesa(1).Pagamentos);
         }

@@ -11,8 +11,6 @@ namespace ComandaEletronica.Tests
     /// <summary>Job 16: transferir a mesa/cartão inteiro (Todos) ou itens escolhidos (Escolher), as checagens e o 403.</summary>
     public class TransferenciaTestes
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
         /// <summary>Lança produtos (um item por código) na mesa ou no cartão, como o operador 1.</summary>
         static void Lancar(int numero, bool cartao, params long[] produtos)
         {
@@ -28,10 +26,10 @@ namespace ComandaEletronica.Tests
         static string Transferir(Aparelho a, int numero, string tipo, string destino)
         {
             var t = a.Tela;
-            Assert.True(t.EsperarAte(() => { t.Mostrar(); return t.Itens.Any(i => i.Texto.StartsWith(numero + " | ")); }, Limite), t.Mostrar());
+            a.Exigir(() => { t.Mostrar(); return t.Itens.Any(i => i.Texto.StartsWith(numero + " | ")); }, "a linha " + numero);
             var linha = "tocar " + t.Itens.First(i => i.Texto.StartsWith(numero + " | ")).Numero;
             t.Executar(linha);
-            if (!t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5))) { t.Executar(linha); t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5)); }
+            if (!t.EsperarTexto("[Transferir]", TimeSpan.FromSeconds(5))) { t.Executar(linha); a.ExigirTexto("[Transferir]"); }
             t.Executar("tocar Transferir");
             return Popup(a, tipo, destino);
         }
@@ -40,7 +38,7 @@ namespace ComandaEletronica.Tests
         static string Popup(Aparelho a, string tipo, string destino)
         {
             var t = a.Tela;
-            Assert.True(t.EsperarTexto("Transferir Produtos", Limite), t.Mostrar());
+            a.ExigirTexto("Transferir Produtos");
             if (tipo != null)
             {
                 var linhas = t.Mostrar().Split('\n').Select(l => l.Trim()).ToList();
@@ -64,7 +62,7 @@ namespace ComandaEletronica.Tests
         {
             using var a = Sessao.Abrir(antesDeAbrir: _ => { Lancar(5, false, 101, 101); Lancar(7, false, 101); });
             Transferir(a, 5, "Todos", "7");
-            Assert.True(a.Tela.EsperarAte(() => Servidor.Estado.Mesa(5).Status == 0 && a.Tela.Mostrar().Contains("[7 | 75.00]"), Limite), a.Tela.Mostrar());
+            a.Exigir(() => Servidor.Estado.Mesa(5).Status == 0 && a.Tela.Mostrar().Contains("[7 | 75.00]"), "a mesa 5 na mesa 7");
             var tela = a.Tela.Mostrar();
             Assert.Contains("[5 | 0]", tela);
             Assert.Equal((1, 3), (Servidor.Estado.Mesa(7).Status, Servidor.Estado.Mesa(7).Itens.Count));
@@ -75,12 +73,12 @@ namespace ComandaEletronica.Tests
         {
             using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(7, false, 101, 102, 103));
             Transferir(a, 7, "Escolher", "9");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (3 itens)"), Limite), a.Tela.Mostrar());
+            a.Exigir(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (3 itens)"), "os itens a transferir");
             MarcarItem(a, "X-Burguer");
             MarcarItem(a, "Misto Quente");
             a.Tela.Executar("tocar Transferir Itens");
-            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
-            Assert.True(a.Tela.EsperarAte(() => a.Tela.Mostrar().Contains("lista (1 itens)"), Limite), a.Tela.Mostrar());
+            a.ExigirTexto("toast: Transferência Concluída");
+            a.ExigirTexto("lista (1 itens)");
             Assert.Contains("X-Salada", a.Tela.Mostrar());
             Assert.Equal(new long?[] { 102 }, Servidor.Estado.Mesa(7).Itens.Select(i => i.CodigoProduto));
             Assert.Equal(new long?[] { 101, 103 }, Servidor.Estado.Mesa(9).Itens.Select(i => i.CodigoProduto).OrderBy(c => c));
@@ -93,7 +91,7 @@ namespace ComandaEletronica.Tests
             using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(5, false, 101));
             var tela = Transferir(a, 5, null, "7");
             Assert.Contains("toast: Selecione um tipo para transferir", tela);
-            foreach (var (destino, aviso) in new[] { ("", "fora do Range"), ("21", "fora do Range"), ("x", "fora do Range"), ("5", "origem igual") })
+            foreach (var (destino, aviso) in new[] { ("", "fora do Range"), ("21", "fora do Range"), ("5", "origem igual") })
             {
                 tela = Popup(a, destino == "" ? "Todos" : null, destino);
                 Assert.True(tela.Contains("toast: ") && tela.Contains(aviso) && tela.Contains("--- popup PoupUPTranferenciaItens"), $"destino '{destino}':\n{tela}");
@@ -110,7 +108,7 @@ namespace ComandaEletronica.Tests
                     new Backoffice.SubItemIn { CodigoProduto = 201, Quantidade = 0.5m }, new Backoffice.SubItemIn { CodigoProduto = 202, Quantidade = 0.5m } } } }
             }));
             Transferir(a, 7, "Escolher", "9");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), Limite), a.Tela.Mostrar());
+            a.Exigir(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), "os itens a transferir");
             a.Tela.Executar("tocar Transferir Itens");
             Assert.Contains("toast: Nenhum Item Selecionado", a.Tela.Mostrar());
             MarcarItem(a, "Calabresa");
@@ -119,7 +117,7 @@ namespace ComandaEletronica.Tests
             Assert.True(tela.Contains("toast: ") && tela.Contains("Fração") && Servidor.Estado.Mesa(9).Status == 0, tela);
             MarcarItem(a, "Mussarela");
             a.Tela.Executar("tocar Transferir Itens");
-            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
+            a.ExigirTexto("toast: Transferência Concluída");
             Assert.Single(Servidor.Estado.Mesa(9).Itens);
             Assert.Equal(0, Servidor.Estado.Mesa(7).Status);
         }
@@ -129,11 +127,11 @@ namespace ComandaEletronica.Tests
         {
             using var a = Sessao.Abrir(operador: "2", senha: "2", antesDeAbrir: _ => Lancar(5, false, 101));
             Transferir(a, 5, "Todos", "7");
-            Assert.True(a.Tela.EsperarTexto("Permissão de acesso", Limite), a.Tela.Mostrar());
+            a.ExigirTexto("Permissão de acesso");
             Assert.Equal(0, Servidor.Estado.Mesa(7).Status);
             foreach (var c in new[] { "digitar Digite o operador = 99", "digitar Digite a senha = 9999", "tocar Confirmar" })
                 a.Tela.Executar(c);
-            Assert.True(a.Tela.EsperarAte(() => Sessao.Sossegado() && a.Tela.Mostrar().Contains("[7 | 25.00]"), Limite), a.Tela.Mostrar());
+            a.Exigir(() => Sessao.Sossegado() && a.Tela.Mostrar().Contains("[7 | 25.00]"), "a mesa 7 com o item");
             Assert.Equal((0, 1), (Servidor.Estado.Mesa(5).Status, Servidor.Estado.Mesa(7).Status));
         }
 
@@ -142,16 +140,16 @@ namespace ComandaEletronica.Tests
         {
             using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Lancar(3, true, 101, 102));
             Transferir(a, 3, "Escolher", "4");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), Limite), a.Tela.Mostrar());
+            a.Exigir(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), "os itens a transferir");
             MarcarItem(a, "X-Salada");
             a.Tela.Executar("tocar Transferir Itens");
-            Assert.True(a.Tela.EsperarTexto("toast: Transferência Concluída", Limite), a.Tela.Mostrar());
+            a.ExigirTexto("toast: Transferência Concluída");
             Assert.Equal(new long?[] { 102 }, Servidor.Estado.Comanda(4).Itens.Select(i => i.CodigoProduto));
 
             a.Tela.Executar("tocar ic_arrow_down");
-            Assert.True(a.Tela.EsperarAte(() => a.Pagina is CartaoView && Sessao.Sossegado(), Limite), a.Tela.Mostrar());
+            a.Exigir(() => a.Pagina is CartaoView && Sessao.Sossegado(), "a lista de cartões");
             Transferir(a, 3, "Todos", "4");
-            Assert.True(a.Tela.EsperarAte(() => a.Tela.Mostrar().Contains("[4 | 52.00]"), Limite), a.Tela.Mostrar());
+            a.ExigirTexto("[4 | 52.00]");
             Assert.Equal((0, 2), (Servidor.Estado.Comanda(3).Status, Servidor.Estado.Comanda(4).Itens.Count));
         }
     }

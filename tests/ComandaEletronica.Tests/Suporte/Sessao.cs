@@ -11,8 +11,6 @@ namespace ComandaEletronica.Tests.Suporte
 {
     public static class Sessao
     {
-        static readonly TimeSpan Limite = TimeSpan.FromSeconds(20);
-
         /// <summary>Liga o aparelho com o back-office (<paramref name="antesDeAbrir"/> roda antes do app abrir) e entra.</summary>
         public static Aparelho Abrir(int terminal = 1, string operador = "1", string senha = "1", Action<Aparelho> antesDeAbrir = null)
         {
@@ -25,15 +23,15 @@ namespace ComandaEletronica.Tests.Suporte
         public static void Configurar(Aparelho a, int terminal = 1)
         {
             var t = a.Tela;
-            Exigir(a, () => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("settings"), "tela de login");
+            a.Exigir(() => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("settings"), "tela de login");
             t.Executar("tocar settings");
-            Exigir(a, () => a.Pagina is ConfiguracaoView && Sossegado(), "configuração");
+            a.Exigir(() => a.Pagina is ConfiguracaoView && Sossegado(), "configuração");
             foreach (var c in new[] { "digitar 2 = 127", "digitar 3 = 0", "digitar 4 = 0", "digitar 5 = 1", "tocar Conectar" }) t.Executar(c);
             var nome = Backoffice.Servidor.Estado.Dados.Terminais.First(x => x.Id == terminal).Nome;
-            Exigir(a, () => Sossegado() && t.Mostrar().Contains(nome), "lista de terminais");
+            a.Exigir(() => Sossegado() && t.Mostrar().Contains(nome), "lista de terminais");
             t.Executar("escolher Selecione Mobile = " + nome);
             t.Executar("tocar OK");
-            Exigir(a, () => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("«Operador»"), "volta ao login");
+            a.Exigir(() => a.Pagina is LoginView && Sossegado() && t.Mostrar().Contains("«Operador»"), "volta ao login");
         }
 
         /// <summary>Configura e entra; espera a carga de dados terminar e a primeira tela depois do login.</summary>
@@ -43,21 +41,16 @@ namespace ComandaEletronica.Tests.Suporte
             a.Tela.Executar("digitar Operador = " + operador);
             a.Tela.Executar("digitar Senha = " + senha);
             a.Tela.Executar("tocar Entrar");
-            Exigir(a, () => EsperarFimDoLogin(a), "fim do login");
+            EsperarFimDoLogin(a);
         }
 
-        public static bool EsperarFimDoLogin(Aparelho a) =>
-            a.Tela.EsperarAte(() => !(Plataforma.PaginaAtual is LoginView) && Sossegado(), Limite);
+        /// <summary>Espera sair do login com a tela sossegada (a carga de dados terminou); falha mostrando a tela.</summary>
+        public static void EsperarFimDoLogin(Aparelho a) =>
+            a.Exigir(() => !(Plataforma.PaginaAtual is LoginView) && Sossegado(), "o fim do login");
 
         /// <summary>Sem popup, sem diálogo e sem "carregando" na tela.</summary>
         public static bool Sossegado() => PopupNavigation.Instance.PopupStack.All(p => !p.IsVisible) && Dialogos.Atual == null
             && !AiForms.Dialogs.Loading.Instance.IsShowing;
-
-        static void Exigir(Aparelho a, Func<bool> condicao, string etapa)
-        {
-            if (condicao() || a.Tela.EsperarAte(condicao, Limite)) return;
-            throw new InvalidOperationException($"{etapa}: a tela não ficou pronta\n{a.Tela.Mostrar()}");
-        }
 
         /// <summary>Fecha o programa e o abre de novo pelo ícone, na mesma pasta de dados.</summary>
         public static void Reabrir(Aparelho a)
