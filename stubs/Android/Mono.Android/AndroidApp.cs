@@ -11,28 +11,19 @@ using Android.Views;
 
 namespace Android.App
 {
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Canceled = 0, Ok = -1 }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
     public sealed partial class ActivityAttribute : Attribute
     {
         public string Label { get; set; }
         public string Icon { get; set; }
-        public string RoundIcon { get; set; }
         public string Theme { get; set; }
-        public string Name { get; set; }
         public bool MainLauncher { get; set; }
         public bool NoHistory { get; set; }
         public bool Exported { get; set; }
-        public bool Enabled { get; set; } = true;
-        public bool ExcludeFromRecents { get; set; }
-        public bool AlwaysRetainTaskState { get; set; }
-        public string TaskAffinity { get; set; }
-        public string ParentActivity { get; set; }
         public ConfigChanges ConfigurationChanges { get; set; }
         public ScreenOrientation ScreenOrientation { get; set; }
-        public LaunchMode LaunchMode { get; set; }
-        public SoftInput WindowSoftInputMode { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -43,82 +34,27 @@ namespace Android.App
         public string[] Categories { get; set; }
         public string DataScheme { get; set; }
         public string DataHost { get; set; }
-        public string DataPath { get; set; }
-        public string DataPathPrefix { get; set; }
-        public string DataMimeType { get; set; }
         public string[] DataSchemes { get; set; }
         public string[] DataHosts { get; set; }
         public bool AutoVerify { get; set; }
-        public string Label { get; set; }
-        public int Priority { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public sealed partial class ServiceAttribute : Attribute
-    {
-        public string Name { get; set; }
-        public string Label { get; set; }
-        public bool Exported { get; set; }
-        public bool Enabled { get; set; } = true;
-        public string Process { get; set; }
-        public string Permission { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false, Inherited = false)]
-    public sealed partial class ApplicationAttribute : Attribute
-    {
-        public string Label { get; set; }
-        public string Icon { get; set; }
-        public string Theme { get; set; }
-        public bool AllowBackup { get; set; }
-        public bool Debuggable { get; set; }
-        public bool UsesCleartextTraffic { get; set; }
-        public bool LargeHeap { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
-    public sealed partial class UsesPermissionAttribute : Attribute
-    {
-        public UsesPermissionAttribute() { }
-        public UsesPermissionAttribute(string name) { Name = name; }
-        public string Name { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Assembly | AttributeTargets.Class, AllowMultiple = true)]
-    public sealed partial class MetaDataAttribute : Attribute
-    {
-        public MetaDataAttribute(string name) { Name = name; }
-        public string Name { get; }
-        public string Value { get; set; }
-        public string Resource { get; set; }
     }
 
     [Register("android/app/Application", DoNotGenerateAcw = true)]
     public partial class Application : ContextWrapper
     {
         public Application() { }
-        protected Application(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         /// <summary>The application context of the running app (stand-in device).</summary>
         public static Context Context => Dispositivo.Aplicacao;
 
         public override Context ApplicationContext => this;
-        public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
-        public virtual void OnLowMemory() { }
     }
 
     [Register("android/app/ActionBar", DoNotGenerateAcw = true)]
     public partial class ActionBar : Java.Lang.Object
     {
         public ActionBar() { }
-        public bool IsShowing { get; private set; } = true;
-        public string Title { get; set; }
-        public string Subtitle { get; set; }
-        public virtual void Hide() => IsShowing = false;
-        public virtual void Show() => IsShowing = true;
-        public virtual void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { }
-        public virtual void SetHomeButtonEnabled(bool enabled) { }
+        public virtual void Hide() { }
     }
 
     [Register("android/app/Activity", DoNotGenerateAcw = true)]
@@ -136,20 +72,13 @@ namespace Android.App
         internal Intent dadosResultado;
 
         public Activity() { }
-        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual Intent Intent { get; set; }
         public virtual Window Window => window ??= new Window(this);
         public virtual ActionBar ActionBar => actionBar ??= new ActionBar();
         public Application Application => Dispositivo.Aplicacao;
         public virtual bool IsFinishing { get; private set; }
-        public virtual bool IsDestroyed => destruida;
-        public virtual string Title { get; set; }
-        public virtual ScreenOrientation RequestedOrientation { get; set; }
-        public virtual View CurrentFocus => null;
         public virtual MenuInflater MenuInflater { get; } = new MenuInflater();
-        public virtual Activity Parent => null;
-        public virtual int TaskId => 1;
         public virtual View ContentView { get; private set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
@@ -160,21 +89,12 @@ namespace Android.App
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
-        protected virtual void OnNewIntent(Intent intent) { }
-        protected virtual void OnSaveInstanceState(Bundle outState) { }
         protected virtual void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data) { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults) { }
         public virtual bool OnCreateOptionsMenu(IMenu menu) => false;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
         public virtual void OnBackPressed() => Finish();
-        public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
-        public virtual void OnWindowFocusChanged(bool hasFocus) { }
-        public virtual bool DispatchTouchEvent(MotionEvent ev) => false;
-        public virtual bool DispatchKeyEvent(KeyEvent e) => false;
-
-        public virtual void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
-        public virtual void SetContentView(View view) { ContentView = view; Window.SetContentView(view); }
 
         public T FindViewById<T>(int id) where T : View
         {
@@ -190,21 +110,8 @@ namespace Android.App
             return nova;
         }
 
-        public View FindViewById(int id) => FindViewById<View>(id);
-
-        /// <summary>Stand-in: makes a view findable by id in this activity (what inflating a layout would do).</summary>
-        public void RegistrarView(int id, View view)
-        {
-            view.Id = id;
-            views[id] = view;
-        }
-
         public override void StartActivity(Intent intent) => Dispositivo.Lancar(intent, null, -1);
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Dispositivo.Lancar(intent, this, requestCode);
-        public virtual void StartActivityForResult(Type activityType, int requestCode) => StartActivityForResult(new Intent(this, activityType), requestCode);
-
-        public void SetResult([GeneratedEnum] Result resultCode) { codigoResultado = resultCode; dadosResultado = null; }
-        public void SetResult([GeneratedEnum] Result resultCode, Intent data) { codigoResultado = resultCode; dadosResultado = data; }
 
         public virtual void Finish()
         {
@@ -212,13 +119,6 @@ namespace Android.App
             IsFinishing = true;
             Dispositivo.Finalizar(this);
         }
-
-        public virtual void FinishAffinity() => Dispositivo.Encerrar();
-        public virtual bool MoveTaskToBack(bool nonRoot) => true;
-        public virtual void Recreate() { }
-        public void RunOnUiThread(Action action) => action?.Invoke();
-        public void RequestPermissions(string[] permissions, int requestCode) =>
-            OnRequestPermissionsResult(requestCode, permissions, permissions.Select(_ => Permission.Granted).ToArray());
         public virtual void InvalidateOptionsMenu() { }
 
         // chamadas do dispositivo stand-in
@@ -251,15 +151,8 @@ namespace Android.App
     public abstract partial class Service : ContextWrapper
     {
         protected Service() { }
-        protected Service(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         public abstract IBinder OnBind(Intent intent);
-        public virtual void OnCreate() { }
-        public virtual void OnDestroy() { }
-        public virtual bool OnUnbind(Intent intent) => false;
-        public virtual void StopSelf() { }
     }
-
-    public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
 
     [Register("android/app/ActivityManager", DoNotGenerateAcw = true)]
     public partial class ActivityManager : Java.Lang.Object
@@ -280,8 +173,5 @@ namespace Android.App
             Dispositivo.DadosApagados();
             return true;
         }
-
-        public virtual bool IsLowRamDevice => false;
-        public virtual int MemoryClass => 256;
     }
 }

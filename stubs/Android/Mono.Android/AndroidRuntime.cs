@@ -8,7 +8,7 @@ using Java.Interop;
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2, DoNotRegister = 16 }
+    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
     public partial interface IJavaObject : IDisposable
     {
@@ -18,53 +18,30 @@ namespace Android.Runtime
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Constructor | AttributeTargets.Field | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = false)]
     public sealed partial class RegisterAttribute : Attribute
     {
-        public RegisterAttribute(string name) { Name = name; }
-        public RegisterAttribute(string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
-        public string Name { get; set; }
-        public string Signature { get; set; }
-        public string Connector { get; set; }
+        public RegisterAttribute(string name) { }
+        public RegisterAttribute(string name, string signature, string connector) { }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property, AllowMultiple = false)]
     public sealed partial class GeneratedEnumAttribute : Attribute { }
 
-    [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
-    public sealed partial class PreserveAttribute : Attribute
-    {
-        public bool AllMembers { get; set; }
-        public bool Conditional { get; set; }
-    }
-
-    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
-    public sealed partial class IntDefinitionAttribute : Attribute
-    {
-        public IntDefinitionAttribute(string constantMember) { ConstantMember = constantMember; }
-        public string ConstantMember { get; }
-        public string JniField { get; set; }
-    }
-
     public partial struct JValue
     {
-        public static readonly JValue Zero = default;
-        private readonly long valor;
-        public JValue(bool value) { valor = value ? 1 : 0; }
-        public JValue(sbyte value) { valor = value; }
-        public JValue(char value) { valor = value; }
-        public JValue(short value) { valor = value; }
-        public JValue(int value) { valor = value; }
-        public JValue(long value) { valor = value; }
-        public JValue(float value) { valor = BitConverter.SingleToInt32Bits(value); }
-        public JValue(double value) { valor = BitConverter.DoubleToInt64Bits(value); }
-        public JValue(IntPtr value) { valor = (long)value; }
-        public JValue(IJavaObject value) { valor = (long)(value?.Handle ?? IntPtr.Zero); }
+        // sem JVM, o valor passado não vai a lugar nenhum
+        public JValue(bool value) { }
+        public JValue(sbyte value) { }
+        public JValue(char value) { }
+        public JValue(int value) { }
+        public JValue(long value) { }
+        public JValue(float value) { }
+        public JValue(IntPtr value) { }
+        public JValue(IJavaObject value) { }
     }
 
     public partial class XAPeerMembers : JniPeerMembers
     {
         public XAPeerMembers(string jniPeerTypeName, Type managedPeerType) : base(jniPeerTypeName, managedPeerType) { }
-        public XAPeerMembers(string jniPeerTypeName, Type managedPeerType, bool isInterface) : base(jniPeerTypeName, managedPeerType, isInterface) { }
     }
 
     public static partial class JNINativeWrapper
@@ -74,40 +51,20 @@ namespace Android.Runtime
 
     public static partial class JNIEnv
     {
-        public static IntPtr Handle => IntPtr.Zero;
-
         public static void DeleteLocalRef(IntPtr jobject) { }
         public static void DeleteGlobalRef(IntPtr jobject) { }
-        public static void DeleteWeakGlobalRef(IntPtr jobject) { }
         public static IntPtr NewGlobalRef(IntPtr jobject) => IntPtr.Zero;
-        public static IntPtr NewLocalRef(IntPtr jobject) => IntPtr.Zero;
-        public static IntPtr FindClass(string classname) => IntPtr.Zero;
-        public static IntPtr FindClass(Type type) => IntPtr.Zero;
         public static IntPtr GetObjectClass(IntPtr jobject) => IntPtr.Zero;
         public static string GetClassNameFromInstance(IntPtr jobject) => null;
         public static bool IsInstanceOf(IntPtr obj, IntPtr clazz) => false;
-        public static bool IsSameObject(IntPtr ref1, IntPtr ref2) => ref1 == ref2;
 
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
-        public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => IntPtr.Zero;
-        public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => IntPtr.Zero;
 
         public static IntPtr NewString(string text) => IntPtr.Zero;
-        public static IntPtr NewString(Java.Lang.ICharSequence text) => IntPtr.Zero;
         public static string GetString(IntPtr value, JniHandleOwnership transfer) => null;
-        public static string GetCharSequence(IntPtr value, JniHandleOwnership transfer) => null;
         public static IntPtr ToLocalJniHandle(IJavaObject value) => value?.Handle ?? IntPtr.Zero;
-        public static IntPtr ToJniHandle(IJavaObject value) => value?.Handle ?? IntPtr.Zero;
-
-        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-        public static unsafe IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
         public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => IntPtr.Zero;
-        public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => IntPtr.Zero;
-        public static unsafe IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) { }
-        public static unsafe void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) { }
-        public static unsafe void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) { }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { }
@@ -115,11 +72,7 @@ namespace Android.Runtime
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod) => 0;
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
         public static unsafe int CallIntMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod) => 0;
-        public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => 0;
-        public static unsafe long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => false;
-        public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => false;
         public static unsafe bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => IntPtr.Zero;
@@ -127,46 +80,18 @@ namespace Android.Runtime
 
         public static Array GetArray(IntPtr array_ptr, JniHandleOwnership transfer, Type element_type) =>
             element_type == null ? null : (array_ptr == IntPtr.Zero ? null : Array.CreateInstance(element_type, 0));
-        public static T[] GetArray<T>(IntPtr array_ptr) => array_ptr == IntPtr.Zero ? null : Array.Empty<T>();
-        public static Java.Lang.Object[] GetObjectArray(IntPtr array_ptr, Type[] element_types) => null;
-        public static T GetArrayItem<T>(IntPtr array_ptr, int index) => default;
-        public static int GetArrayLength(IntPtr array_ptr) => 0;
-
-        public static IntPtr NewArray(Array value, Type elementType = null) => IntPtr.Zero;
         public static IntPtr NewArray<T>(T[] array) => IntPtr.Zero;
         public static IntPtr NewArray(byte[] array) => IntPtr.Zero;
         public static IntPtr NewArray(int[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(long[] array) => IntPtr.Zero;
         public static IntPtr NewArray(string[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(bool[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(char[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(short[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(float[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(double[] array) => IntPtr.Zero;
-        public static IntPtr NewArray(IJavaObject[] array) => IntPtr.Zero;
-
-        public static void CopyArray(IntPtr src, Array dest, Type elementType = null) { }
-        public static void CopyArray(Array source, Type elementType, IntPtr dest) { }
         public static void CopyArray<T>(IntPtr src, T[] dest) { }
         public static void CopyArray<T>(T[] src, IntPtr dest) { }
         public static void CopyArray(byte[] src, IntPtr dest) { }
         public static void CopyArray(IntPtr src, byte[] dest) { }
         public static void CopyArray(int[] src, IntPtr dest) { }
         public static void CopyArray(IntPtr src, int[] dest) { }
-        public static void CopyArray(long[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, long[] dest) { }
         public static void CopyArray(string[] src, IntPtr dest) { }
         public static void CopyArray(IntPtr src, string[] dest) { }
-        public static void CopyArray(bool[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, bool[] dest) { }
-        public static void CopyArray(char[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, char[] dest) { }
-        public static void CopyArray(short[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, short[] dest) { }
-        public static void CopyArray(float[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, float[] dest) { }
-        public static void CopyArray(double[] src, IntPtr dest) { }
-        public static void CopyArray(IntPtr src, double[] dest) { }
     }
 
     public static partial class Extensions
@@ -184,10 +109,6 @@ namespace Android.Runtime
     {
         internal readonly List<object> itens = new List<object>();
         public JavaList() { }
-        public JavaList(IEnumerable items) { if (items != null) foreach (var i in items) itens.Add(i); }
-        public JavaList(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public static IList FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList();
-        public static IntPtr ToLocalJniHandle(IList items) => IntPtr.Zero;
         public object this[int index] { get => itens[index]; set => itens[index] = value; }
         public bool IsFixedSize => false;
         public bool IsReadOnly => false;
@@ -209,8 +130,6 @@ namespace Android.Runtime
     public partial class JavaList<T> : JavaList, IList<T>
     {
         public JavaList() { }
-        public JavaList(IEnumerable<T> items) { if (items != null) foreach (var i in items) itens.Add(i); }
-        public JavaList(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public static new IList<T> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T>();
         public static IntPtr ToLocalJniHandle(IList<T> items) => IntPtr.Zero;
         public new T this[int index] { get => (T)itens[index]; set => itens[index] = value; }
@@ -249,10 +168,6 @@ namespace Android.Runtime
     {
         internal readonly Hashtable itens = new Hashtable();
         public JavaDictionary() { }
-        public JavaDictionary(IDictionary items) { if (items != null) foreach (DictionaryEntry e in items) itens[e.Key] = e.Value; }
-        public JavaDictionary(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-        public static IDictionary FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaDictionary();
-        public static IntPtr ToLocalJniHandle(IDictionary dictionary) => IntPtr.Zero;
         public object this[object key] { get => itens[key]; set => itens[key] = value; }
         public bool IsFixedSize => false;
         public bool IsReadOnly => false;
@@ -274,8 +189,6 @@ namespace Android.Runtime
     public partial class JavaDictionary<K, V> : JavaDictionary, IDictionary<K, V>
     {
         public JavaDictionary() { }
-        public JavaDictionary(IDictionary<K, V> items) { if (items != null) foreach (var e in items) itens[e.Key] = e.Value; }
-        public JavaDictionary(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
         public static new IDictionary<K, V> FromJniHandle(IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaDictionary<K, V>();
         public static IntPtr ToLocalJniHandle(IDictionary<K, V> dictionary) => IntPtr.Zero;
         public V this[K key] { get => itens.ContainsKey(key) ? (V)itens[key] : throw new KeyNotFoundException(); set => itens[key] = value; }

@@ -9,45 +9,15 @@ using Android.Views;
 
 namespace AndroidX.AppCompat.App
 {
-    [Register("androidx/appcompat/app/ActionBar", DoNotGenerateAcw = true)]
-    public partial class ActionBar : Java.Lang.Object
-    {
-        public ActionBar() { }
-        public bool IsShowing { get; private set; } = true;
-        public string Title { get; set; }
-        public string Subtitle { get; set; }
-        public virtual void Hide() => IsShowing = false;
-        public virtual void Show() => IsShowing = true;
-        public virtual void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) => HomeAsUp = showHomeAsUp;
-        public virtual void SetHomeButtonEnabled(bool enabled) { }
-        public bool HomeAsUp { get; private set; }
-    }
-
     [Register("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
     public partial class AppCompatActivity : AndroidX.Core.App.ComponentActivity
     {
-        private ActionBar supportActionBar;
         public AppCompatActivity() { }
-        protected AppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public virtual ActionBar SupportActionBar => supportActionBar;
         public virtual AndroidX.AppCompat.Widget.Toolbar SupportToolbar { get; private set; }
 
-        public virtual void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar)
-        {
-            SupportToolbar = toolbar;
-            supportActionBar = toolbar == null ? null : new ActionBar { Title = toolbar.Title };
-        }
-
-        public virtual bool OnSupportNavigateUp() => false;
+        public virtual void SetSupportActionBar(AndroidX.AppCompat.Widget.Toolbar toolbar) => SupportToolbar = toolbar;
         public virtual void SupportInvalidateOptionsMenu() { }
-    }
-
-    public partial class AppCompatDelegate : Java.Lang.Object
-    {
-        public static int DefaultNightMode { get; set; }
-        public const int ModeNightNo = 1;
-        public const int ModeNightYes = 2;
     }
 }
 
@@ -178,21 +148,8 @@ namespace AndroidX.Core.App
     public partial class ComponentActivity : Android.App.Activity
     {
         public ComponentActivity() { }
-        protected ComponentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-    }
-
-    public static partial class ActivityCompat
-    {
-        public static void RequestPermissions(Android.App.Activity activity, string[] permissions, int requestCode) =>
-            activity.RequestPermissions(permissions, requestCode);
     }
 }
 
-namespace AndroidX.Core.Content
-{
-    public static partial class ContextCompat
-    {
-        public static int CheckSelfPermission(Context context, string permission) => 0;
-        public static Android.Graphics.Color GetColor(Context context, int id) => Android.Graphics.Color.Black;
-    }
-}
+// Namespace named only in a `using` line: an empty marker.
+namespace AndroidX.Core.Content { internal static class Espaco { } }

@@ -3,8 +3,6 @@ using System;
 
 namespace Xamarin.Essentials
 {
-    public enum AppTheme { Unspecified = 0, Light = 1, Dark = 2 }
-
     public static class AppInfo
     {
         static global::Android.Content.PM.PackageInfo Pacote =>
@@ -12,16 +10,8 @@ namespace Xamarin.Essentials
 
         public static string PackageName => global::Android.App.Application.Context.PackageName;
 
-        public static string Name => "ComandaEletronica";
-
         public static string VersionString => Pacote.VersionName;
 
         public static Version Version => Version.Parse(VersionString);
-
-        public static string BuildString => Pacote.VersionCode.ToString();
-
-        public static void ShowSettingsUI() { }
-
-        public static AppTheme RequestedTheme => AppTheme.Light;
     }
 }

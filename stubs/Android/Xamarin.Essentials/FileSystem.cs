@@ -2,7 +2,6 @@
 // else LocalApplicationData/ComandaEletronica.
 using System;
 using System.IO;
-using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
 {
@@ -19,19 +18,5 @@ namespace Xamarin.Essentials
                 return pasta;
             }
         }
-
-        public static string CacheDirectory
-        {
-            get
-            {
-                var pasta = Path.Combine(AppDataDirectory, "cache");
-                Directory.CreateDirectory(pasta);
-                return pasta;
-            }
-        }
-
-        /// <summary>Os arquivos do pacote (assets) ficam na pasta do programa.</summary>
-        public static Task<Stream> OpenAppPackageFileAsync(string filename) =>
-            Task.FromResult<Stream>(File.OpenRead(Path.Combine(AppContext.BaseDirectory, filename)));
     }
 }

@@ -13,25 +13,11 @@ namespace Xamarin.Essentials
 
         public static event Action<Uri> Aberto;
 
-        public static Task<bool> CanOpenAsync(string uri) => CanOpenAsync(new Uri(uri));
-
-        public static Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(true);
-
-        public static Task OpenAsync(string uri) => OpenAsync(new Uri(uri));
-
         public static Task OpenAsync(Uri uri)
         {
             lock (Abertos) Abertos.Add(uri);
             Aberto?.Invoke(uri);
             return Task.CompletedTask;
-        }
-
-        public static Task<bool> TryOpenAsync(string uri) => TryOpenAsync(new Uri(uri));
-
-        public static async Task<bool> TryOpenAsync(Uri uri)
-        {
-            await OpenAsync(uri);
-            return true;
         }
     }
 }

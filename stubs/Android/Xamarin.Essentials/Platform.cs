@@ -11,8 +11,6 @@ namespace Xamarin.Essentials
 
         public static void Init(Activity activity, Bundle bundle) => CurrentActivity = activity;
 
-        public static void Init(Application application) { }
-
         public static void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
     }
 }
