@@ -11,15 +11,11 @@ namespace ComandaEletronica.Interfaces
         Task<IEnumerable<Mobile>> GetTerminais(string enderecoIp);
         Task<Configuracao> GetConfiguracoes(bool updateCache = false);
         Task<IEnumerable<LicencaModel>> GetLicencas(string enderecoIp);
-        Task<List<ProdutoSync>> GetSyncProduct();
-        Task<List<EtapaSync>> GetSyncEtapas();
         Task<IList<Subgrupo>> GetAllProdutos(bool updateCache = false);
         Task<IList<Subgrupo>> GetProdutos(VinculoEtapa vinculoEtapa);
         Task<List<Observacao>> GetObservacoes(bool updateCache = false);
         Task<VinculoEtapa> GetEtapas(bool updateCache = false);
-        Task<EtapaProduto> GetEtapaProduto(long produtoId, bool updateCache = false);
         Task<List<Etapa>> GetAllEtapaProduto();
-        void SaveEtapaProduto(List<Etapa> etapas);
         Task<List<IntegracoesModel>> GetIntegracoes();
         Task<MPQrCode> GetMercadoPagoQrCode();
         Task<MPPedido> EnviaPedidoMP(int codigoPOS, decimal valor);

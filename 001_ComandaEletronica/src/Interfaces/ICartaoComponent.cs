@@ -12,7 +12,6 @@ namespace ComandaEletronica.Interfaces
         Task<bool> PagamentoPixZoop(int cartao, Model.Zoop.PagamentoPixZoop pagamento);
         Task<bool> Pagamento(int cartao, Pagamento pagamento);
         Task<Resumo> GetResumo(int id);
-        Task<Resumo> GetResumoCartao(int id);
         Task<bool> SetTransferencia(int idOrigem, int idDestino, string typePemission = null, object vm = null, string operador = null, string senha = null);
         Task<bool> SetTransferenciaItens(int idOrigem, int idDestino, string typePemission = null, TransferenciaItens items = null, object vm = null, string operador = null, string senha = null);
         Task<bool> SetReabrirConta(int id, string typePemission = null, object vm = null, string operador = null, string senha = null);

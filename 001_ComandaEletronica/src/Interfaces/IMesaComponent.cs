@@ -13,7 +13,6 @@ namespace ComandaEletronica.Interfaces
         Task<bool> PagamentoPixZoop(int mesa, PagamentoPixZoop pagamento);
         Task<bool> Pagamento(int mesa, Pagamento pagamento);
         Task<Resumo> GetResumo(int id, int divisao = 0);
-        Task<Resumo> GetResumoMesa(int id);
         Task<bool> SetTransferencia(int idOrigem, int idDestino, string typePemission = null, object vm = null, string operador = null, string senha = null);
         Task<bool> SetTransferenciaItens(int idOrigem, int idDestino, string typePemission = null, TransferenciaItens items = null, object vm = null, string operador = null, string senha = null);
         Task<bool> SetReabrirConta(int id, string typePemission = null, object vm = null, string operador = null, string senha = null);

@@ -7,12 +7,5 @@ namespace ComandaEletronica.Model.Stone
         public string Content { get; set; }
         public BarcodeModel Model { get; set; }
         public string HRIPosition { get; set; }
-
-        public Barcode(string content, BarcodeModel model, string hriPosition)
-        {
-            Content = content;
-            Model = model;
-            HRIPosition = hriPosition;
-        }
     }
 }

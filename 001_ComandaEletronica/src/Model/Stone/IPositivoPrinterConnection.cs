@@ -3,16 +3,9 @@ namespace ComandaEletronica.Model.Stone
     /// <summary>Conexão com a impressora Positivo (implementada pela plataforma).</summary>
     public interface IPositivoPrinterConnection
     {
-        bool InitConnection();
-        bool CheckPaper();
         bool PrintInit();
-        bool IsConnected();
-        int CheckTemperature();
-        string GetFirmwareVersion();
-        void PrintImg(string imgBase64);
         void PrintBitmap(string text, int? fontSize = null, int? lineSpace = null, int? typeFace = null, int? align = null);
         void PrintQRCode(string text, int align, int size);
-        void PrintText(string text);
         void PrintTextWithAttributes(string text, int? fontSize = null, int? lineSpace = null, int? typeFace = null, int? align = null, int? marginLeft = null, int? marginRight = null);
         void PrintWrapPaper(int value);
     }

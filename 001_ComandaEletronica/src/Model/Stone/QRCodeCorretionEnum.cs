@@ -3,9 +3,6 @@ namespace ComandaEletronica.Model.Stone
     /// <summary>Nível de correção de erro do QR Code (valor enviado no comando ESC/POS).</summary>
     public enum QRCodeCorretionEnum
     {
-        CORRECTION_L = 48,
-        CORRECTION_M = 49,
-        CORRECTION_Q = 50,
-        CORRECTION_H = 51
+        CORRECTION_L = 48
     }
 }
