@@ -1,6 +1,7 @@
-// Stand-in for the LanleFen.TimberLabel package (not served here): only the members this app calls.
-// The Forms control; its Android renderer (005_LanleFenDroid/src/Renderers/TimberLabelRenderer.cs)
-// reads CornerRadius, BorderWidth and BorderColour to draw the rounded, bordered background.
+// The project's own TimberLabel control, whose Forms half is missing from the repository (not a package
+// stand-in): a Label with the members the app uses. Its Android renderer
+// (005_LanleFenDroid/src/Renderers/TimberLabelRenderer.cs) reads CornerRadius, BorderWidth and BorderColour to draw
+// the rounded, bordered background.
 using Xamarin.Forms;
 
 namespace LanleFen.Label

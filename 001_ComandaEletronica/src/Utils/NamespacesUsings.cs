@@ -1,6 +1,6 @@
 /*
- * Namespaces that some files name only in `using` lines (nothing of them is used): one empty
- * marker each, so those using lines resolve.
+ * Namespaces que alguns arquivos citam só em linhas `using` (nada deles é usado): um marcador
+ * vazio para cada um, para que essas linhas se resolvam.
  */
 namespace ComandaEletronica.Constants { internal static class IxviToConstants { } }
 namespace ComandaEletronica.Views { internal static class Marcador { } }
@@ -24,3 +24,4 @@ namespace ComandaEletronica.Services.Dialogs { internal static class Marcador { 
 namespace ComandaEletronica.Integracao.Model { internal static class Marcador { } }
 namespace ComandaEletronica.Mensagens { internal static class Marcador { } }
 namespace ComandaEletronica.Messages { internal static class Marcador { } }
+namespace LanleFen.TimberLabel { internal static class Marcador { } }

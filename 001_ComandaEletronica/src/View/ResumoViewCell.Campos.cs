@@ -5,8 +5,8 @@ using ComandaEletronica.Components;
 
 namespace ComandaEletronica.View
 {
-    // The named elements and template loaders that the cell built in code (ResumoViewCell.2.xaml.cs,
-    // ResumoViewCell.2.cs) refers to.
+    // Os elementos nomeados e os carregadores de modelo a que a célula montada em código
+    // (ResumoViewCell.2.xaml.cs, ResumoViewCell.2.cs) se refere.
     public partial class ResumoViewCell : ExtendedViewCell
     {
         private ResumoViewCell vcResumo;

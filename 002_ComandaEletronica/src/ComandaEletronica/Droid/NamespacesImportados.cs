@@ -1,5 +1,5 @@
-// Namespaces that MainActivity and Operations import without using any of their members: a placeholder each,
-// so the `using` lines resolve.
+// Namespaces que MainActivity e Operations importam sem usar nada deles: um marcador para cada um,
+// para que as linhas `using` se resolvam.
 namespace ComandaEletronica.Helpers
 {
     internal static class EspacoImportado { }
