@@ -169,7 +169,7 @@ namespace ComandaEletronica.Launcher
             foreach (var sv in buscas)
             {
                 var nome = $"busca «{sv.QueryHint}»";
-                partes.Add((ativo ? Registrar(nome, null, () => sv.RequestFocus(), new ItemTela { Busca = sv }) : "[" + nome + "]") + ": " + sv.Query);
+                partes.Add((ativo ? Registrar(nome, null, () => { }, new ItemTela { Busca = sv }) : "[" + nome + "]") + ": " + sv.Query);
             }
             _sb.AppendLine("barra: " + string.Join("  ", partes));
         }
