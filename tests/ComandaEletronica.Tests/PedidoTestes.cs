@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ComandaEletronica.Components;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.View;
 using Xunit;
