@@ -137,7 +137,7 @@ namespace AndroidX.AppCompat.Widget
         {
             Query = query ?? "";
             QueryTextChange?.Invoke(this, new QueryTextChangeEventArgs(false, Query));
-            if (submit) QueryTextSubmit?.Invoke(this, new QueryTextSubmitEventArgs(false, Query));
+            if (submit) EnviarConsulta();
         }
 
         /// <summary>Stand-in: the keyboard's search (enter) key on the typed query.</summary>
