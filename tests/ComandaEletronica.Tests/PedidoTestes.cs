@@ -130,12 +130,24 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar ic_arrow_down");
             Produtos(a, "Agua | 1");
 
+            // o botão de adicionais da tela de produtos põe o adicional no último item do pedido (o X-Salada)
+            a.Tela.Executar("tocar Lanches");
+            Ver(a, "tocar X-Salada", "X-Salada | 1");
+            a.Tela.Executar("tocar img adicionar");
+            Esperar(a, () => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Queijo Extra | 0"), "adicionais do X-Salada");
+            Ver(a, "tocar #" + a.Tela.Itens.Where(i => i.Texto == "+").ElementAt(1).Numero, "Queijo Extra | 1");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a, "X-Salada | 1");
+
             Enviar(a);
             var itens = Itens();
             var item = Assert.Single(itens, i => i.CodigoProduto == 101);
             Assert.Equal(33m, item.ValorTotal);
             Assert.Equal(new[] { 901L, 901L }, item.Adicionais.Select(c => c.CodigoProduto));
             Assert.Empty(Assert.Single(itens, i => i.CodigoProduto == 403).Adicionais);
+            var salada = Assert.Single(itens, i => i.CodigoProduto == 102);
+            Assert.Equal(30m, salada.ValorTotal);
+            Assert.Equal(902L, Assert.Single(salada.Adicionais).CodigoProduto);
             Assert.Equal(new[] { "Sem Cebola", "sem sal" }, item.Observacoes.OrderBy(o => o, StringComparer.Ordinal));
         }
 

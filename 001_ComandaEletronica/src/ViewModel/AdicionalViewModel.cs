@@ -66,7 +66,7 @@ namespace ComandaEletronica.ViewModel
                 {
                     if ((ItemPedido.Adicionais?.Count ?? 0) != adicionados.Count)
                     {
-                        ItemPedido.Adicionais = adicionados;
+                        (_newItem || _pedido.Itens.Contains(ItemPedido) ? ItemPedido : _pedido.Itens.LastOrDefault()).Adicionais = adicionados;
                         MessagingCenter.Send("NovoAdc", "RefreshList");
                     }
                 }
