@@ -25,7 +25,7 @@ namespace ComandaEletronica.Behaviors
                     NumberOfTapsRequired = 1,
                 });
 
-                ((bindable.GestureRecognizers.FirstOrDefault() as TapGestureRecognizer)).Tapped += View_Tapped;
+                ((bindable.GestureRecognizers.LastOrDefault() as TapGestureRecognizer)).Tapped += View_Tapped;
             }
 
             base.OnAttachedTo(bindable);
