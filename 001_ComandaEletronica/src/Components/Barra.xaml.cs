@@ -8,7 +8,7 @@ namespace ComandaEletronica.Components
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class Barra : ContentView
     {
-        public static readonly BindableProperty ProgressProperty = BindableProperty.Create(nameof(Progress), typeof(decimal), typeof(Menu), 0.0m, defaultBindingMode: BindingMode.OneWay, propertyChanged: ProgressPropertyChangedDelegate);
+        public static readonly BindableProperty ProgressProperty = BindableProperty.Create(nameof(Progress), typeof(decimal), typeof(Barra), 0.0m, defaultBindingMode: BindingMode.OneWay, propertyChanged: ProgressPropertyChangedDelegate);
         public decimal Progress
         {
             get => (decimal)GetValue(ProgressProperty);
