@@ -23,7 +23,8 @@ namespace ComandaEletronica.Components
                 defaultBindingMode: BindingMode.TwoWay);
         public static readonly BindableProperty ItemTemplateProperty =
             BindableProperty.Create(nameof(ItemTemplate),
-                typeof(DataTemplate), typeof(HorizontalList));
+                typeof(DataTemplate), typeof(HorizontalList),
+                propertyChanged: ItemsSourceChanged);
 
         private readonly StackLayout _itemsStackLayout;
         private readonly ScrollView _scrollView;
@@ -162,7 +163,12 @@ namespace ComandaEletronica.Components
                 return;
 
             foreach (var item in ItemsSource)
-                _itemsStackLayout.Children.Add(GetItemView(item));
+            {
+                var itemView = GetItemView(item);
+
+                if (itemView != null)
+                    _itemsStackLayout.Children.Add(itemView);
+            }
 
             _itemsStackLayout.BackgroundColor = BackgroundColor;
 
@@ -171,7 +177,7 @@ namespace ComandaEletronica.Components
 
         protected virtual View GetItemView(object item)
         {
-            var view = ItemTemplate.CreateContent() as View;
+            var view = ItemTemplate?.CreateContent() as View;
 
             if (view == null)
                 return null;
