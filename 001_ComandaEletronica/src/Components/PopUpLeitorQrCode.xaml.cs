@@ -150,7 +150,7 @@ namespace ComandaEletronica.Components
                             }
                             else
                             {
-                                ViewModel.ResumoViewModel.enviarCupomDesconto.CustomerId = retorno.discountCouponId;
+                                ViewModel.ResumoViewModel.enviarCupomDesconto.CartaoId = ViewModel.ResumoViewModel.operacaoCartao.Comanda;
                             }
                             ViewModel.ResumoViewModel.enviarCupomDesconto.DiscountCouponId = retorno.discountCouponId;
                             ViewModel.ResumoViewModel.enviarCupomDesconto.SalesChannel = 3;
