@@ -67,7 +67,7 @@ namespace ComandaEletronica.Components
 
         private async Task GetStatus()
         {
-            if (resumoViewModel.PedidoMP.DataExpiracao < DateTime.Now)
+            if (resumoViewModel.PedidoMP.DataExpiracao < DateTime.Now && callGetResumo)
             {
                 resumoViewModel.mPStatusPedido = null;
                 resumoViewModel.TrataRetornoLeituraQrCode();
@@ -81,7 +81,7 @@ namespace ComandaEletronica.Components
                 await Task.Delay(TimeSpan.FromSeconds(2));
                 await GetStatus();
             }
-            else if (mP.Status != null)
+            else if (mP.Status != null && callGetResumo)
             {
                 await SwLoading.Show(AppResources.Carregando, true);
                 resumoViewModel.mPStatusPedido = mP;
