@@ -243,9 +243,10 @@ namespace ComandaEletronica.Components
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                SwLoading.Hide();
+                await DisplayAlert("Alerta!", ex.Message, "OK");
             }
         }
     }
