@@ -124,6 +124,7 @@ namespace ComandaEletronica.Components
 			base.OnAppearing();
 
 			System.Globalization.CultureInfo.CurrentUICulture = new CultureInfo("pt-BR");
+			System.Globalization.CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
 			var viewModelItem = _viewModel as ResumoViewModel;
 
 			if (viewModelItem != null)
@@ -171,7 +172,7 @@ namespace ComandaEletronica.Components
 
 			if (s.EndsWith("00"))
 			{
-				return ((int)myNumber).ToString();
+				return ((int)Math.Round(myNumber)).ToString();
 			}
 			return s;
 		}
@@ -240,10 +241,15 @@ namespace ComandaEletronica.Components
 					viewModelItem.popUpValor = null;
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-				// Clearing the guard lets the waiter tap again. The failure itself is not shown.
+				// Clearing the guard lets the waiter tap again. The failure is shown to the waiter.
 				_inPayment = false;
+				if (_viewModel is ResumoViewModel viewModelErro)
+				{
+					viewModelErro.popUpValor = null;
+				}
+				await Application.Current.MainPage.DisplayAlert("Erro", ex.Message, "OK");
 			}
 		}
 	}
