@@ -21,6 +21,7 @@ namespace ComandaEletronica.Components
                     if (value.Myvalue == "Fechar")
                     {
                         LabelEtapas.Text = "";
+                        Xamarin.Forms.MessagingCenter.Unsubscribe<MyMessage>(this, "PopupInicialLogin");
                         await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAsync(true);
                     }
                     else
