@@ -100,7 +100,12 @@ namespace ComandaEletronica.Components
                 return;
 
             foreach (object current in items)
-                itemBindable.Children.Add(itemBindable.ViewFor(current));
+            {
+                View view = itemBindable.ViewFor(current);
+
+                if (view != null)
+                    itemBindable.Children.Add(view);
+            }
         }
     }
 }
