@@ -85,7 +85,7 @@ namespace ComandaEletronica.Components
         /// another keyboard is set.
         /// </summary>
         public static readonly BindableProperty KeyboardProperty =
-            BindableProperty.Create(nameof(KeyboardProperty)
+            BindableProperty.Create(nameof(Keyboard)
                 , typeof(Keyboard)
                 , typeof(SearchPage)
                 , Keyboard.Numeric
