@@ -53,7 +53,7 @@ namespace ComandaEletronica.Log
                     else 
                     {
                         string jsonLog = File.ReadAllText(filePath);
-                        listLog = JsonConvert.DeserializeObject<List<LogData>>(jsonLog);
+                        listLog = JsonConvert.DeserializeObject<List<LogData>>(jsonLog) ?? new List<LogData>();
                     }
 
                     LogData ld = new LogData();
