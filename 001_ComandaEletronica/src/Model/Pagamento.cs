@@ -7,10 +7,10 @@ namespace ComandaEletronica.Model
     {
         public Pagamento(OperacaoCartao operacaoSoltaRix = null)
         {
-            this.Valor = string.Format("{0:0.00}", operacaoSoltaRix.Valor);
+            this.Valor = operacaoSoltaRix == null ? null : string.Format("{0:0.00}", operacaoSoltaRix.Valor);
             this.DataHora = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
-            if (!SettingsStore.InformarIdPagamento && operacaoSoltaRix.Brand != null && operacaoSoltaRix.DescricaoTipoPagamento != null)
+            if (operacaoSoltaRix != null && !SettingsStore.InformarIdPagamento && operacaoSoltaRix.Brand != null && operacaoSoltaRix.DescricaoTipoPagamento != null)
             {
                 this.RetornoTEF1 = operacaoSoltaRix.DescricaoTipoPagamento == null ? "1" : operacaoSoltaRix.DescricaoTipoPagamento;
                 this.RetornoTEF2 = operacaoSoltaRix.Brand == null ? "2" : operacaoSoltaRix.Brand;
