@@ -273,7 +273,6 @@ namespace ComandaEletronica.Model
                 {
                     return;
                 }
-                _valorTotal = value;
                 OnPropertyChanged(nameof(_valorTotalExibicao));
             }
         }
@@ -295,7 +294,6 @@ namespace ComandaEletronica.Model
                 {
                     return;
                 }
-                _valorTotal = value;
                 OnPropertyChanged(nameof(_porPessoa));
                 OnPropertyChanged(nameof(_valorTotal));
             }
@@ -321,7 +319,6 @@ namespace ComandaEletronica.Model
                 {
                     return;
                 }
-                _porPessoa = value;
                 OnPropertyChanged(nameof(_porPessoa));
             }
         }
