@@ -323,6 +323,9 @@ namespace ComandaEletronica.Services
                             {
                                 var listaEtapas = await GetEtapaProduto(prod.Codigo);
 
+                                if (listaEtapas?.Etapas == null)
+                                    continue;
+
                                 foreach (var eta in listaEtapas.Etapas)
                                 {
                                     foreach (var etapaProd in eta.Produtos)
