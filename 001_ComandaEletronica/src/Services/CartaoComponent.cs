@@ -168,6 +168,7 @@ namespace ComandaEletronica.Services
             catch (FlurlHttpTimeoutException timeoutEx)
             {
                 await LogCommunication.GenerateAsync(idTransacaoLog, true, "CartaoComponent", "Pagamento", timeoutEx.Message);
+                Acr.UserDialogs.UserDialogs.Instance.Alert("Tempo limite atingido. Por favor, verifique sua conexão de internet.");
             }
             catch (FlurlHttpException ex)
             {
@@ -362,7 +363,10 @@ namespace ComandaEletronica.Services
                     await ValidateErroAuth(ex, AppResources.Transferir, typePemission, vm, dados, null);
                 }
                 else
+                {
                     typePemission = "SetTransferenciaICartaoComponent";
+                    await ValidateErroOperador(ex, AppResources.Transferir);
+                }
             }
             catch (Exception ex)
             {
@@ -426,7 +430,10 @@ namespace ComandaEletronica.Services
                     await ValidateErroAuth(ex, AppResources.Transferir, typePemission, vm, dados,items);
                 }
                 else
+                {
                     typePemission = "SetTransferenciaItensICartaoComponent";
+                    await ValidateErroOperador(ex, AppResources.Transferir);
+                }
             }
             catch (Exception ex)
             {
@@ -487,10 +494,13 @@ namespace ComandaEletronica.Services
                 if (typePemission == null)
                 {
                     typePemission = "SetReabrirContaICartaoComponent";
-                    await ValidateErroAuth(ex, AppResources.Transferir, typePemission, vm, dados, null);
+                    await ValidateErroAuth(ex, "Reabrir Conta", typePemission, vm, dados, null);
                 }
                 else
+                {
                     typePemission = "SetReabrirContaICartaoComponent";
+                    await ValidateErroOperador(ex, "Reabrir Conta");
+                }
             }
             catch (Exception ex)
             {
@@ -797,11 +807,24 @@ namespace ComandaEletronica.Services
             }
         }
 
+        private static async Task ValidateErroOperador(FlurlHttpException ex, string localError)
+        {
+            var erro = ex.Call.Response == null ? null : await ex.GetResponseJsonAsync<Error>();
+            if (erro != null)
+                await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(string.Join("\n", erro.Errors));
+            else
+                await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(string.Format(AppResources.ErroInesperadoEm, localError));
+        }
+
         static async Task ValidateErroAuth(FlurlHttpException ex, string localError,string typePemission = null, object vm = null, ObjectUserPermission dados = null, TransferenciaItens items = null)
         {
             if (ex.Call.Response == null) //timeout
             {
                 Acr.UserDialogs.UserDialogs.Instance.Alert($"{string.Format(AppResources.ErroInesperadoEm, localError)}\n{ex.GetBaseException().ToString() ?? ""}");
+            }
+            else if (ex.Call.Response.StatusCode != HttpStatusCode.Forbidden)
+            {
+                await ValidateErro(ex, localError);
             }
             else if (ex.Call.Response.StatusCode == HttpStatusCode.Forbidden)
             {
