@@ -87,6 +87,8 @@ namespace ComandaEletronica.Services.Descontos.Cashback
             catch (Exception ex)
             {
                 await LogCommunication.GenerateAsync(idTransacaoLog, true, nameof(CashBackComponent), nameof(AddCashBackComandas), ex.Message);
+
+                await Instance.AlertAsync(ex.Message);
             }
         }
 
