@@ -57,6 +57,7 @@ namespace ComandaEletronica.Services
             }
             catch (FlurlHttpTimeoutException)
             {
+                UserDialogs.Instance.Alert(AppResources.ComunicaoAPIVerifiqueConfiguracaoEstaoCorretas);
                 return false;
             }
             catch (FlurlHttpException e)
@@ -69,17 +70,29 @@ namespace ComandaEletronica.Services
                     }
                     else
                     {
-                        var error = await e.GetResponseJsonAsync<Error>();
-                        if (error != null)
+                        Error error = null;
+                        try
+                        {
+                            error = await e.GetResponseJsonAsync<Error>();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                        if (error?.Errors != null)
                         {
                             UserDialogs.Instance.Alert(string.Join("\n", error.Errors));
+                        }
+                        else
+                        {
+                            UserDialogs.Instance.Alert(e.Message);
                         }
                     }
                 }
                 return false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UserDialogs.Instance.Alert(ex.Message);
                 return false;
             }
         }
