@@ -36,6 +36,7 @@ namespace ComandaEletronica.Services
                     {
                         SettingsStore.Mobile = 0;
                         SettingsStore.MobileDescricao = "";
+                        _mobile = null;
                     }
                     else
                     {
