@@ -295,6 +295,10 @@ namespace ComandaEletronica.Services.MaquinaCartao
                                 await UserDialogs.Instance.AlertAsync("Falha na comunicação");
                                 ResumoViewModel.ReceberMesa = false;
                                 return;
+                            default:
+                                await UserDialogs.Instance.AlertAsync("Erro desconhecido.");
+                                ResumoViewModel.ReceberMesa = false;
+                                return;
                         }
                     }
                 }
@@ -304,7 +308,11 @@ namespace ComandaEletronica.Services.MaquinaCartao
                 }
 
             }
-            catch { }
+            catch
+            {
+                ResumoViewModel.ReceberMesa = false;
+                await UserDialogs.Instance.AlertAsync("Falha ao processar o pagamento.");
+            }
         }
 
         public async Task PagamentoCashBck(OperacaoCartao operacaoCartao, IMaquinaCartaoOperations _soltarix, ResumoViewModel viewModel)
@@ -354,6 +362,7 @@ namespace ComandaEletronica.Services.MaquinaCartao
             catch
             {
                 ResumoViewModel.ReceberMesa = false;
+                await UserDialogs.Instance.AlertAsync("Não foi possível gravar o CashBack.");
             }
         }
 
