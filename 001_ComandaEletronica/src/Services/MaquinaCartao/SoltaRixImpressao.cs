@@ -75,7 +75,7 @@ namespace ComandaEletronica.Services.MaquinaCartao
                 AdicionarEspacoEntre($"TERM: {operacaoGet.RefundOriginTerminal}", " "),
                 AdicionarEspacoEntre(operacaoGet.Brand, $"*****{operacaoGet.ImpressoSoltarix.mandatory_All_Receipts_Fields.cardLastDigits}"),
                 QuebraLinha(2),
-                operacaoGet.ImpressoSoltarix.mandatory_ec_fields.ecBody
+                operacaoGet.ImpressoSoltarix.mandatory_client_fields.clientBody
             };
 
             return comprovante;
