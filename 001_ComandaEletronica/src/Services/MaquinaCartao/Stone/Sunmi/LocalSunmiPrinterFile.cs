@@ -70,7 +70,7 @@ namespace ComandaEletronica.Services.MaquinaCartao.Stone.Sunmi
             }
             catch (Exception ex)
             {
-                await Acr.UserDialogs.UserDialogs.Instance.AlertAsync("Erro", ex.Message, "ok");
+                await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(ex.Message, "Erro", "ok");
             }
         }
 
