@@ -367,6 +367,7 @@ namespace ComandaEletronica.Services
                 else
                 {
                     typePemission = nameof(SetTransferencia) + nameof(IMesaComponent);
+                    await ValidateErroOperador(ex, AppResources.Transferir);
                 }
                 return false;
             }
@@ -438,7 +439,7 @@ namespace ComandaEletronica.Services
                 else
                 {
                     typePemission = nameof(SetTransferenciaItens) + nameof(IMesaComponent);
-
+                    await ValidateErroOperador(ex, AppResources.Transferir);
                 }
                 return false;
             }
@@ -503,11 +504,12 @@ namespace ComandaEletronica.Services
                 if (typePemission == null)
                 {
                     typePemission = nameof(SetReabrirConta) + nameof(IMesaComponent);
-                    await ValidateErroAuth(ex, AppResources.Transferir, typePemission, vm, dados);
+                    await ValidateErroAuth(ex, "Reabrir Conta", typePemission, vm, dados);
                 }
                 else
                 {
                     typePemission = nameof(SetReabrirConta) + nameof(IMesaComponent);
+                    await ValidateErroOperador(ex, "Reabrir Conta");
                 }
                 return false;
             }
@@ -835,7 +837,20 @@ namespace ComandaEletronica.Services
 
                     await Rg.Plugins.Popup.Services.PopupNavigation.Instance.PushAsync(popupPage);
                 }
+                else
+                {
+                    await ValidateErro(ex, localError);
+                }
             }
+        }
+
+        private static async Task ValidateErroOperador(FlurlHttpException ex, string localError)
+        {
+            var erro = ex.Call.Response == null ? null : await ex.GetResponseJsonAsync<Error>();
+            if (erro != null)
+                await UserDialogs.Instance.AlertAsync(String.Join("\n", erro.Errors));
+            else
+                await UserDialogs.Instance.AlertAsync(string.Format(AppResources.ErroInesperadoEm, localError));
         }
 
         private static async Task ValidateErro(FlurlHttpException ex, string localError)
