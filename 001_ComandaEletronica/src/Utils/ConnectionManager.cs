@@ -86,7 +86,7 @@ namespace ComandaEletronica.Utils
 
         /// <summary>
         /// Clears the stored auth before authenticating with DataU and DataS. Any exception is
-        /// caught and dropped, so callers cannot tell whether it worked.
+        /// passed on to the caller.
         /// </summary>
         public static async Task Refreshtoken()
         {
@@ -97,6 +97,7 @@ namespace ComandaEletronica.Utils
             }
             catch
             {
+                throw;
                 
             }
         }
