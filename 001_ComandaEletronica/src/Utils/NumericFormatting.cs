@@ -3,6 +3,7 @@
  * the cents upward, with a comma as decimal mark.
  */
 using System;
+using System.Globalization;
 
 namespace ComandaEletronica.Utils
 {
@@ -19,7 +20,7 @@ namespace ComandaEletronica.Utils
 
             valorNovo = TrataCampoValor(valorNovo);
 
-            decimal vlr = Convert.ToDecimal(valorNovo);
+            decimal vlr = Convert.ToDecimal(valorNovo, CultureInfo.InvariantCulture);
 
             if (vlr > 10)
             {
