@@ -25,7 +25,7 @@ namespace ComandaEletronica.Utils
 
                 callback?.Invoke(sender, e);
             }
-            else
+            else if (_method.IsStatic)
             {
                 Action<object, TEventArgs> callback = (Action<object, TEventArgs>)_method.CreateDelegate(
                     typeof(Action<object, TEventArgs>));
