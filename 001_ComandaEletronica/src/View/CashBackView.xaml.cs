@@ -9,7 +9,7 @@ namespace ComandaEletronica.View
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CashBackView : ContentPage
     {
-        private const string CurrencyFormat = "R$ {0:0,0}";
+        private const string CurrencyFormat = "R$ {0:N2}";
 
         private Label titulo;
         private Label labelInicial;
