@@ -103,7 +103,7 @@ namespace ComandaEletronica.View
                 }
 
                 Mobile mobile = ((ConfiguracaoViewModel)this.BindingContext).Mobiles.Where(m => m.Id == ((ConfiguracaoViewModel)this.BindingContext).LastMobileSelected).FirstOrDefault();
-                if (mobile.Id != SettingsStore.Mobile)
+                if (mobile != null && mobile.Id != SettingsStore.Mobile)
                 {
                     if (await UserDialogs.Instance.ConfirmAsync(AppResources.CadaComandaPossuiLicencaUnica_VoceTemCertezaQueDesejaAlterar, "", AppResources.Sim, AppResources.Nao))
                         ((ConfiguracaoViewModel)this.BindingContext).LastMobileSelected = SettingsStore.Mobile;
