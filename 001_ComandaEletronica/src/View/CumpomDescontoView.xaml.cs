@@ -144,6 +144,7 @@ namespace ComandaEletronica.View
             {
                 EntCliente.Unfocus();
                 await Application.Current.MainPage.Navigation.PopModalAsync();
+                MessagingCenter.Unsubscribe<MyMessage>(this, "UpdatePage");
             }
             catch
             {
@@ -216,6 +217,7 @@ namespace ComandaEletronica.View
             }
             catch
             {
+                UserDialogs.Instance.Alert("Não foi possível remover o cupom.");
             }
         }
         
@@ -283,6 +285,7 @@ namespace ComandaEletronica.View
             }
             catch
             {
+                UserDialogs.Instance.Alert("Não foi possível carregar os cupons.");
             }
         }
 
@@ -374,6 +377,7 @@ namespace ComandaEletronica.View
                             ResumoViewModel.ReceberCupomDesconto = true;
 
                             await Application.Current.MainPage.Navigation.PopModalAsync();
+                            MessagingCenter.Unsubscribe<MyMessage>(this, "UpdatePage");
                         }
                     }
                     else
