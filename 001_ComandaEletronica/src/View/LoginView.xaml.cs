@@ -14,6 +14,7 @@ namespace ComandaEletronica.View
     public partial class LoginView : ContentPage
     {
         readonly ToolbarItem btnConfiguracoes = new ToolbarItem { Icon = "settings" };
+        bool gestosAdicionados;
 
         public LoginView()
         {
@@ -46,6 +47,7 @@ namespace ComandaEletronica.View
             {
                 lblFaleConosco.IsVisible = SettingsStore.DispositivoPos;
                 Btn_Ligar.IsVisible = false;
+                if (!gestosAdicionados)
                 Btn_Ligar.GestureRecognizers.Add(new TapGestureRecognizer()
                 {
                     Command = new Command(() =>
@@ -57,6 +59,7 @@ namespace ComandaEletronica.View
                 });
 
                 Btn_Email.IsVisible = false;
+                if (!gestosAdicionados)
                 Btn_Email.GestureRecognizers.Add(new TapGestureRecognizer()
                 {
                     Command = new Command(() =>
@@ -66,6 +69,8 @@ namespace ComandaEletronica.View
                         Launcher.OpenAsync(new Uri("mailto:suporte@empresa.example"));
                     })
                 });
+
+                gestosAdicionados = true;
 
                 FixToolBarItemsNotAppearingOnAndroid();
             }
