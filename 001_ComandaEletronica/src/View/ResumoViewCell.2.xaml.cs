@@ -188,7 +188,7 @@ namespace ComandaEletronica.View
 
             var grdCombinados = new Grid();
             grdCombinados.SetBinding(VisualElement.IsVisibleProperty, "PossuiComb");
-            Grid.SetRow(grdCombinados, 4);
+            Grid.SetRow(grdCombinados, 6);
             Grid.SetColumn(grdCombinados, 1);
             grdCombinados.BackgroundColor = Color.FromHex("#EEEEEE");
             grdCombinados.ColumnSpacing = 0;
