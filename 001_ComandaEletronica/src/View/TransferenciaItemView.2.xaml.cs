@@ -188,7 +188,7 @@ namespace ComandaEletronica.View
 					RowSpacing = 0
 				};
 				grdComb.SetBinding(VisualElement.IsVisibleProperty, "PossuiComb");
-				Grid.SetRow(grdComb, 4);
+				Grid.SetRow(grdComb, 6);
 				Grid.SetColumn(grdComb, 1);
 				var rptViewComb = new RepeatableStack
 				{
