@@ -445,10 +445,6 @@ namespace ComandaEletronica.ViewModel
                             });
                             break;
                         }
-                        else
-                        {
-                            break;
-                        }
                     }
                 });
             }
