@@ -600,9 +600,12 @@ namespace ComandaEletronica.ViewModel
                 if (CartaoSelected != null && CartoesExibicao.Any())
                 {
                     CartaoSelected = CartoesExibicao.FirstOrDefault(c => c.Id == CartaoSelected.Id);
-                    CartaoSelected.IsSelected = true;
-                    SetMenuHeader(CartaoSelected);
-                    SetSwMenuItem(CartaoSelected);
+                    if (CartaoSelected != null)
+                    {
+                        CartaoSelected.IsSelected = true;
+                        SetMenuHeader(CartaoSelected);
+                        SetSwMenuItem(CartaoSelected);
+                    }
                 }
                 AtualizaExibicao();
             }
@@ -988,6 +991,7 @@ namespace ComandaEletronica.ViewModel
             {
                 IsVisibleFiltro = true;
                 SwFiltroItem.Select(f => { f.IsSelected = false; return f; }).ToList();
+                AtualizaExibicao();
             }
             catch
             {
@@ -1319,6 +1323,11 @@ namespace ComandaEletronica.ViewModel
 
                 var resumo = new Resumo();
                 resumo = await _cartaoComponent.GetResumo(cartao.Id);
+
+                if (!Equals(cartao, CartaoSelected))
+                {
+                    return;
+                }
 
                 if (resumo == null)
                 {
