@@ -194,6 +194,11 @@ namespace ComandaEletronica.ViewModel
                                     LabelDateBirthday = resultCashback.customer.birthDate.ToString("dd/MM");
 
                                 }
+                                else
+                                {
+                                    LabelDayBirthday = false;
+                                    LabelBirthday = false;
+                                }
                                 MoneyGlobal = resultCashback.customer.balance.availableForCurrentSale;
                                 Money = resultCashback.customer.balance.availableForCurrentSale;
                                 NameCustomer = resultCashback.customer.name;
