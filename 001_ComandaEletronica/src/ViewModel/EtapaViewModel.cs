@@ -462,7 +462,10 @@ namespace ComandaEletronica.ViewModel
 
                 Device.BeginInvokeOnMainThread(SwLoading.Hide);
             }
-            catch { }
+            catch
+            {
+                Device.BeginInvokeOnMainThread(SwLoading.Hide);
+            }
             base.ViewIsAppearing(sender, e);
         }
 
@@ -547,13 +550,23 @@ namespace ComandaEletronica.ViewModel
 
                 Produtos = new ObservableCollection<Produto>(EtapaProduto.Etapas.FirstOrDefault().Produtos);
 
+                foreach (var item in Produtos)
+                {
+                    if (EtapaProduto.Etapas.FirstOrDefault().UtilizaPromocaoEtapaProduto && item.ValorPromocao != null)
+                    {
+                        item.Valor = item.ValorPromocao ?? item.Valor;
+                    }
+                    else if (Valor > 0)
+                        item.Valor = Valor;
+                }
+
                 #endregion
                 ResetCounters();
                 Device.BeginInvokeOnMainThread(SwLoading.Hide);
             }
             catch
             {
-
+                Device.BeginInvokeOnMainThread(SwLoading.Hide);
             }
         }
 
@@ -565,6 +578,7 @@ namespace ComandaEletronica.ViewModel
 
             IsBusy = true;
             ShowObs = true;
+            ItemSelecionado = Pedido.Itens.LastOrDefault();
 
             await SwLoading.Show(AppResources.Carregando, true);
 
@@ -672,7 +686,7 @@ namespace ComandaEletronica.ViewModel
                         PrecoVenda = produtoItem.PrecoVenda,
                         Combinados = _Combinados
                     });
-                    for (int i = Pedido.Itens.Count - 1; i >= 0; i--)
+                    for (int i = Pedido.Itens.Count - 1; i >= Pedido.Itens.Count - 1; i--)
                     {
                         Pedido.Itens[i]._etapaCount = $"{produtoItem.Codigo}_{_Combinados.Count()}";
                     }
