@@ -168,7 +168,7 @@ namespace ComandaEletronica.ViewModel
                         AppResources.Carga_Dados,
                     });
 
-            if (t == "Configuração")
+            if (t == AppResources.Configuracao)
             {
                 ExecuteConfiguracaoCommand();
             }
@@ -185,6 +185,8 @@ namespace ComandaEletronica.ViewModel
                     if (await _loginComponent.Autenticar(SettingsStore.DataU, SettingsStore.DataS))
                     {
                         await ImportData();
+                        if (!_dadosImportados)
+                            return;
 
                         switch (SettingsStore.ModoInicial)
                         {
@@ -295,6 +297,8 @@ namespace ComandaEletronica.ViewModel
                     {
                         SettingsStore.Mobile = 0;
                         SettingsStore.MobileDescricao = "";
+                        _mobile = value;
+                        OnPropertyChanged(nameof(Mobile));
                     }
                     else
                     {
@@ -375,12 +379,14 @@ namespace ComandaEletronica.ViewModel
                     return;
                 }
                 await AbrirPopupEtapas();
-                SettingsStore.DataS = Senha;
-                SettingsStore.DataU = Operador;
 
                 if (await _loginComponent.Autenticar(Operador, Senha))
                 {
+                    SettingsStore.DataS = Senha;
+                    SettingsStore.DataU = Operador;
                     await ImportData();
+                    if (!_dadosImportados)
+                        return;
 
                     switch (SettingsStore.ModoInicial)
                     {
@@ -407,9 +413,10 @@ namespace ComandaEletronica.ViewModel
                 }
             }
 
-            catch
+            catch (Exception ex)
             {
                 MessagingCenter.Send(new MyMessage { Myvalue = "Fechar" }, "PopupInicialLogin");
+                UserDialogs.Instance.Alert(ex.Message);
             }
         }
 
@@ -417,10 +424,12 @@ namespace ComandaEletronica.ViewModel
         readonly CadastroComponent SyncData = new CadastroComponent();
         readonly CashBackComponent dbcashBack = new CashBackComponent();
         readonly CupomDescontoComponente dbCupomDesconto = new CupomDescontoComponente();
+        private bool _dadosImportados;
         private async Task ImportData()
         {
             try
             {
+                _dadosImportados = false;
                 bool verificar = await ValidarVersaoAPI();
                 if (!verificar)
                     return;
@@ -456,6 +465,7 @@ namespace ComandaEletronica.ViewModel
                     SettingsStore.SyncDataEtapas = etapas[0].Sincronizador;
                 }
                 _printerVerify.PrintCheck();
+                _dadosImportados = true;
                 MessagingCenter.Send(new MyMessage { Myvalue = "Fechar" }, "PopupInicialLogin");
             }
             catch (Exception ex)
@@ -533,6 +543,11 @@ namespace ComandaEletronica.ViewModel
                         {
                             SettingsStore.CashBackId = item.Id;
                             SettingsStore.CashBackIsEnable = true;
+                        }
+                        else
+                        {
+                            SettingsStore.CashBackId = 0;
+                            SettingsStore.CashBackIsEnable = false;
                         }
                         break;
                     }
