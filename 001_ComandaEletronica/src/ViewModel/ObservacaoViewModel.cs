@@ -110,6 +110,8 @@ namespace ComandaEletronica.ViewModel
 
         protected override void ViewIsDisappearing(object sender, EventArgs e)
         {
+            if (this.Observacoes == null)
+                return;
             ItemPedido.Observacoes = this.Observacoes.Where(m => m.IsChecked).Select(m => m.Descricao).ToList();
             if (ItemPedido.Observacoes.Any())
             {
@@ -128,6 +130,8 @@ namespace ComandaEletronica.ViewModel
 
             Task.Run(async () =>
             {
+                try
+                {
                 var todasObservacoes = await _cadastroComponent.GetObservacoes(false);
                 var itensCustom = new List<Observacao>();
                 if (ItemPedido != null && ItemPedido.Observacoes != null)
@@ -160,11 +164,20 @@ namespace ComandaEletronica.ViewModel
                 }
                 
                 IsEmpty = (Observacoes.Count == 0);
-
+                }
+                catch (Exception ex)
+                {
+                    Observacoes = new ObservableCollection<Observacao>();
+                    IsEmpty = true;
+                    Device.BeginInvokeOnMainThread(() => UserDialogs.Instance.Alert(ex.Message));
+                }
+                finally
+                {
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     SwLoading.Hide();
                 });
+                }
             });
         }
 
@@ -210,6 +223,7 @@ namespace ComandaEletronica.ViewModel
             {
                 Observacoes.Add(new Observacao() { Id = 99, Descricao = promptResult.Value, IsChecked = true, IsCustom = true, SubgruposAplicaveis = new List<string>() { "All" } });
                 Observacoes = new ObservableCollection<Observacao>(Observacoes.OrderByDescending(o => o.IsCustom).ThenBy(o => o.Descricao));
+                IsEmpty = (Observacoes.Count == 0);
             }
         }
 
