@@ -308,7 +308,10 @@ namespace ComandaEletronica.ViewModel
                     }
                 }
             }
-            catch { }
+            catch
+            {
+                await Application.Current.MainPage.DisplayAlert("Alerta!", "Não foi possível cancelar a transação. Tente novamente.", "OK");
+            }
         }
         public async void GerarNewTransaction()
         {
@@ -364,7 +367,7 @@ namespace ComandaEletronica.ViewModel
             {
                 while (consultpagamento == true)
                 {
-                    if (CloseTask == 0)
+                    if (CloseTask <= 0)
                     {
                         updateTransacaoPixZoop.SituacaoLocal = 4;
                         updateTransacaoPixZoop.IdExternoNormeLia = GlobalObjejectZoopTransaction.Result.obj.referenceId;
