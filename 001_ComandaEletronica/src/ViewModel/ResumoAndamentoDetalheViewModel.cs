@@ -289,7 +289,7 @@ namespace ComandaEletronica.ViewModel
                 CombinadoSelected = null;
             }
 
-            base.ViewIsAppearing(sender, e);
+            base.ViewIsDisappearing(sender, e);
         }
 
         #region Event Handlers
