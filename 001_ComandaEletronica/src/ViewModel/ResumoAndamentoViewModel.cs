@@ -311,13 +311,13 @@ namespace ComandaEletronica.ViewModel
         {
             IsBusy = true;
 
-            ProdutoItem produto = ProdutoViewModel._produtos.FirstOrDefault(m => m.Descricao == ResumoItemSelected.Subgrupo)?.Produtos.Find(c => c.Codigo == ResumoItemSelected.CodigoProduto);
-            if (produto.Adicionais == null || produto.Adicionais.Count == 0)
+            ProdutoItem produto = ProdutoViewModel?._produtos.FirstOrDefault(m => m.Descricao == ResumoItemSelected.Subgrupo)?.Produtos.Find(c => c.Codigo == ResumoItemSelected.CodigoProduto);
+            if (produto?.Adicionais == null || produto.Adicionais.Count == 0)
             {
                 UserDialogs.Instance.Toast(AppResources.NaoExisteAdicional, TimeSpan.FromSeconds(TEMPO_EXIBICAO_TOAST));
             }
 
-            if (produto.Adicionais != null && produto.Adicionais.Count > 0)
+            if (produto?.Adicionais != null && produto.Adicionais.Count > 0)
             {
                 await SwLoading.Show(AppResources.Carregando, true);
                 await PushAsync<AdicionalViewModel>(true, Pedido, produto, ResumoItemSelected, ProdutoViewModel.Multiplicador, false);
@@ -380,7 +380,7 @@ namespace ComandaEletronica.ViewModel
                     Pedido.Itens.Remove(item);
                 }
 
-                ProdutoViewModel.LastItem = Pedido.Itens.Any() ? $"{Pedido.Itens.LastOrDefault().Quantidade}x {Pedido.Itens.LastOrDefault().DescricaoProduto}" : "----";
+                if (ProdutoViewModel != null) ProdutoViewModel.LastItem = Pedido.Itens.Any() ? $"{Pedido.Itens.LastOrDefault().Quantidade}x {Pedido.Itens.LastOrDefault().DescricaoProduto}" : "----";
                 IsEmpty = Pedido.Itens.Count == 0;
 
                 IsVisibleMenu = false;
