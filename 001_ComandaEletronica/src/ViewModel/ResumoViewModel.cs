@@ -740,7 +740,10 @@ namespace ComandaEletronica.ViewModel
                 await paymentCard.PagamentoCashBck(operacaoCartao, _operadoraCartao, this);
 
             }
-            catch{ }
+            catch (Exception ex)
+            {
+                UserDialogs.Instance.Alert(ex.Message, AppResources.FalhaTransacao);
+            }
         }
 
         //metodo para gravacao do cupom de desconto
@@ -829,7 +832,7 @@ namespace ComandaEletronica.ViewModel
                     int _divisao = 0;
                     if (SettingsStore.DivisaoMesa != 0)
                     {
-                        if (MesaSelected.DivisaoSelecionada.Descricao != null)
+                        if (MesaSelected.DivisaoSelecionada?.Descricao != null)
                         {
                             _divisao = int.Parse(MesaSelected.DivisaoSelecionada.Descricao);
                         }
@@ -980,6 +983,7 @@ namespace ComandaEletronica.ViewModel
             {
                 return;
             }
+            InPayment = true;
 
             await SwLoading.Show(AppResources.Carregando, true);
 
@@ -1003,7 +1007,7 @@ namespace ComandaEletronica.ViewModel
 
                     SwLoading.Hide();
 
-                    if (!retorno) { return; }
+                    if (!retorno) { await Desbloqueio(); InPayment = false; return; }
                 }
                 else if (!IsMesa && CartaoSelected.Status == StatusCartaoEnum.Ocupado.GetDescription())
                 {
@@ -1014,7 +1018,7 @@ namespace ComandaEletronica.ViewModel
 
                     SwLoading.Hide();
 
-                    if (!retorno) { return; }
+                    if (!retorno) { await Desbloqueio(); InPayment = false; return; }
                 }
 
                 if (!SettingsStore.ShowPixZoop)
@@ -1074,7 +1078,7 @@ namespace ComandaEletronica.ViewModel
                 operacaoZoop.CallerId = (new Random()).Next(9999).ToString();
 
                 transacaoPixZoop.Valor = operacaoZoop.Valor;
-                transacaoPixZoop.Descricao = operacaoZoop.Comanda.ToString();
+                transacaoPixZoop.Descricao = IsMesa ? operacaoZoop.Mesa.ToString() : operacaoZoop.Comanda.ToString();
                 transacaoPixZoop.Tipo = 3;
 
                 var result = await pagamentoPixZoop.GerarTransacao(transacaoPixZoop);
@@ -1271,6 +1275,7 @@ namespace ComandaEletronica.ViewModel
                         if (!await UserDialogs.Instance.ConfirmAsync(AppResources.PagamentoParcialComandaFechaConsumo, AppResources.Finalizar, AppResources.Sim, AppResources.Nao))
                         {
                             SwLoading.Hide();
+                            await Desbloqueio();
                             return;
                         }
 
@@ -1281,7 +1286,7 @@ namespace ComandaEletronica.ViewModel
 
                         SwLoading.Hide();
 
-                        if (!retorno) { return; }
+                        if (!retorno) { await Desbloqueio(); return; }
                     }
 
                     await Task.Delay(100);
@@ -1338,7 +1343,7 @@ namespace ComandaEletronica.ViewModel
         {
             if (IsMesa)
             {
-                return await _mesaComponent.GetResumo(Id);
+                return await _mesaComponent.GetResumo(Id, MesaSelected?.DivisaoSelecionada?.Descricao != null ? int.Parse(MesaSelected.DivisaoSelecionada.Descricao) : 0);
             }
             else
             {
