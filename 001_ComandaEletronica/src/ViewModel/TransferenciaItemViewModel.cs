@@ -267,7 +267,17 @@ namespace ComandaEletronica.ViewModel
             // posted back to the main thread.
             Task.Run(async () =>
             {
-                await GetResumo();
+                try
+                {
+                    await GetResumo();
+                }
+                catch (Exception ex)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        Acr.UserDialogs.UserDialogs.Instance.Toast(ex.Message, TimeSpan.FromSeconds(TEMPO_EXIBICAO_TOAST));
+                    });
+                }
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     SwLoading.Hide();
@@ -285,7 +295,7 @@ namespace ComandaEletronica.ViewModel
                 // A division number is sent only when divisions are enabled in settings and a
                 // division is chosen; otherwise 0 is sent. int.Parse throws if Descricao is not
                 // numeric.
-                if (SettingsStore.DivisaoMesa != 0 && MesaSelected.DivisaoSelecionada.Descricao != null)
+                if (SettingsStore.DivisaoMesa != 0 && MesaSelected.DivisaoSelecionada?.Descricao != null)
                 {
                     divisao = int.Parse(MesaSelected.DivisaoSelecionada.Descricao);
                 }
@@ -402,6 +412,7 @@ namespace ComandaEletronica.ViewModel
         public async void ExecuteFecharResumoCommand()
         {
             IsBusy = true;
+            ((Command)BackButtonCommand).ChangeCanExecute();
 
             if (IsMesa)
             {
@@ -422,6 +433,7 @@ namespace ComandaEletronica.ViewModel
             await RemoveFromStack<TransferenciaItemViewModel>();
 
             IsBusy = false;
+            ((Command)BackButtonCommand).ChangeCanExecute();
         }
 
         private bool CanExecuteFecharResumoCommand()
