@@ -87,6 +87,7 @@ namespace Com.Iposprinter.Iposprinterservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -105,6 +106,7 @@ namespace Com.Iposprinter.Iposprinterservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
