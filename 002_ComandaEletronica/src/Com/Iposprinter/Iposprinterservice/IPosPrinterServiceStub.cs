@@ -485,6 +485,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     data.Recycle();
                 }
             }
@@ -503,6 +504,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -521,6 +523,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -539,6 +542,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -557,6 +561,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -575,6 +580,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -594,6 +600,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -612,6 +619,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -632,6 +640,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -653,6 +662,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -674,6 +684,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -702,6 +713,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -724,6 +736,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -744,6 +757,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -762,6 +776,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -780,6 +795,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -798,6 +814,7 @@ namespace Com.Iposprinter.Iposprinterservice
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
