@@ -118,6 +118,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -137,6 +138,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -156,6 +158,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -173,6 +176,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
