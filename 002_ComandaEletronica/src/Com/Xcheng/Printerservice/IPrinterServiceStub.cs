@@ -350,6 +350,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -412,6 +413,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -449,6 +451,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -468,6 +471,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -488,6 +492,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -535,6 +540,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
@@ -607,6 +613,7 @@ namespace Com.Xcheng.Printerservice {
 				}
 				finally
 				{
+					reply.Recycle ();
 					data.Recycle ();
 				}
 			}
