@@ -167,4 +167,14 @@ namespace Android.Widget
     {
         public EditText(Context context) : base(context) { }
     }
+
+    public enum ToastLength { Short = 0, Long = 1 }
+
+    [Register("android/widget/Toast", DoNotGenerateAcw = true)]
+    public partial class Toast : Java.Lang.Object
+    {
+        private Toast() { }
+        public static Toast MakeText(Context context, string text, [GeneratedEnum] ToastLength duration) => new Toast();
+        public virtual void Show() { }
+    }
 }

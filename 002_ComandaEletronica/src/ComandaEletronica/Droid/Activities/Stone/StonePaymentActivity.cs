@@ -89,8 +89,10 @@ namespace ComandaEletronica.Droid.Activities.Stone
                     Finish();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Android.Widget.Toast.MakeText(this, "Não foi possível iniciar o pagamento: " + ex.Message, Android.Widget.ToastLength.Long).Show();
+                Finish();
             }
         }
 
