@@ -26,6 +26,7 @@ namespace ComandaEletronica.Droid.Adapters
 
         public void Dispose()
         {
+            base.Dispose();
         }
 
         public void Disposed()
