@@ -93,6 +93,7 @@ namespace ComandaEletronica.Droid.Adapters
         public void OnError(Java.Lang.Exception p0)
         {
             Console.Write(true);
+            _activity.Finish();
         }
 
         private void QuebraLinha(int quantidade)
