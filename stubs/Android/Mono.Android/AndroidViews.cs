@@ -26,6 +26,7 @@ namespace Android.Views
         private MotionEvent() { }
         public MotionEventActions Action { get; private set; }
         public float RawX { get; private set; }
+        public float GetX() => 0;
     }
 
     public partial interface IMenuItem : IJavaObject, Java.Interop.IJavaPeerable
@@ -88,6 +89,7 @@ namespace Android.Views
         public virtual float Elevation { get; set; }
         public virtual float TranslationZ { get; set; }
         public int Right { get; set; }
+        public int Width { get; private set; }
         public virtual Drawable Background { get; set; }
         public virtual Android.Content.Res.Resources Resources => Context?.Resources ?? Android.Content.Res.Resources.System;
 

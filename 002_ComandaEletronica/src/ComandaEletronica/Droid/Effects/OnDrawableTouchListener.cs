@@ -12,7 +12,7 @@ namespace ComandaEletronica.Droid.Effects
             {
                 var _editText = (EditText)v;
 
-                if (e.RawX >= (_editText.Right - _editText.GetCompoundDrawables()[2].Bounds.Width()))
+                if (e.GetX() >= (_editText.Width - _editText.GetCompoundDrawables()[2].Bounds.Width()))
                 {
                     if (_editText.TransformationMethod == null)
                     {
