@@ -42,7 +42,7 @@ namespace ComandaEletronica.Droid.PositivoPrinter
                 Android.App.Application.Context.StartService(intent);
                 Android.App.Application.Context.BindService(intent, printerService, Bind.AutoCreate);
 
-                if (!IsConnected())
+                if (IsConnected())
                 {
                     PrintInit();
                 }
@@ -213,6 +213,14 @@ namespace ComandaEletronica.Droid.PositivoPrinter
         public void OnServiceConnected(ComponentName name, IBinder service)
         {
             Service = IPrinterServiceStub.AsInterface(service);
+            try
+            {
+                Service.PrinterInit(new Callback());
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+            }
         }
 
         public void OnServiceDisconnected(ComponentName name)
