@@ -30,6 +30,23 @@ namespace ComandaEletronica.Droid.Renderer
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                if (_searchView != null)
+                {
+                    _searchView.QueryTextChange -= searchView_QueryTextChange;
+                    _searchView.QueryTextSubmit -= searchView_QueryTextSubmit;
+                    _searchView.ViewDetachedFromWindow -= _searchView_ViewDetachedFromWindow;
+                    _searchView = null;
+                }
+
+                if (MainActivity.Toolbar != null)
+                {
+                    MainActivity.Toolbar.MenuItemClick -= Toolbar_MenuItemClick;
+                    MainActivity.Toolbar.Menu?.RemoveItem(Resource.Id.menu_search);
+                }
+            }
+
             base.Dispose(disposing);
         }
 
