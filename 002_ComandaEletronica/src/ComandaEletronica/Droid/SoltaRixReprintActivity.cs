@@ -41,11 +41,11 @@ namespace ComandaEletronica.Droid
 
             if (MesaViewModel.operacaoCartao != null)
             {
-                MesaViewModel.operacaoCartao.Result = data.GetStringExtra("result");
+                MesaViewModel.operacaoCartao.Result = data?.GetStringExtra("result");
             }
             else
             {
-                CartaoViewModel.operacaoCartao.Result = data.GetStringExtra("result");
+                CartaoViewModel.operacaoCartao.Result = data?.GetStringExtra("result");
             }
             System.Console.Write(Application);
             System.Console.Write(ApplicationContext);
