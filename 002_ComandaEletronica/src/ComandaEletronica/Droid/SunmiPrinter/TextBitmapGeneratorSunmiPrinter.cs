@@ -88,7 +88,7 @@ namespace ComandaEletronica.Droid.SunmiPrinter
             float totalLineHeight = lineHeight + lineSpacing;
 
             int bitmapWidth = width;
-            int bitmapHeight = (int)(totalLineHeight ); // Ajuste manual
+            int bitmapHeight = (int)(totalLineHeight * System.Math.Max(1, lines.Count)); // Ajuste manual
 
             var bitmap = Bitmap.CreateBitmap(bitmapWidth, bitmapHeight, Bitmap.Config.Argb8888);
             var canvas = new Canvas(bitmap);
@@ -98,7 +98,7 @@ namespace ComandaEletronica.Droid.SunmiPrinter
 
             foreach (var line in lines)
             {
-                string fixedLine = EnsureFixedWidth(line, 40);
+                string fixedLine = alignment == SunmiPrinter.TextBitmapGeneratorSunmiPrinter.Alignment.CENTER ? EnsureFixedWidth(line, 40) : line;
 
                 float xPos = alignment switch
                 {
@@ -108,6 +108,7 @@ namespace ComandaEletronica.Droid.SunmiPrinter
                 };
 
                 canvas.DrawText(fixedLine, xPos, yPos, textPaint);
+                yPos += totalLineHeight;
             }
 
             return bitmap;
