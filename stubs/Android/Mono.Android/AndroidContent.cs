@@ -36,6 +36,7 @@ namespace Android.Content
         public virtual void StartActivity(Intent intent) => Dispositivo.Lancar(intent, null, -1);
         public virtual ComponentName StartService(Intent service) => Dispositivo.IniciarServico(service);
         public virtual bool BindService(Intent service, IServiceConnection conn, [GeneratedEnum] Bind flags) => Dispositivo.LigarServico(service, conn);
+        public virtual void UnbindService(IServiceConnection conn) { }
         public virtual Java.Lang.Object GetSystemService(string name) => Dispositivo.ServicoDoSistema(name);
     }
 

@@ -31,6 +31,10 @@ namespace Connection.Droid.SunmiPrinter
         {
             try
             {
+                if (SunmiPrinterService != null)
+                {
+                    try { Android.App.Application.Context.UnbindService(SunmiPrinterService); } catch (Exception) { }
+                }
                 SunmiPrinterService = new SunmiPrinterService();
                 callback = new Callback();
 
@@ -56,6 +60,7 @@ namespace Connection.Droid.SunmiPrinter
             catch (Exception e)
             {
                 Console.WriteLine(e);
+                throw;
             }
         }
 
@@ -65,6 +70,7 @@ namespace Connection.Droid.SunmiPrinter
             {
                 return true;
             }
+            Android.App.Application.Context.UnbindService(SunmiPrinterService);
             SunmiPrinterService.Service = null;
             return true;
         }
@@ -339,6 +345,7 @@ namespace Connection.Droid.SunmiPrinter
 
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -379,6 +386,10 @@ namespace Connection.Droid.SunmiPrinter
 
         public int GetPrinterPaper()
         {
+            if (!IsConnected())
+            {
+                throw new PrinterConnectionException();
+            }
             return SunmiPrinterService.Service.GetPrinterPaper();
         }
 
