@@ -168,6 +168,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -185,6 +186,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -203,6 +205,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
@@ -221,6 +224,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 }
                 finally
                 {
+                    parcel1.Recycle();
                     parcel.Recycle();
                 }
             }
