@@ -121,6 +121,7 @@ namespace Woyou.Aidlservice.Jiuiv5
                 finally
                 {
                     parcel.Recycle();
+                    parcel1.Recycle();
                 }
             }
 
