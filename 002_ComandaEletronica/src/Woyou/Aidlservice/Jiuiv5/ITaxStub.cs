@@ -94,6 +94,7 @@ public abstract class ITaxStub : Binder, IInterface, IJavaObject, IDisposable, I
             }
             finally
             {
+                parcel2.Recycle();
                 parcel.Recycle();
             }
         }
