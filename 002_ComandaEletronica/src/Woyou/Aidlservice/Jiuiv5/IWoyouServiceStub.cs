@@ -954,6 +954,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1057,6 +1058,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1073,6 +1075,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1089,6 +1092,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1105,6 +1109,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1121,6 +1126,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1137,6 +1143,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1173,6 +1180,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1195,6 +1203,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
@@ -1278,6 +1287,7 @@ namespace Woyou.Aidlservice.Jiuiv5
 					_reply.ReadException();
 				}
 				finally {
+					_reply.Recycle();
 					_data.Recycle();
 				}
 			}
