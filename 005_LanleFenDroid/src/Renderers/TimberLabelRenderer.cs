@@ -92,19 +92,20 @@ namespace LanleFen.Droid.Renderers
             // After any changes to visual properties, redraw the control
             if (e.PropertyName == VisualElement.BackgroundColorProperty.PropertyName)
             {
-                this.Invalidate();
+                this.RequestLayout();
             }
             else if (e.PropertyName == TimberLabel.CornerRadiusProperty.PropertyName)
             {
-                this.Invalidate();
+                this.RequestLayout();
             }
             else if (e.PropertyName == TimberLabel.BorderWidthProperty.PropertyName)
             {
-                this.Invalidate();
+                this.UpdatePadding();
+                this.RequestLayout();
             }
             else if (e.PropertyName == TimberLabel.BorderColourProperty.PropertyName)
             {
-                this.Invalidate();
+                this.RequestLayout();
             }
             else if (e.PropertyName == TimberLabel.PaddingProperty.PropertyName)
             {

@@ -98,6 +98,7 @@ namespace Android.Views
         public virtual void SetPadding(int left, int top, int right, int bottom) { }
         public virtual void SetOnTouchListener(IOnTouchListener l) { }
         public virtual void Invalidate() { }
+        public virtual void RequestLayout() { }
         internal virtual View ProcurarPorId(int id) => Id == id ? this : null;
         public event EventHandler<ViewDetachedFromWindowEventArgs> ViewDetachedFromWindow;
 
