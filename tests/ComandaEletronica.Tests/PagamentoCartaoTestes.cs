@@ -196,5 +196,18 @@ namespace ComandaEletronica.Tests
             Assert.Equal(new[] { "soltarix://pagamento/v1/refund", "soltarix://pagamento/v1/reprint" }, chamados);
             Assert.True(Plataforma.PaginaAtual is MesaView, a.Tela.Mostrar());
         }
+
+        [Fact]
+        public void Reimprimir_cancelado_sem_dados_volta_a_lista()
+        {
+            using var a = Sessao.Abrir();
+            Dispositivo.Responder("soltarix://pagamento/v1/reprint", _ => (Result.Canceled, null));
+
+            a.Tela.Executar("tocar Reimprimir");
+            Assert.Contains("Deseja Reimprimir?", a.Tela.Mostrar());
+            a.Tela.Executar("ok");
+            a.Exigir(() => Sessao.Sossegado() && Dispositivo.Atividades.All(x => x.GetType().Name != "SoltaRixReprintActivity"), "reimpressão cancelada");
+            Assert.True(Plataforma.PaginaAtual is MesaView, a.Tela.Mostrar());
+        }
     }
 }
