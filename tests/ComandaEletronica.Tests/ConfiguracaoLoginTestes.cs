@@ -63,6 +63,21 @@ namespace ComandaEletronica.Tests
             Assert.Equal(0, SettingsStore.Mobile);
         }
 
+        // O terminal gravado sumiu do servidor: escolher outro não derruba a tela e fica gravado.
+        [Fact]
+        public void Configuracao_troca_terminal_que_sumiu_do_servidor()
+        {
+            using var a = Aparelho.Ligar(comBackoffice: true);
+            Sessao.Configurar(a, terminal: 2);
+            Backoffice.Servidor.Estado.Dados.Terminais.RemoveAll(t => t.Id == 2);
+            a.Tela.Executar("tocar settings");
+            a.Exigir(() => a.Pagina is ConfiguracaoView && Sessao.Sossegado() && a.Tela.Mostrar().Contains("MOBILE 01 - SALAO"), "lista de terminais");
+            a.Tela.Executar("escolher Selecione Mobile = MOBILE 01 - SALAO");
+            Assert.DoesNotContain("erro:", a.Tela.Mostrar());
+            a.Tela.Executar("tocar OK");
+            Assert.Equal(1, SettingsStore.Mobile);
+        }
+
         // Job 2: carga de dados (cache), licenças recusadas deixam as opções pagas desligadas, tela do modo inicial,
         // e o login automático no próximo início.
         [Fact]
