@@ -165,6 +165,7 @@ namespace ComandaEletronica.Tests
             // com a senha errada o popup de carga fecha depois do alerta: espera a tela de login sozinha
             Esperar<LoginView>(a);
             Assert.True(string.IsNullOrEmpty(SettingsStore.TokenAuth));
+            Assert.True(string.IsNullOrEmpty(SettingsStore.DataS));
         }
     }
 }
