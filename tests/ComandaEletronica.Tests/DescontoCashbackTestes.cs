@@ -136,6 +136,36 @@ namespace ComandaEletronica.Tests
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Cupons);
         }
 
+        /// <summary>Cartão 3 com 2 X-BURGUER: o código lido pela câmera (QR) é aplicado no cartão 3.</summary>
+        [Fact]
+        public void Cupom_lido_no_qr_code_do_cartao_vai_para_o_cartao()
+        {
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: x =>
+            {
+                var e = Backoffice.Servidor.Estado;
+                e.LancarPedido(e.PorSenha("1", "1", 2), true, 3, new Backoffice.PedidoIn { SolicitacaoId = Guid.NewGuid(), Comanda = 3,
+                    Itens = new List<Backoffice.ItemIn> { new Backoffice.ItemIn { CodigoProduto = 101, PrecoVenda = 25m, Quantidade = 2 } } });
+            });
+            LigarCupom();
+            a.ExigirTexto("3 | 50.00");
+            a.Tela.Executar("tocar 3 | 50.00");
+            if (!a.Tela.EsperarTexto("[Resumo]", TimeSpan.FromSeconds(5))) a.Tela.Executar("tocar 3 | 50.00");
+            a.ExigirTexto("[Resumo]");
+            a.Tela.Executar("tocar Resumo");
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && Ve(a, "X-Burguer"), "o resumo do cartão 3");
+            a.Tela.Executar("tocar Desconto");
+            a.Exigir(() => a.Tela.Pagina is Components.PopUpLeitorQrCode, "o leitor de QR code");
+            // a câmera lê o código: o leitor avisa o popup como a câmera faria
+            var leitor = a.Tela.Pagina.FindByName<ZXing.Net.Mobile.Forms.ZXingScannerView>("_scanView");
+            var aoLer = (Delegate)typeof(ZXing.Net.Mobile.Forms.ZXingScannerView)
+                .GetField("OnScanResult", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(leitor);
+            aoLer.DynamicInvoke(new ZXing.Result("BEMVINDO10", null, null, ZXing.BarcodeFormat.QR_CODE));
+            a.ExigirTexto("DESEJA APLICAR ESTE CUPOM?");
+            a.Tela.Executar("ok");
+            NoResumoCom(a, "R$ 5,00", "R$ 45,00");
+            Assert.Single(Backoffice.Servidor.Estado.Comanda(3).Cupons);
+        }
+
         /// <summary>Cliente conhecido (saldo R$ 25) ao receber: mais que o disponível é recusado; R$ 10 vira pagamento cashback.</summary>
         [Fact]
         public void Cashback_cliente_conhecido_usa_parte_do_saldo()
