@@ -23,10 +23,10 @@ namespace ComandaEletronica.Tests
         static void Produtos(Aparelho a, string texto = "X-Burguer") =>
             Esperar(a, () => a.Pagina is ProdutoView && a.Tela.Mostrar().Contains(texto), "tela de produtos com " + texto);
 
-        /// <summary>Login no terminal de mesas, toca a mesa 5, Entrar, nome do cliente → ProdutoView.</summary>
-        static Aparelho NaMesa5()
+        /// <summary>Login no terminal de mesas (se não vier um aparelho já logado), toca a mesa 5, Entrar, nome do cliente → ProdutoView.</summary>
+        static Aparelho NaMesa5(Aparelho a = null)
         {
-            var a = Sessao.Abrir();
+            a ??= Sessao.Abrir();
             Esperar(a, () => a.Tela.Mostrar().Contains("5 | 0"), "lista de mesas");
             a.Tela.Executar("tocar 5 | 0");
             Esperar(a, () => a.Tela.Mostrar().Contains("[Entrar]"), "menu da mesa");
@@ -93,6 +93,29 @@ namespace ComandaEletronica.Tests
             var item = Assert.Single(Itens());
             Assert.Equal((301L, 35m), (item.CodigoProduto.Value, item.ValorTotal));
             Assert.Equal(new[] { 611L, 621L, 621L }, item.Combinados.Select(c => c.CodigoProduto).OrderBy(c => c));
+        }
+
+        [Fact]
+        public void Job07_combo_monta_as_etapas_mesmo_se_as_de_outro_combinado_falham()
+        {
+            // a sobremesa 502 vira combinado com uma etapa que o back-office não tem: etapas-produto/502 responde 500
+            using var a = Aparelho.Ligar(true, _ =>
+            {
+                var d = Backoffice.Servidor.Estado.Dados;
+                d.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 502).Combinado = true;
+                d.Vinculos.Add(new Backoffice.Vinculo { Id = 9, ProdutoId = 502, EtapaId = 9, Minimo = 1, Maximo = 1, Ordem = 1 });
+            });
+            Sessao.Configurar(a);
+            foreach (var c in new[] { "digitar Operador = 1", "digitar Senha = 1", "tocar Entrar" }) a.Tela.Executar(c);
+            a.ExigirTexto("Etapa 9 não cadastrada.");
+            a.Tela.Executar("ok");
+            a.Exigir(() => a.Tela.Dialogo != null || a.Tela.Mostrar().Contains("5 | 0"), "lista de mesas");
+            if (a.Tela.Dialogo != null) a.Tela.Executar("ok");
+            Sessao.EsperarFimDoLogin(a);
+            NaMesa5(a);
+            a.Tela.Executar("tocar Pratos");
+            a.Tela.Executar("tocar Executivo");
+            Esperar(a, () => a.Pagina is EtapaView && a.Tela.Mostrar().Contains("FRANGO GRELHADO"), "etapa 1 do executivo");
         }
 
         [Fact]
