@@ -79,6 +79,7 @@ namespace ComandaEletronica.Tests
         {
             var c = Cobranca();
             Assert.Equal(55m, c.Valor);
+            Assert.Equal("1", c.Descricao);                      // a cobrança leva a mesa, não o nº de cartão (0)
             a.ExigirTexto(c.QrCode);
             var tela = a.Tela.Mostrar();
             Assert.Contains("Leia o QR Code para realizar o pagamento.", tela);
