@@ -105,6 +105,30 @@ namespace ComandaEletronica.Tests
             Assert.DoesNotContain("CPF/CNPJ", a.Tela.Mostrar());          // sem nota com saldo em aberto
         }
 
+        [Fact]
+        public void Parcial_no_cartao_negado_na_pergunta_desbloqueia_o_cartao()
+        {
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ =>
+            {
+                var e = Backoffice.Servidor.Estado;
+                e.LancarPedido(e.PorSenha("1", "1", 2), true, 3, new Backoffice.PedidoIn
+                {
+                    SolicitacaoId = Guid.NewGuid(), Comanda = 3,
+                    Itens = new List<Backoffice.ItemIn> { new Backoffice.ItemIn { CodigoProduto = 101, Quantidade = 2 } }
+                });
+            });
+            var t = a.Tela;
+            a.Exigir(() => { t.Mostrar(); return t.Itens.Any(i => i.Texto.StartsWith("3 | ")); }, "o cartão 3");
+            t.Executar("tocar " + t.Itens.First(i => i.Texto.StartsWith("3 | ")).Numero);
+            a.Exigir(() => t.Mostrar().Contains("[Receber]"), "menu do cartão");
+            t.Executar("tocar Receber");
+            a.Exigir(() => a.Pagina is ResumoView && Sessao.Sossegado() && t.Mostrar().Contains("RECEBER"), "resumo");
+            t.Executar("tocar Restante");
+            a.Exigir(() => t.Dialogo != null, "pergunta se fecha o consumo do cartão");
+            t.Executar("cancelar");
+            a.Exigir(() => Sessao.Sossegado() && Backoffice.Servidor.Estado.Comanda(3).TerminalBloqueio == null, "cartão desbloqueado");
+        }
+
         [Theory]
         [InlineData(null, "A operação foi cancelada.")]                 // resposta padrão do app de pagamento
         [InlineData("1", "A transação foi negada pela operadora.")]
