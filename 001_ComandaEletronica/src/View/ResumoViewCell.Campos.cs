@@ -6,7 +6,7 @@ using ComandaEletronica.Components;
 namespace ComandaEletronica.View
 {
     // Os elementos nomeados e os carregadores de modelo a que a célula montada em código
-    // (ResumoViewCell.2.xaml.cs, ResumoViewCell.2.cs) se refere.
+    // (ResumoViewCell.2.xaml.cs, ResumoViewCell.ModeloCombinado.cs) se refere.
     public partial class ResumoViewCell : ExtendedViewCell
     {
         private ResumoViewCell vcResumo;
