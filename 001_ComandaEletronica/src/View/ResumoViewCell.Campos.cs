@@ -23,7 +23,7 @@ namespace ComandaEletronica.View
         }
 
         // Observações de um item do combinado: "* observação".
-        private sealed class bh
+        private sealed class ModeloObservacaoCombinado
         {
             internal ResumoViewCell root;
             internal object[] parentValues;

@@ -113,7 +113,7 @@ namespace ComandaEletronica.View
                 obsStack.SetBinding(VisualElement.IsVisibleProperty, "PossuiObs");
                 obsStack.SetBinding(RepeatableStack.ItemsSourceProperty, "Observacoes");
 
-                var templateLoader = new bh();
+                var templateLoader = new ModeloObservacaoCombinado();
                 templateLoader.parentValues = WithParents(obsTemplate, obsStack, obsGrid, card, content);
                 templateLoader.root = root;
                 ((IDataTemplate)obsTemplate).LoadTemplate = templateLoader.LoadDataTemplate;
