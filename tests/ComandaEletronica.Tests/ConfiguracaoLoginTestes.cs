@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 1, 2, 3 e 24: configurar, entrar com carga de dados, escolher o modo, atualizar/desconectar.</summary>
+    /// <summary>Configurar, entrar com carga de dados, escolher o modo, atualizar/desconectar.</summary>
     public class ConfiguracaoLoginTestes
     {
         /// <summary>Executa o comando e espera o texto aparecer na tela.</summary>
@@ -28,7 +28,7 @@ namespace ComandaEletronica.Tests
             Esperar<SeletorTelaView>(a);
         }
 
-        // Job 1: a configuração fica gravada (vista de novo na tela de configuração depois de reiniciar o programa).
+        // A configuração fica gravada (vista de novo na tela de configuração depois de reiniciar o programa).
         [Fact]
         public void Configurar_servidor_e_terminal_ficam_gravados_depois_de_reiniciar()
         {
@@ -78,7 +78,7 @@ namespace ComandaEletronica.Tests
             Assert.Equal(1, SettingsStore.Mobile);
         }
 
-        // Job 2: carga de dados (cache), licenças recusadas deixam as opções pagas desligadas, tela do modo inicial,
+        // Carga de dados (cache), licenças recusadas deixam as opções pagas desligadas, tela do modo inicial,
         // e o login automático no próximo início.
         [Fact]
         public void Entrar_carrega_os_dados_e_abre_a_tela_do_modo_inicial_do_terminal()
@@ -112,7 +112,6 @@ namespace ComandaEletronica.Tests
             a.Exigir(() => a.Pagina is EtapaView && a.Pagina.Title == "ESCOLHA A CARNE", "a etapa com o nome novo");
         }
 
-        // Job 3
         [Fact]
         public void Seletor_de_telas_abre_mesas_e_cartoes_e_volta_depois_de_confirmar()
         {
@@ -135,7 +134,6 @@ namespace ComandaEletronica.Tests
             Assert.Single(Application.Current.MainPage.Navigation.NavigationStack);
         }
 
-        // Job 24
         [Fact]
         public void Atualizar_dados_importa_e_desconectar_volta_ao_login()
         {

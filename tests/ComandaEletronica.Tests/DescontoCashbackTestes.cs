@@ -10,7 +10,7 @@ using Xunit;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 20 (cupom de desconto) e 21 (cashback), começando atrás da licença (a opção já ligada, como o app a grava).</summary>
+    /// <summary>Cupom de desconto e cashback, começando atrás da licença (a opção já ligada, como o app a grava).</summary>
     public class DescontoCashbackTestes
     {
         /// <summary>A tela contém o texto agora (sem esperar, sem limpar os toasts).</summary>

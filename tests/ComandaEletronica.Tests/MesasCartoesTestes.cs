@@ -12,7 +12,7 @@ using Servidor = Backoffice.Servidor;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 4 e 5: ver as mesas e os cartões e abrir um para lançar o pedido.</summary>
+    /// <summary>Ver as mesas e os cartões e abrir um para lançar o pedido.</summary>
     public class MesasCartoesTestes
     {
         /// <summary>Toca a linha da mesa/cartão de número <paramref name="n"/> (pelo dado da linha, não pelo nº do item) e espera o menu.</summary>
@@ -32,7 +32,7 @@ namespace ComandaEletronica.Tests
             a.Exigir(ate, "a resposta ao Entrar");
         }
 
-        // Job 4 (mesas): lista, status, filtro por status, busca, atualizar e menu pelo status.
+        // Mesas: lista, status, filtro por status, busca, atualizar e menu pelo status.
         [Fact]
         public void Mesas_listam_filtram_buscam_atualizam_e_mostram_o_menu_pelo_status()
         {
@@ -61,7 +61,7 @@ namespace ComandaEletronica.Tests
             Assert.Contains("9 | 50", a.Tela.Mostrar());
         }
 
-        // Job 5 (mesa): Entrar pede o nome do cliente (vazio e uma letra recusados) e abre os produtos.
+        // Mesa: Entrar pede o nome do cliente (vazio e uma letra recusados) e abre os produtos.
         [Fact]
         public void Entrar_na_mesa_pede_o_nome_do_cliente_e_abre_os_produtos()
         {
@@ -83,7 +83,7 @@ namespace ComandaEletronica.Tests
             Assert.Null(Servidor.Estado.Mesa(3).TerminalBloqueio);   // verificou com bloqueio e desbloqueou
         }
 
-        // Jobs 4 e 5 (cartão): lista de cartões, PopupNomeClienteNumeroMesa (nome e mesa, o terminal entrega na mesa).
+        // Cartão: lista de cartões, PopupNomeClienteNumeroMesa (nome e mesa, o terminal entrega na mesa).
         [Fact]
         public void Cartao_pede_nome_e_mesa_no_popup_e_abre_os_produtos()
         {
@@ -116,7 +116,7 @@ namespace ComandaEletronica.Tests
             Assert.Null(Servidor.Estado.Comanda(3).TerminalBloqueio);
         }
 
-        // Job 5 (divisão da mesa): PopUpDivisaoMesa → DivisaoMesaView; 0, letra e repetido recusados.
+        // Divisão da mesa: PopUpDivisaoMesa → DivisaoMesaView; 0, letra e repetido recusados.
         [Fact]
         public void Divisao_da_mesa_recusa_numero_invalido_ou_repetido_e_abre_os_produtos_da_divisao()
         {
@@ -149,7 +149,7 @@ namespace ComandaEletronica.Tests
             Assert.Equal("Mesa 2 | 3", a.Pagina.Title);
         }
 
-        // Job 5: mesa em uso em outro terminal não abre; o texto do back-office aparece.
+        // Mesa em uso em outro terminal não abre; o texto do back-office aparece.
         [Fact]
         public void Mesa_em_uso_em_outro_terminal_nao_abre_e_mostra_o_motivo()
         {

@@ -1,4 +1,4 @@
-// Jobs 17, 22 and 23: payment on the card terminal (RECEBER / partial amount → payment app → back-office),
+// Payment on the card terminal (RECEBER / partial amount → payment app → back-office),
 // NFC-e with CPF/CNPJ, refund (Estorno) and reprint. The stand-in payment app answers cancelled; the tests that
 // need a paid answer register it themselves (Dispositivo.Responder).
 using System;

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Jobs 6–12: pedido na mesa 5 (e no cartão 7), do login ao envio, e as regras em que o pedido se apoia.</summary>
+    /// <summary>Pedido na mesa 5 (e no cartão 7), do login ao envio, e as regras em que o pedido se apoia.</summary>
     public class PedidoTestes
     {
         /// <summary>Espera a condição com a tela sossegada; falha mostrando a tela.</summary>
@@ -48,7 +48,7 @@ namespace ComandaEletronica.Tests
         static Backoffice.Item[] Itens(int mesa = 5) => Backoffice.Servidor.Estado.Mesa(mesa).Itens.ToArray();
 
         [Fact]
-        public void Job06_12_produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
+        public void Produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
         {
             using var a = NaMesa5();
             Ver(a, "tocar +1", "Informe a Quantidade");
@@ -72,7 +72,7 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
-        public void Job07_combo_em_etapas_respeita_minimo_e_maximo()
+        public void Combo_em_etapas_respeita_minimo_e_maximo()
         {
             using var a = NaMesa5();
             a.Tela.Executar("tocar Pratos");
@@ -96,7 +96,7 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
-        public void Job07_combo_monta_as_etapas_mesmo_se_as_de_outro_combinado_falham()
+        public void Combo_monta_as_etapas_mesmo_se_as_de_outro_combinado_falham()
         {
             // a sobremesa 502 vira combinado com uma etapa que o back-office não tem: etapas-produto/502 responde 500
             using var a = Aparelho.Ligar(true, _ =>
@@ -119,7 +119,7 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
-        public void Job08_09_adicional_e_observacoes_sugerida_e_nova_entram_no_item()
+        public void Adicional_e_observacoes_sugerida_e_nova_entram_no_item()
         {
             using var a = NaMesa5();
             a.Tela.Executar("tocar X-Burguer");   // sugere adicionais
@@ -175,7 +175,7 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
-        public void Job10_pizza_meio_a_meio_so_fecha_completa()
+        public void Pizza_meio_a_meio_so_fecha_completa()
         {
             using var a = NaMesa5();
             Ver(a, "tocar img meio", "Finalizar Fração");
@@ -193,7 +193,7 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
-        public void Job11_no_cartao_resumo_exclui_item_antes_do_envio()
+        public void No_cartao_resumo_exclui_item_antes_do_envio()
         {
             using var a = Sessao.Abrir(terminal: 2);
             Esperar(a, () => a.Tela.Mostrar().Contains("7 | 0"), "lista de cartões");

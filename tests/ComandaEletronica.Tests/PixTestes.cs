@@ -11,7 +11,7 @@ using Xunit;
 namespace ComandaEletronica.Tests
 {
     /// <summary>
-    /// Jobs 18 (Pix pela Zoop) e 19 (QR do Mercado Pago), começando atrás da licença (o servidor de licenças recusa:
+    /// Pix pela Zoop e QR do Mercado Pago, começando atrás da licença (o servidor de licenças recusa:
     /// o teste liga, depois do login, as opções que a licença ligaria). As cobranças ficam pendentes até o teste pagá-las.
     /// </summary>
     public class PixTestes

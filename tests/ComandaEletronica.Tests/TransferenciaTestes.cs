@@ -8,7 +8,7 @@ using Servidor = Backoffice.Servidor;
 
 namespace ComandaEletronica.Tests
 {
-    /// <summary>Job 16: transferir a mesa/cartão inteiro (Todos) ou itens escolhidos (Escolher), as checagens e o 403.</summary>
+    /// <summary>Transferir a mesa/cartão inteiro (Todos) ou itens escolhidos (Escolher), as checagens e o 403.</summary>
     public class TransferenciaTestes
     {
         /// <summary>Lança produtos (um item por código) na mesa ou no cartão, como o operador 1.</summary>
