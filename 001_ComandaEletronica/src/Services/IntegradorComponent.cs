@@ -17,7 +17,7 @@ namespace ComandaEletronica.Services
             try
             {
                 var response = await ApiEntrypoints.IntegradorConfiguracoes
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .GetAsync(cancellationToken: CancellationToken.None, HttpCompletionOption.ResponseContentRead)
                     .ReceiveJson<IntegradorConfiguracoesModel>();
 

@@ -25,7 +25,7 @@ namespace ComandaEletronica.Services.Zoop
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(GerarTransacao), "Inicio");
 
                 var response = await ApiEntrypoints.CriarTransacaoZoop
-                .WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(20).PostJsonAsync(transacaoPixZoop).ReceiveJson<TransacaoPixZoopResult>();
+                .WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(ApiEntrypoints.TIMEOUT).PostJsonAsync(transacaoPixZoop).ReceiveJson<TransacaoPixZoopResult>();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(GerarTransacao), "Fim");
 
@@ -55,7 +55,7 @@ namespace ComandaEletronica.Services.Zoop
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(CancelarTransacao), "Inicio");
 
 
-                var response = await ApiEntrypoints.CancelarTransacaoZoop.WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(20)
+                var response = await ApiEntrypoints.CancelarTransacaoZoop.WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(transacaoPixZoop);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(CancelarTransacao), "Fim");
@@ -85,7 +85,7 @@ namespace ComandaEletronica.Services.Zoop
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(GetTransaction), "Inicio");
 
-                var response = await ApiEntrypoints.ConsultarTransacaoNormelia(id).WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(20).GetAsync().ReceiveJson<ConsultarTransaction>();
+                var response = await ApiEntrypoints.ConsultarTransacaoNormelia(id).WithOAuthBearerToken(SettingsStore.TokenAuth).WithTimeout(ApiEntrypoints.TIMEOUT).GetAsync().ReceiveJson<ConsultarTransaction>();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(PixZoopComponent), nameof(GetTransaction), "Fim");
 

@@ -17,7 +17,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             try
             {
                 return await ApiEntrypoints.ConsultaCupomDesconto
-                                           .WithTimeout(20)
+                                           .WithTimeout(ApiEntrypoints.TIMEOUT)
                                            .WithOAuthBearerToken(SettingsStore.TokenAuth)
                                            .PostJsonAsync(cashback)
                                            .ReceiveJson<RetornoCupomDesconto>();
@@ -40,7 +40,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
                                     .WithHeader("codigoIntegracao", 9)
                                     .WithHeader("terminal", SettingsStore.Mobile)
                                     .WithBasicAuth(operador, senha)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
 
@@ -87,7 +87,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
 
                 await ApiEntrypoints.AplicarCupomDescontoMesa(dadosCupom.MesaId)
                                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
 
@@ -129,7 +129,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             {
                 await ApiEntrypoints.AplicarCupomDescontoCartao(dadosCupom.CartaoId)
                                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 ResumoViewModel.ReceberCupomDesconto = false;
@@ -172,7 +172,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
                                     .WithHeader("codigoIntegracao", 9)
                                     .WithHeader("terminal", SettingsStore.Mobile)
                                     .WithBasicAuth(operador, senha)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 ResumoViewModel.ReceberCupomDesconto = false;
@@ -215,7 +215,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             try
             {
                 return await ApiEntrypoints.ConsultaCupomDescontoCartao(id)
-                                                  .WithTimeout(20)
+                                                  .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                   .WithOAuthBearerToken(SettingsStore.TokenAuth)
                                                   .GetAsync()
                                                   .ReceiveJson<List<RetornoCupomDescontoCliente>>();
@@ -231,7 +231,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             try
             {
                 return await ApiEntrypoints.ConsultaCupomDescontoMesa(id)
-                                                  .WithTimeout(20)
+                                                  .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                   .WithOAuthBearerToken(SettingsStore.TokenAuth)
                                                   .GetAsync()
                                                   .ReceiveJson<List<RetornoCupomDescontoCliente>>();
@@ -264,7 +264,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             {
                 await ApiEntrypoints.RemoverCupomDescontoMesa(dadosCupom.MesaId)
                                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 SettingsStore.PermissionUser = null;
@@ -305,7 +305,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
                                     .WithHeader("codigoIntegracao", 9)
                                     .WithHeader("terminal", SettingsStore.Mobile)
                                     .WithBasicAuth(operador, senha)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 SettingsStore.PermissionUser = null;
@@ -344,7 +344,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
             {
                 await ApiEntrypoints.RemoverCupomDescontoCartao(dadosCupom.CartaoId)
                                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 SettingsStore.PermissionUser = null;
@@ -386,7 +386,7 @@ namespace ComandaEletronica.Services.Descontos.CupomDesconto
                                     .WithHeader("codigoIntegracao", 9)
                                     .WithHeader("terminal", SettingsStore.Mobile)
                                     .WithBasicAuth(operador, senha)
-                                    .WithTimeout(20)
+                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                     .PostJsonAsync(dadosCupom);
 
                 SettingsStore.PermissionUser = null;
