@@ -60,21 +60,21 @@ namespace ComandaEletronica.Components
             }
         }
         /// <summary>
-        /// The second flag, though named numeroMesa, is a bool that both shows the table field and
+        /// The second flag both shows the table field and
         /// turns on its validation.
         /// </summary>
-        public PopupNomeClienteNumeroMesa(bool nomeClientePedidosComanda, bool numeroMesa)
+        public PopupNomeClienteNumeroMesa(bool nomeClientePedidosComanda, bool entregarMesa)
         { 
             InitializeComponent();
             _nomeClientePedidosComanda = nomeClientePedidosComanda;
-            _entregarMesa = numeroMesa;
+            _entregarMesa = entregarMesa;
 
 
             TextNomeCliente.IsVisible = nomeClientePedidosComanda;
             EntradaNomeCliente.IsVisible = nomeClientePedidosComanda;
 
-            TextNumeroMesa.IsVisible = numeroMesa;
-            EntradaNumeroMesa.IsVisible = numeroMesa;
+            TextNumeroMesa.IsVisible = entregarMesa;
+            EntradaNumeroMesa.IsVisible = entregarMesa;
         }
         private void Button_Cancell(object sender, EventArgs e)
         {
