@@ -30,8 +30,8 @@ namespace ComandaEletronica.Services
             {
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "GetVersaoApi", "Inicio");
 
-                var versaoApi = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:8085/versao"
-                            .WithTimeout(TimeSpan.FromSeconds(20))
+                var versaoApi = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:{ApiEntrypoints.PORTA}/versao"
+                            .WithTimeout(ApiEntrypoints.TIMEOUT)
                             .GetAsync()
                             .ReceiveJson<VersaoApi>();
 
@@ -77,8 +77,8 @@ namespace ComandaEletronica.Services
             try
             {
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "GetTerminais", "Inicio");
-                var terminais = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:8085/{ApiEntrypoints.CadastrosTerminais}"
-                                                    .WithTimeout(TimeSpan.FromSeconds(20))
+                var terminais = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:{ApiEntrypoints.PORTA}/{ApiEntrypoints.CadastrosTerminais}"
+                                                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                     .GetAsync()
                                                     .ReceiveJson<IEnumerable<Mobile>>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "GetTerminais", "Fim");
@@ -246,7 +246,7 @@ namespace ComandaEletronica.Services
                 {
                     return await ApiEntrypoints.ProdutoSync
                                                .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                               .WithTimeout(TimeSpan.FromSeconds(20))
+                                               .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                .GetJsonAsync<List<ProdutoSync>>();
                 });
 
@@ -272,7 +272,7 @@ namespace ComandaEletronica.Services
                 {
                     return await ApiEntrypoints.EtapaSync
                                                .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                               .WithTimeout(TimeSpan.FromSeconds(20))
+                                               .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                .GetJsonAsync<List<EtapaSync>>();
                 });
 
@@ -919,7 +919,7 @@ namespace ComandaEletronica.Services
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "EnviaReciboPagamentoMP", "Inicio");
                     var response = await ApiEntrypoints.ReciboPagamento
                                                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                        .WithTimeout(TimeSpan.FromSeconds(20))
+                                                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                         .PostJsonAsync(pedido)
                                                         .ReceiveJson<string[]>();
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "EnviaReciboPagamentoMP", "Fim");
@@ -957,8 +957,8 @@ namespace ComandaEletronica.Services
             try
             {
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "GetFormasPagamento", "Inicio");
-                var response = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:8085/cadastros/formas-pagamento/0"
-                                                   .WithTimeout(TimeSpan.FromSeconds(20))
+                var response = await $"http://{ApiEntrypoints.ResolveIp(enderecoIp)}:{ApiEntrypoints.PORTA}/cadastros/formas-pagamento/0"
+                                                   .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                    .GetAsync()
                                                    .ReceiveJson<IList<FormaPagamento>>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CadastroComponent", "GetFormasPagamento", "Fim");

@@ -35,7 +35,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "GetCartoes", "Inicio");
                 var response = await ApiEntrypoints.Comandas
                         .WithOAuthBearerToken(SettingsStore.TokenAuth).SetQueryParam("incluirApenasValoresProdutos", SettingsStore.MostrarValorMesaCartao, NullValueHandling.Remove)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .GetAsync().ReceiveJson<IEnumerable<Cartao>>();
 
 
@@ -112,7 +112,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "PagamentoPixZoop", "Inicio");
                 await ApiEntrypoints.PagamentoComanda(cartao)
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostJsonAsync(pagamentos);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "PagamentoPixZoop", "Fim");
@@ -157,7 +157,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "Pagamento", "Inicio");
                 await ApiEntrypoints.PagamentoComanda(cartao)
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostJsonAsync(pagamentos);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "Pagamento", "Fim");
@@ -202,7 +202,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "GetResumo", "Inicio");
                 retorno = await ApiEntrypoints.ComandasResumo(id)
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .GetAsync().ReceiveJson<Model.Resumo>();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "GetResumo", "Fim");
@@ -291,7 +291,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "GetResumoCartao", "Inicio");
                 retorno = await ApiEntrypoints.ComandasResumo(id)
                      .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .GetAsync().ReceiveJson<Model.Resumo>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "GetResumoCartao", "Fim");
                 return retorno;
@@ -327,7 +327,7 @@ namespace ComandaEletronica.Services
                     
                      await ApiEntrypoints.ComandasTransfere(idOrigem, idDestino)
                             .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostAsync(null);
                    
                  await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferencia", "Fim1");
@@ -340,7 +340,7 @@ namespace ComandaEletronica.Services
                          .WithHeader("codigoIntegracao", 9)
                          .WithHeader("terminal", SettingsStore.Mobile)
                          .WithBasicAuth(operador, senha)
-                         .WithTimeout(System.TimeSpan.FromSeconds(20))
+                         .WithTimeout(ApiEntrypoints.TIMEOUT)
                          .PostAsync(null);
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferencia", "Fim2");
                     return true;
@@ -396,7 +396,7 @@ namespace ComandaEletronica.Services
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferenciaItens", "Inicio1");
                     await ApiEntrypoints.ComandasTransfereItens(idOrigem, idDestino)
                             .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostJsonAsync(items);
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferenciaItens", "Fim1");
@@ -409,7 +409,7 @@ namespace ComandaEletronica.Services
                          .WithHeader("codigoIntegracao", 9)
                          .WithHeader("terminal", SettingsStore.Mobile)
                          .WithBasicAuth(operador, senha)
-                         .WithTimeout(System.TimeSpan.FromSeconds(20))
+                         .WithTimeout(ApiEntrypoints.TIMEOUT)
                          .PostJsonAsync(items);
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetTransferenciaItens", "Fim2");
                     return true;
@@ -463,7 +463,7 @@ namespace ComandaEletronica.Services
 
                     await ApiEntrypoints.ComandasConta(id)
                             .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .DeleteAsync();
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetReabrirConta", "Fim1");
@@ -476,7 +476,7 @@ namespace ComandaEletronica.Services
                          .WithHeader("codigoIntegracao", 9)
                          .WithHeader("terminal", SettingsStore.Mobile)
                          .WithBasicAuth(operador, senha)
-                         .WithTimeout(System.TimeSpan.FromSeconds(20))
+                         .WithTimeout(ApiEntrypoints.TIMEOUT)
                          .DeleteAsync();
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetReabrirConta", "Fim2");
                     return true;
@@ -524,7 +524,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetFecharConta", "Inicio");
                var response= await ApiEntrypoints.ComandasConta(id)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostJsonAsync(new { NumeroPessoas = numeroPessoa, Imprimir = _imprimir });
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "SetFecharConta", "Fim");
                 if (response.IsSuccessStatusCode)
@@ -567,7 +567,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "EnviarPedido", "Inicio");
                 var response = await ApiEntrypoints.ComandasPedidos(id)
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostJsonAsync(pedido);
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "EnviarPedido", "Fim");
                 if (response.IsSuccessStatusCode)
@@ -613,7 +613,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "BloqueioCartao", "Inicio");
                 var response = await ApiEntrypoints.BloqueioCartao(cartao)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "BloqueioCartao", "Fim");
@@ -659,7 +659,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "DesbloqueioCartao", "Inicio");
                 var response = await ApiEntrypoints.DesbloqueioCartao(cartao)
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "DesbloqueioCartao", "Fim");
@@ -703,7 +703,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "ImprimirConta", "Inicio");
                 var response = await ApiEntrypoints.ComandasConta(cartao)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .GetAsync().ReceiveJson<string[]>();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "ImprimirConta", "Fim");
@@ -756,7 +756,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "ConsultarStatusPedido", "Inicio");
                 var response = await ApiEntrypoints.ConsultarStatusPedido(id)
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .GetAsync().ReceiveJson<ConsultaStatusPedido>();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "ConsultarStatusPedido", "Fim");
@@ -861,7 +861,7 @@ namespace ComandaEletronica.Services
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "LiberarCartao", "Inicio");
                 var response = await ApiEntrypoints.LiberarCartao(cartao)
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(System.TimeSpan.FromSeconds(20))
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "CartaoComponent", "LiberarCartao", "Fim");

@@ -37,7 +37,7 @@ namespace ComandaEletronica.Services
 
                 var token = await ApiEntrypoints.Token
                     .SetQueryParam("terminal", SettingsStore.Mobile, NullValueHandling.Ignore)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .WithBasicAuth(operador, senha)
                     .GetAsync(cancellationToken: CancellationToken.None, HttpCompletionOption.ResponseContentRead)
                     .ReceiveString();

@@ -38,7 +38,7 @@ namespace ComandaEletronica.Services
                 var response = await new Url(ApiEntrypoints.Mesas)
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
                 .SetQueryParam("incluirApenasValoresProdutos", value: SettingsStore.MostrarValorMesaCartao, nullValueHandling: NullValueHandling.Ignore)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .GetAsync()
                 .ReceiveJson<IEnumerable<Mesa>>();
 
@@ -111,7 +111,7 @@ namespace ComandaEletronica.Services
 
                 await new Url(ApiEntrypoints.Pagamento(mesa))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(pagamentosZoop);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(PagamentoPixZoop), "Fim");
@@ -153,7 +153,7 @@ namespace ComandaEletronica.Services
 
                 await new Url(ApiEntrypoints.Pagamento(mesa))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(pagamentos);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(Pagamento), "Fim");
@@ -198,7 +198,7 @@ namespace ComandaEletronica.Services
                     response = await new Url(ApiEntrypoints.MesasResumo(id))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
                     .SetQueryParam("comanda", divisao, nullValueHandling: NullValueHandling.Ignore)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .GetAsync()
                     .ReceiveJson<Resumo>();
 
@@ -211,7 +211,7 @@ namespace ComandaEletronica.Services
 
                     response = await new Url(ApiEntrypoints.MesasResumo(id))
                                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                        .WithTimeout(20)
+                                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                                         .GetAsync()
                                         .ReceiveJson<Resumo>();
 
@@ -294,7 +294,7 @@ namespace ComandaEletronica.Services
 
                 resumo = await new Url(ApiEntrypoints.MesasResumo(id))
                                 .WithOAuthBearerToken(Utils.SettingsStore.TokenAuth)
-                                .WithTimeout(20)
+                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                 .GetAsync()
                                 .ReceiveJson<Resumo>();
 
@@ -331,7 +331,7 @@ namespace ComandaEletronica.Services
 
                     await new Url(ApiEntrypoints.MesasTransfere(idOrigem, idDestino))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostAsync(null);
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Fim1");
@@ -344,7 +344,7 @@ namespace ComandaEletronica.Services
                     .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                     .WithHeader("terminal", SettingsStore.Mobile)
                     .WithBasicAuth(operador, senha)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferencia), "Fim2");
@@ -401,7 +401,7 @@ namespace ComandaEletronica.Services
 
                     await new Url(ApiEntrypoints.MesasTransfereItem(idOrigem, idDestino))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(items);
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferenciaItens), "Fim1");
@@ -416,7 +416,7 @@ namespace ComandaEletronica.Services
                     .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                     .WithHeader("terminal", SettingsStore.Mobile)
                     .WithBasicAuth(operador, senha)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(items);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetTransferenciaItens), "Fim2");
@@ -471,7 +471,7 @@ namespace ComandaEletronica.Services
 
                     await new Url(ApiEntrypoints.MesasConta(id))
                         .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                        .WithTimeout(20)
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .DeleteAsync();
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetReabrirConta), "Fim1");
@@ -485,7 +485,7 @@ namespace ComandaEletronica.Services
                         .WithHeader("codigoIntegracao", (int)CodigoIntegracao.ComandaEletronica)
                         .WithHeader("terminal", Utils.SettingsStore.Mobile)
                         .WithBasicAuth(operador, senha)
-                        .WithTimeout(20)
+                        .WithTimeout(ApiEntrypoints.TIMEOUT)
                         .DeleteAsync();
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetReabrirConta), "Fim2");
@@ -537,7 +537,7 @@ namespace ComandaEletronica.Services
 
                     response = await new Url(ApiEntrypoints.MesasConta(id))
                     .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                    .WithTimeout(20)
+                    .WithTimeout(ApiEntrypoints.TIMEOUT)
                     .PostJsonAsync(new { numeroPessoa, imprimir = _imprimir, tipoDivisao = SettingsStore.DivisaoMesa, comanda = int.Parse(divisao) });
 
                     await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetFecharConta), "Fim1");
@@ -551,7 +551,7 @@ namespace ComandaEletronica.Services
 
                 response = await new Url(ApiEntrypoints.MesasConta(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .PostJsonAsync(new { numeroPessoa, imprimir = _imprimir });
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(SetFecharConta), "Fim2");
@@ -590,7 +590,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.MesasPedidos(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .PostJsonAsync(pedido);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(EnviarPedido), "Fim");
@@ -629,7 +629,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.BloqueioMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(BloqueioMesa), "Fim");
@@ -667,7 +667,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.DesbloqueioMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(DesbloqueioMesa), "Fim");
@@ -705,7 +705,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.MesasConta(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .GetAsync()
                 .ReceiveJson<string[]>();
 
@@ -743,7 +743,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url($"{ApiEntrypoints.BaseUrl}/mesas/{mesa}/conta/divisao/{divisao}/tipodivisao/{SettingsStore.DivisaoMesa}")
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .GetAsync()
                 .ReceiveJson<string[]>();
 
@@ -782,7 +782,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.ConsultarStatusPedido(id))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .GetAsync()
                 .ReceiveJson<ConsultaStatusPedido>();
 
@@ -890,7 +890,7 @@ namespace ComandaEletronica.Services
 
                 var response = await new Url(ApiEntrypoints.LiberarMesa(mesa))
                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                .WithTimeout(20)
+                .WithTimeout(ApiEntrypoints.TIMEOUT)
                 .PostAsync(null);
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(MesaComponent), nameof(LiberarMesa), "Fim");

@@ -380,7 +380,7 @@ namespace ComandaEletronica.Services.MaquinaCartao
                 }
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "Soltarix", "GravarBandeira", "Inicio");
-                var response = await ApiEntrypoints.GravarBandeiraCartao.WithTimeout(TimeSpan.FromSeconds(20))
+                var response = await ApiEntrypoints.GravarBandeiraCartao.WithTimeout(ApiEntrypoints.TIMEOUT)
                 .WithOAuthBearerToken(SettingsStore.TokenAuth).PostJsonAsync(bandeira, default(CancellationToken), HttpCompletionOption.ResponseContentRead);
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, "Soltarix", "GravarBandeira", "Fim");
 

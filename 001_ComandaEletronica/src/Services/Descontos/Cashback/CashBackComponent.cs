@@ -26,7 +26,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.ConsultaCashback
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(cashback)
                                                                 .ReceiveJson<RetornoCashback>();
 
@@ -53,7 +53,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 await ApiEntrypoints.AdicionarCashbackMesas.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(cashback)
                                                                 .ReceiveJson<RetornoCashback>();
 
@@ -78,7 +78,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 await ApiEntrypoints.AdicionarCashbackComandas.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(cashback)
                                                                 .ReceiveJson<RetornoCashback>();
 
@@ -102,7 +102,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.ComandaConsultarPagamentoCashback.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(new { comandaId = id })
                                                                 .ReceiveJson<bool>();
 
@@ -125,7 +125,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.MesasConsultarPagamentoCashback.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(new { mesaId = id })
                                                                 .ReceiveJson<bool>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(MesasConsultarPagamentoCashback), "Fim");
@@ -147,7 +147,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.ComandaRemoverPagamentoCashback.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(new { comandaId = id });
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(ComandaRemoverPagamentoCashback), "Fim");
                 if (response.IsSuccessStatusCode)
@@ -176,7 +176,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.MesaRemoverPagamentoCashback.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .PostJsonAsync(new { mesaId = id });
 
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(MesaRemoverPagamentoCashback), "Fim");
@@ -206,7 +206,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.CashbackPlanoAtivo
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .GetAsync()
                                                                 .ReceiveJson<PlanoCashback>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(GetPlanoCashback), "Fim");
@@ -228,7 +228,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.ConsultarCashbackMesas.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .GetAsync()
                                                                 .ReceiveJson<List<RetornoCashbackCliente>>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(ConsultarCashbackMesas), "Fim");
@@ -250,7 +250,7 @@ namespace ComandaEletronica.Services.Descontos.Cashback
 
                 var response = await ApiEntrypoints.ConsultarCashbackCartao.Invoke(id)
                                                                 .WithOAuthBearerToken(SettingsStore.TokenAuth)
-                                                                .WithTimeout(20)
+                                                                .WithTimeout(ApiEntrypoints.TIMEOUT)
                                                                 .GetAsync()
                                                                 .ReceiveJson<List<RetornoCashbackCliente>>();
                 await LogCommunication.GenerateAsync(idTransacaoLog, false, nameof(CashBackComponent), nameof(ConsultarCashbackCartao), "Fim");
