@@ -6,7 +6,7 @@ using ComandaEletronica.Components;
 namespace ComandaEletronica.View
 {
     // Os elementos nomeados e os carregadores de modelo a que a célula montada em código
-    // (ResumoViewCell.2.xaml.cs, ResumoViewCell.ModeloCombinado.cs) se refere.
+    // (ResumoViewCell.Componentes.cs, ResumoViewCell.ModeloCombinado.cs) se refere.
     public partial class ResumoViewCell : ExtendedViewCell
     {
         private ResumoViewCell vcResumo;
@@ -15,7 +15,7 @@ namespace ComandaEletronica.View
         private RepeatableStack rptViewComb;
 
         // Item de um combinado: a cadeia de pais parte da lista de combinados da célula.
-        private sealed partial class bg
+        private sealed partial class ModeloItemCombinado
         {
             internal ResumoViewCell root;
 

@@ -16,7 +16,7 @@ namespace ComandaEletronica.View
 {
     public partial class ResumoViewCell : ExtendedViewCell
     {
-        private sealed partial class bg
+        private sealed partial class ModeloItemCombinado
         {
             internal object LoadDataTemplate()
             {
@@ -149,7 +149,7 @@ namespace ComandaEletronica.View
                 namespaces.Add("converter", "clr-namespace:ComandaEletronica.Converters");
                 namespaces.Add("utils", "clr-namespace:ComandaEletronica.Utils");
                 services.Add(typeof(IXamlTypeResolver),
-                    new XamlTypeResolver(namespaces, typeof(bg).GetTypeInfo().Assembly));
+                    new XamlTypeResolver(namespaces, typeof(ModeloItemCombinado).GetTypeInfo().Assembly));
 
                 binding.Source = ((IMarkupExtension)relativeContext).ProvideValue(services);
                 binding.Path = "BindingContext.Cancelado";

@@ -196,7 +196,7 @@ namespace ComandaEletronica.View
             rptViewComb = new RepeatableStack();
             rptViewComb.SetBinding(VisualElement.IsVisibleProperty, "PossuiComb");
             rptViewComb.SetBinding(RepeatableStack.ItemsSourceProperty, "Combinados");
-            rptViewComb.ItemTemplate = new DataTemplate(new bg { root = this }.LoadDataTemplate);
+            rptViewComb.ItemTemplate = new DataTemplate(new ModeloItemCombinado { root = this }.LoadDataTemplate);
             grdCombinados.Children.Add(rptViewComb);
             grdPrincipal.Children.Add(grdCombinados);
 
