@@ -423,8 +423,7 @@ namespace ComandaEletronica.ViewModel
         }
         public string RetornaTotalFormatado(decimal valor)
         {
-            String total = String.Format("{0:0.00}", valor).Replace(".", ",");
-            return total;
+            return String.Format("{0:0.00}", valor).Replace(".", ",");
 
         }
 
