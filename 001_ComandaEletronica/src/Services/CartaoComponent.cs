@@ -822,10 +822,6 @@ namespace ComandaEletronica.Services
             {
                 Acr.UserDialogs.UserDialogs.Instance.Alert($"{string.Format(AppResources.ErroInesperadoEm, localError)}\n{ex.GetBaseException().ToString() ?? ""}");
             }
-            else if (ex.Call.Response.StatusCode != HttpStatusCode.Forbidden)
-            {
-                await ValidateErro(ex, localError);
-            }
             else if (ex.Call.Response.StatusCode == HttpStatusCode.Forbidden)
             {
                 if(typePemission!=null)
@@ -841,6 +837,10 @@ namespace ComandaEletronica.Services
                    
                 }
                 
+            }
+            else
+            {
+                await ValidateErro(ex, localError);
             }
            
         }
