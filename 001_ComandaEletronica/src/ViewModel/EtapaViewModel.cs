@@ -686,10 +686,7 @@ namespace ComandaEletronica.ViewModel
                         PrecoVenda = produtoItem.PrecoVenda,
                         Combinados = _Combinados
                     });
-                    for (int i = Pedido.Itens.Count - 1; i >= Pedido.Itens.Count - 1; i--)
-                    {
-                        Pedido.Itens[i]._etapaCount = $"{produtoItem.Codigo}_{_Combinados.Count()}";
-                    }
+                    Pedido.Itens[Pedido.Itens.Count - 1]._etapaCount = $"{produtoItem.Codigo}_{_Combinados.Count()}";
                 }
                 else
                 {
