@@ -184,8 +184,7 @@ namespace ComandaEletronica.ViewModel
 
                     if (await _loginComponent.Autenticar(SettingsStore.DataU, SettingsStore.DataS))
                     {
-                        await ImportData();
-                        if (!_dadosImportados)
+                        if (!await ImportData())
                             return;
 
                         switch (SettingsStore.ModoInicial)
@@ -384,8 +383,7 @@ namespace ComandaEletronica.ViewModel
                 {
                     SettingsStore.DataS = Senha;
                     SettingsStore.DataU = Operador;
-                    await ImportData();
-                    if (!_dadosImportados)
+                    if (!await ImportData())
                         return;
 
                     switch (SettingsStore.ModoInicial)
@@ -424,15 +422,13 @@ namespace ComandaEletronica.ViewModel
         readonly CadastroComponent SyncData = new CadastroComponent();
         readonly CashBackComponent dbcashBack = new CashBackComponent();
         readonly CupomDescontoComponente dbCupomDesconto = new CupomDescontoComponente();
-        private bool _dadosImportados;
-        private async Task ImportData()
+        private async Task<bool> ImportData()
         {
             try
             {
-                _dadosImportados = false;
                 bool verificar = await ValidarVersaoAPI();
                 if (!verificar)
-                    return;
+                    return false;
 
                 Mobiles = await _cadastroComponent.GetTerminais(SettingsStore.EnderecoIP);
                 Mobile = Mobiles.FirstOrDefault(c => c.Id == SettingsStore.LastMobileSelected);
@@ -465,8 +461,8 @@ namespace ComandaEletronica.ViewModel
                     SettingsStore.SyncDataEtapas = etapas[0].Sincronizador;
                 }
                 _printerVerify.PrintCheck();
-                _dadosImportados = true;
                 MessagingCenter.Send(new MyMessage { Myvalue = "Fechar" }, "PopupInicialLogin");
+                return true;
             }
             catch (Exception ex)
             {
@@ -474,6 +470,7 @@ namespace ComandaEletronica.ViewModel
                 SettingsStore.SyncDataEtapas = 0;
                 UserDialogs.Instance.Alert(ex.Message);
                 MessagingCenter.Send(new MyMessage { Myvalue = "Fechar" }, "PopupInicialLogin");
+                return false;
             }
         }
 
