@@ -140,12 +140,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Cupom_lido_no_qr_code_do_cartao_vai_para_o_cartao()
         {
-            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: x =>
-            {
-                var e = Backoffice.Servidor.Estado;
-                e.LancarPedido(e.PorSenha("1", "1", 2), true, 3, new Backoffice.PedidoIn { SolicitacaoId = Guid.NewGuid(), Comanda = 3,
-                    Itens = new List<Backoffice.ItemIn> { new Backoffice.ItemIn { CodigoProduto = 101, PrecoVenda = 25m, Quantidade = 2 } } });
-            });
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Pedido.Lancar(3, true, 101, 101));
             LigarCupom();
             a.ExigirTexto("3 | 50.00");
             a.Tela.Executar("tocar 3 | 50.00");

@@ -108,15 +108,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Parcial_no_cartao_negado_na_pergunta_desbloqueia_o_cartao()
         {
-            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ =>
-            {
-                var e = Backoffice.Servidor.Estado;
-                e.LancarPedido(e.PorSenha("1", "1", 2), true, 3, new Backoffice.PedidoIn
-                {
-                    SolicitacaoId = Guid.NewGuid(), Comanda = 3,
-                    Itens = new List<Backoffice.ItemIn> { new Backoffice.ItemIn { CodigoProduto = 101, Quantidade = 2 } }
-                });
-            });
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Pedido.Lancar(3, true, 101, 101));
             var t = a.Tela;
             a.Exigir(() => { t.Mostrar(); return t.Itens.Any(i => i.Texto.StartsWith("3 | ")); }, "o cartão 3");
             t.Executar("tocar " + t.Itens.First(i => i.Texto.StartsWith("3 | ")).Numero);

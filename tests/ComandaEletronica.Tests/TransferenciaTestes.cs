@@ -11,17 +11,6 @@ namespace ComandaEletronica.Tests
     /// <summary>Transferir a mesa/cartão inteiro (Todos) ou itens escolhidos (Escolher), as checagens e o 403.</summary>
     public class TransferenciaTestes
     {
-        /// <summary>Lança produtos (um item por código) na mesa ou no cartão, como o operador 1.</summary>
-        static void Lancar(int numero, bool cartao, params long[] produtos)
-        {
-            var e = Servidor.Estado;
-            e.LancarPedido(e.PorSenha("1", "1", cartao ? 2 : 1), cartao, numero, new Backoffice.PedidoIn
-            {
-                SolicitacaoId = Guid.NewGuid(), Mesa = cartao ? null : numero, Comanda = cartao ? numero : null,
-                Itens = produtos.Select(p => new Backoffice.ItemIn { CodigoProduto = p, Quantidade = 1 }).ToList()
-            });
-        }
-
         /// <summary>Toca a mesa/cartão <paramref name="numero"/> na lista, Transferir, marca o tipo, digita o destino e confirma.</summary>
         static string Transferir(Aparelho a, int numero, string tipo, string destino)
         {
@@ -60,7 +49,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Todos_leva_a_mesa_inteira_para_a_mesa_destino()
         {
-            using var a = Sessao.Abrir(antesDeAbrir: _ => { Lancar(5, false, 101, 101); Lancar(7, false, 101); });
+            using var a = Sessao.Abrir(antesDeAbrir: _ => { Pedido.Lancar(5, false, 101, 101); Pedido.Lancar(7, false, 101); });
             Transferir(a, 5, "Todos", "7");
             a.Exigir(() => Servidor.Estado.Mesa(5).Status == 0 && a.Tela.Mostrar().Contains("[7 | 75.00]"), "a mesa 5 na mesa 7");
             var tela = a.Tela.Mostrar();
@@ -71,7 +60,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Escolher_leva_so_os_itens_marcados_para_a_mesa_destino()
         {
-            using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(7, false, 101, 102, 103));
+            using var a = Sessao.Abrir(antesDeAbrir: _ => Pedido.Lancar(7, false, 101, 102, 103));
             Transferir(a, 7, "Escolher", "9");
             a.Exigir(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (3 itens)"), "os itens a transferir");
             MarcarItem(a, "X-Burguer");
@@ -88,7 +77,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Popup_recusa_sem_tipo_destino_invalido_ou_igual_a_origem()
         {
-            using var a = Sessao.Abrir(antesDeAbrir: _ => Lancar(5, false, 101));
+            using var a = Sessao.Abrir(antesDeAbrir: _ => Pedido.Lancar(5, false, 101));
             var tela = Transferir(a, 5, null, "7");
             Assert.Contains("toast: Selecione um tipo para transferir", tela);
             foreach (var (destino, aviso) in new[] { ("", "fora do Range"), ("21", "fora do Range"), ("5", "origem igual") })
@@ -125,7 +114,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Operador_sem_permissao_transfere_com_o_supervisor()
         {
-            using var a = Sessao.Abrir(operador: "2", senha: "2", antesDeAbrir: _ => Lancar(5, false, 101));
+            using var a = Sessao.Abrir(operador: "2", senha: "2", antesDeAbrir: _ => Pedido.Lancar(5, false, 101));
             Transferir(a, 5, "Todos", "7");
             a.ExigirTexto("Permissão de acesso");
             Assert.Equal(0, Servidor.Estado.Mesa(7).Status);
@@ -138,7 +127,7 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Cartoes_transferem_todos_e_itens_escolhidos()
         {
-            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Lancar(3, true, 101, 102));
+            using var a = Sessao.Abrir(terminal: 2, antesDeAbrir: _ => Pedido.Lancar(3, true, 101, 102));
             Transferir(a, 3, "Escolher", "4");
             a.Exigir(() => a.Pagina is TransferenciaItemView && a.Tela.Mostrar().Contains("lista (2 itens)"), "os itens a transferir");
             MarcarItem(a, "X-Salada");
