@@ -4,7 +4,7 @@
  * The constructor picks the destination prompt from the model's type and subscribes to the entry's
  * text changes. Each keystroke then writes the raw text into the model's destination property. The
  * two radio buttons set the transfer mode to all items or to chosen items. Confirm validates
- * first, and only on success runs the transfer and pops the page, while cancel just pops it.
+ * first, and only on success runs the transfer and removes the page, while cancel just removes it.
  */
 namespace ComandaEletronica.Components {
     using Rg.Plugins.Popup.Pages;
@@ -92,10 +92,10 @@ namespace ComandaEletronica.Components {
         }
         private void CancelarTranferencia_Cliked(object sender, System.EventArgs e) => EncerraPopUp();
         /// <summary>
-        /// Pops the topmost popup on the plugin's navigation stack, which is this page while it is
-        /// shown.
+        /// Removes this page from the plugin's navigation stack, not the topmost popup: a transfer
+        /// that answers at once may already have opened the permission popup above it.
         /// </summary>
-        private void EncerraPopUp() => PopupNavigation.Instance.PopAsync();
+        private void EncerraPopUp() => PopupNavigation.Instance.RemovePageAsync(this);
         
         private void Confirmar_Clicked(object sender, System.EventArgs e) 
         {
