@@ -106,281 +106,281 @@ namespace ComandaEletronica.ViewModel
 
         #region Propriedades
 
-        private FlowObservableCollection<Mesa> anf;
+        private FlowObservableCollection<Mesa> _mesasExibicao;
         public FlowObservableCollection<Mesa> MesasExibicao
         {
-            get => anf;
+            get => _mesasExibicao;
             set
             {
-                if (object.Equals(anf, value))
+                if (object.Equals(_mesasExibicao, value))
                     return;
 
-                anf = value;
+                _mesasExibicao = value;
                 OnPropertyChanged("MesasExibicao");
             }
         }
 
-        private string ang;
+        private string _searchTextValue;
         public string SearchTextValue
         {
-            get => ang;
+            get => _searchTextValue;
             set
             {
-                if (string.Equals(ang, value, StringComparison.Ordinal))
+                if (string.Equals(_searchTextValue, value, StringComparison.Ordinal))
                     return;
 
-                ang = value;
+                _searchTextValue = value;
                 OnPropertyChanged("SearchTextValue");
             }
         }
 
 
-        private bool anh;
+        private bool _isVisibleMenu;
         public bool IsVisibleMenu
         {
-            get => anh;
+            get => _isVisibleMenu;
             set
             {
-                if (anh == value)
+                if (_isVisibleMenu == value)
                     return;
 
-                anh = value;
+                _isVisibleMenu = value;
                 OnPropertyChanged("IsVisibleMenu");
             }
         }
 
 
-        private bool ani;
+        private bool _isRefreshing;
         public bool IsRefreshing
         {
-            get => ani;
+            get => _isRefreshing;
             set
             {
-                if (ani == value)
+                if (_isRefreshing == value)
                     return;
 
-                ani = value;
+                _isRefreshing = value;
                 OnPropertyChanged("IsRefreshing");
             }
         }
 
-        private bool anj = true;
+        private bool _isVisibleFiltro = true;
         public bool IsVisibleFiltro
         {
-            get => anj;
+            get => _isVisibleFiltro;
             set
             {
-                if (anj == value)
+                if (_isVisibleFiltro == value)
                     return;
 
-                anj = value;
+                _isVisibleFiltro = value;
                 OnPropertyChanged("IsVisibleFiltro");
             }
         }
 
-        private string ank;
+        private string _nomeCliente;
         private String NomeCliente
         {
-            get => ank;
+            get => _nomeCliente;
             set
             {
-                if (string.Equals(ank, value, StringComparison.Ordinal))
+                if (string.Equals(_nomeCliente, value, StringComparison.Ordinal))
                     return;
 
-                ank = value;
+                _nomeCliente = value;
                 OnPropertyChanged("NomeCliente");
             }
         }
 
 
 
-        private SwMenuHeader anl;
+        private SwMenuHeader _menuHeader;
         public SwMenuHeader MenuHeader
         {
-            get => anl;
+            get => _menuHeader;
             set
             {
-                if (object.Equals(anl, value))
+                if (object.Equals(_menuHeader, value))
                     return;
 
-                anl = value;
+                _menuHeader = value;
                 OnPropertyChanged("MenuHeader");
             }
         }
 
 
-        private ObservableCollection<SwMenuItem> anm;
+        private ObservableCollection<SwMenuItem> _swMenuItem;
         public ObservableCollection<SwMenuItem> SwMenuItem
         {
-            get => anm;
+            get => _swMenuItem;
             set
             {
-                if (object.Equals(anm, value))
+                if (object.Equals(_swMenuItem, value))
                     return;
 
-                anm = value;
+                _swMenuItem = value;
                 OnPropertyChanged("SwMenuItem");
             }
         }
 
 
-        private ObservableCollection<SwFiltroItem> ann;
+        private ObservableCollection<SwFiltroItem> _swFiltroItem;
         public ObservableCollection<SwFiltroItem> SwFiltroItem
         {
-            get => ann;
+            get => _swFiltroItem;
             set
             {
-                if (object.Equals(ann, value))
+                if (object.Equals(_swFiltroItem, value))
                     return;
 
-                ann = value;
+                _swFiltroItem = value;
                 OnPropertyChanged("SwFiltroItem");
             }
         }
 
-        private PopUpFormaPagamento ano;
+        private PopUpFormaPagamento _popUpFormaPagamento;
         public PopUpFormaPagamento PopUpFormaPagamento
         {
-            get => ano;
+            get => _popUpFormaPagamento;
             set
             {
-                if (object.Equals(ano, value))
+                if (object.Equals(_popUpFormaPagamento, value))
                     return;
 
-                ano = value;
+                _popUpFormaPagamento = value;
                 OnPropertyChanged(nameof(PopUpFormaPagamento));
             }
         }
 
 
-        private Mesa anp;
+        private Mesa _mesaSelected;
         public Mesa MesaSelected
         {
-            get => anp;
+            get => _mesaSelected;
             set
             {
-                if (object.Equals(anp, value))
+                if (object.Equals(_mesaSelected, value))
                     return;
 
-                anp = value;
+                _mesaSelected = value;
                 OnPropertyChanged("MesaSelected");
             }
         }
 
 
-        private PopUpDivisaoMesa anq;
+        private PopUpDivisaoMesa _popUpDivisaoMesa;
         public PopUpDivisaoMesa PopUpDivisaoMesa
         {
-            get => anq;
+            get => _popUpDivisaoMesa;
             set
             {
-                if (object.Equals(anq, value))
+                if (object.Equals(_popUpDivisaoMesa, value))
                     return;
 
-                anq = value;
+                _popUpDivisaoMesa = value;
                 OnPropertyChanged("PopUpDivisaoMesa");
             }
         }
 
 
-        private PoupUPTranferenciaItens anr;
+        private PoupUPTranferenciaItens _poupUPTranferenciaItens;
         public PoupUPTranferenciaItens PoupUPTranferenciaItens
         {
-            get => anr;
+            get => _poupUPTranferenciaItens;
             set
             {
-                if (object.Equals(anr, value))
+                if (object.Equals(_poupUPTranferenciaItens, value))
                     return;
 
-                anr = value;
+                _poupUPTranferenciaItens = value;
                 OnPropertyChanged("PoupUPTranferenciaItens");
             }
         }
 
 
-        private Mesa ans;
+        private Mesa _mesaDestino;
         private Mesa mesaDestino
         {
-            get => ans;
+            get => _mesaDestino;
             set
             {
-                if (object.Equals(ans, value))
+                if (object.Equals(_mesaDestino, value))
                     return;
 
-                ans = value;
+                _mesaDestino = value;
                 OnPropertyChanged("mesaDestino");
             }
         }
 
-        private AcaoDivisaoMesaEnum ant;
+        private AcaoDivisaoMesaEnum _acaoDivisao;
         public AcaoDivisaoMesaEnum acaoDivisao
         {
-            get => ant;
+            get => _acaoDivisao;
             set
             {
-                if (ant == value)
+                if (_acaoDivisao == value)
                     return;
 
-                ant = value;
+                _acaoDivisao = value;
                 OnPropertyChanged("acaoDivisao");
             }
         }
 
-        private string anu;
+        private string _opcaoDivisao;
         public string opcaoDivisao
         {
-            get => anu;
+            get => _opcaoDivisao;
             set
             {
-                if (string.Equals(anu, value, StringComparison.Ordinal))
+                if (string.Equals(_opcaoDivisao, value, StringComparison.Ordinal))
                     return;
 
-                anu = value;
+                _opcaoDivisao = value;
                 OnPropertyChanged("opcaoDivisao");
             }
         }
 
-        private bool anv = false;
+        private bool _isLancar = false;
         public bool isLancar
         {
-            get => anv;
+            get => _isLancar;
             set
             {
-                if (anv == value)
+                if (_isLancar == value)
                     return;
 
-                anv = value;
+                _isLancar = value;
                 OnPropertyChanged("isLancar");
             }
         }
 
 
 
-        private TipoTranferenciaProdutoEnum anw;
+        private TipoTranferenciaProdutoEnum _tipoTranfernciaMesa;
         public TipoTranferenciaProdutoEnum TipoTranfernciaMesa
         {
-            get => anw;
+            get => _tipoTranfernciaMesa;
             set
             {
-                if (anw == value)
+                if (_tipoTranfernciaMesa == value)
                     return;
 
-                anw = value;
+                _tipoTranfernciaMesa = value;
                 OnPropertyChanged("TipoTranfernciaMesa");
             }
         }
 
 
-        private string anx;
+        private string _mesaDestinoTransferencia;
         public string MesaDestinoTransferencia
         {
-            get => anx;
+            get => _mesaDestinoTransferencia;
             set
             {
-                if (string.Equals(anx, value, StringComparison.Ordinal))
+                if (string.Equals(_mesaDestinoTransferencia, value, StringComparison.Ordinal))
                     return;
 
-                anx = value;
+                _mesaDestinoTransferencia = value;
                 OnPropertyChanged("MesaDestinoTransferencia");
             }
         }
@@ -390,286 +390,286 @@ namespace ComandaEletronica.ViewModel
 
         #region Commands
 
-        private ICommand any;
+        private ICommand _selectedFilterCommand;
         public ICommand SelectedFilterCommand
         {
-            get => any;
+            get => _selectedFilterCommand;
             set
             {
-                if (object.Equals(any, value))
+                if (object.Equals(_selectedFilterCommand, value))
                     return;
 
-                any = value;
+                _selectedFilterCommand = value;
                 OnPropertyChanged("SelectedFilterCommand");
             }
         }
 
 
-        private ICommand anz;
+        private ICommand _refreshMesasCommand;
         public ICommand RefreshMesasCommand
         {
-            get => anz;
+            get => _refreshMesasCommand;
             set
             {
-                if (object.Equals(anz, value))
+                if (object.Equals(_refreshMesasCommand, value))
                     return;
 
-                anz = value;
+                _refreshMesasCommand = value;
                 OnPropertyChanged("RefreshMesasCommand");
             }
         }
 
 
-        private ICommand aoa;
+        private ICommand _mesaSelectedCommand;
         public ICommand MesaSelectedCommand
         {
-            get => aoa;
+            get => _mesaSelectedCommand;
             set
             {
-                if (object.Equals(aoa, value))
+                if (object.Equals(_mesaSelectedCommand, value))
                     return;
 
-                aoa = value;
+                _mesaSelectedCommand = value;
                 OnPropertyChanged("MesaSelectedCommand");
             }
         }
 
 
-        private ICommand aob;
+        private ICommand _actionSheetCommand;
         public ICommand ActionSheetCommand
         {
-            get => aob;
+            get => _actionSheetCommand;
             set
             {
-                if (object.Equals(aob, value))
+                if (object.Equals(_actionSheetCommand, value))
                     return;
 
-                aob = value;
+                _actionSheetCommand = value;
                 OnPropertyChanged("ActionSheetCommand");
             }
         }
 
 
-        private ICommand aoc;
+        private ICommand _seletorDeTelaCommand;
         public ICommand SeletorDeTelaCommand
         {
-            get => aoc;
+            get => _seletorDeTelaCommand;
             set
             {
-                if (object.Equals(aoc, value))
+                if (object.Equals(_seletorDeTelaCommand, value))
                     return;
 
-                aoc = value;
+                _seletorDeTelaCommand = value;
                 OnPropertyChanged("SeletorDeTelaCommand");
             }
         }
 
 
-        private ICommand aod;
+        private ICommand _desconectarCommand;
         public ICommand DesconectarCommand
         {
-            get => aod;
+            get => _desconectarCommand;
             set
             {
-                if (object.Equals(aod, value))
+                if (object.Equals(_desconectarCommand, value))
                     return;
 
-                aod = value;
+                _desconectarCommand = value;
                 OnPropertyChanged("DesconectarCommand");
             }
         }
 
 
-        private ICommand aoe;
+        private ICommand _estornoCommand;
         public ICommand EstornoCommand
         {
-            get => aoe;
+            get => _estornoCommand;
             set
             {
-                if (object.Equals(aoe, value))
+                if (object.Equals(_estornoCommand, value))
                     return;
 
-                aoe = value;
+                _estornoCommand = value;
                 OnPropertyChanged("EstornoCommand");
             }
         }
 
 
-        private ICommand aof;
+        private ICommand _menuAdmCommand;
         public ICommand MenuAdmCommand
         {
-            get => aof;
+            get => _menuAdmCommand;
             set
             {
-                if (object.Equals(aof, value))
+                if (object.Equals(_menuAdmCommand, value))
                     return;
 
-                aof = value;
+                _menuAdmCommand = value;
                 OnPropertyChanged("MenuAdmCommand");
             }
         }
 
 
-        private ICommand aog;
+        private ICommand _reimpressaoCommand;
         public ICommand ReimpressaoCommand
         {
-            get => aog;
+            get => _reimpressaoCommand;
             set
             {
-                if (object.Equals(aog, value))
+                if (object.Equals(_reimpressaoCommand, value))
                     return;
 
-                aog = value;
+                _reimpressaoCommand = value;
                 OnPropertyChanged("ReimpressaoCommand");
             }
         }
 
 
-        private ICommand aoh;
+        private ICommand _faleConoscoCommand;
         public ICommand FaleConoscoCommand
         {
-            get => aoh;
+            get => _faleConoscoCommand;
             set
             {
-                if (object.Equals(aoh, value))
+                if (object.Equals(_faleConoscoCommand, value))
                     return;
 
-                aoh = value;
+                _faleConoscoCommand = value;
                 OnPropertyChanged("FaleConoscoCommand");
             }
         }
 
 
-        private ICommand aoi;
+        private ICommand _updateDataCommand;
         public ICommand UpdateDataCommand
         {
-            get => aoi;
+            get => _updateDataCommand;
             set
             {
-                if (object.Equals(aoi, value))
+                if (object.Equals(_updateDataCommand, value))
                     return;
 
-                aoi = value;
+                _updateDataCommand = value;
                 OnPropertyChanged("UpdateDataCommand");
             }
         }
 
 
-        private ICommand aoj;
+        private ICommand _politicaPrivacidadeCommand;
         public ICommand PoliticaPrivacidadeCommand
         {
-            get => aoj;
+            get => _politicaPrivacidadeCommand;
             set
             {
-                if (object.Equals(aoj, value))
+                if (object.Equals(_politicaPrivacidadeCommand, value))
                     return;
 
-                aoj = value;
+                _politicaPrivacidadeCommand = value;
                 OnPropertyChanged("PoliticaPrivacidadeCommand");
             }
         }
 
 
-        private ICommand aok;
+        private ICommand _infoDeviceCommand;
         public ICommand InfoDeviceCommand
         {
-            get => aok;
+            get => _infoDeviceCommand;
             set
             {
-                if (object.Equals(aok, value))
+                if (object.Equals(_infoDeviceCommand, value))
                     return;
 
-                aok = value;
+                _infoDeviceCommand = value;
                 OnPropertyChanged("InfoDeviceCommand");
             }
         }
 
 
-        private ICommand aol;
+        private ICommand _searchCommand;
         public ICommand SearchCommand
         {
-            get => aol;
+            get => _searchCommand;
             set
             {
-                if (object.Equals(aol, value))
+                if (object.Equals(_searchCommand, value))
                     return;
 
-                aol = value;
+                _searchCommand = value;
                 OnPropertyChanged("SearchCommand");
             }
         }
 
 
-        private ICommand aom;
+        private ICommand _showSearchBarCommand;
         public ICommand ShowSearchBarCommand
         {
-            get => aom;
+            get => _showSearchBarCommand;
             set
             {
-                if (object.Equals(aom, value))
+                if (object.Equals(_showSearchBarCommand, value))
                     return;
 
-                aom = value;
+                _showSearchBarCommand = value;
                 OnPropertyChanged("ShowSearchBarCommand");
             }
         }
 
 
-        private ICommand aon;
+        private ICommand _hideSearchBarCommand;
         public ICommand HideSearchBarCommand
         {
-            get => aon;
+            get => _hideSearchBarCommand;
             set
             {
-                if (object.Equals(aon, value))
+                if (object.Equals(_hideSearchBarCommand, value))
                     return;
 
-                aon = value;
+                _hideSearchBarCommand = value;
                 OnPropertyChanged("HideSearchBarCommand");
             }
         }
 
 
-        private ICommand aoo;
+        private ICommand _divisaoSelectCommand;
         public ICommand DivisaoSelectCommand
         {
-            get => aoo;
+            get => _divisaoSelectCommand;
             set
             {
-                if (object.Equals(aoo, value))
+                if (object.Equals(_divisaoSelectCommand, value))
                     return;
 
-                aoo = value;
+                _divisaoSelectCommand = value;
                 OnPropertyChanged("DivisaoSelectCommand");
             }
         }
 
 
-        private ICommand aop;
+        private ICommand _transferirMesaCommand;
         public ICommand TransferirMesaCommand
         {
-            get => aop;
+            get => _transferirMesaCommand;
             set
             {
-                if (object.Equals(aop, value))
+                if (object.Equals(_transferirMesaCommand, value))
                     return;
 
-                aop = value;
+                _transferirMesaCommand = value;
                 OnPropertyChanged("TransferirMesaCommand");
             }
         }
 
 
-        private ICommand aoq;
+        private ICommand _tranferirMesaCommandWithAdmin;
         public ICommand TranferirMesaCommandWithAdmin
         {
-            get => aoq;
+            get => _tranferirMesaCommandWithAdmin;
             set
             {
-                if (object.Equals(aoq, value))
+                if (object.Equals(_tranferirMesaCommandWithAdmin, value))
                     return;
 
-                aoq = value;
+                _tranferirMesaCommandWithAdmin = value;
                 OnPropertyChanged(nameof(TranferirMesaCommandWithAdmin));
             }
         }
