@@ -174,17 +174,25 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("ok");
             Assert.Empty(Backoffice.Servidor.Estado.Mesa(1).Pagamentos);
 
-            Dispositivo.Responder("payment-app://pay", i =>
+            // aprovação pelo deep link de retorno; a de outro app, sem o order_id do pedido em curso, não é o pagamento
+            var respostas = 0;
+            void Aprova(string atk, bool forjada) => Dispositivo.Responder("payment-app://pay", i =>
             {
+                respostas++;
                 var pedido = i.Data;
                 var resposta = new Android.Net.Uri.Builder().Scheme(pedido.GetQueryParameter("return_scheme")).Authority("pay-response")
-                    .AppendQueryParameter("code", "0").AppendQueryParameter("atk", "ATK77")
+                    .AppendQueryParameter("code", "0").AppendQueryParameter("atk", atk).AppendQueryParameter("order_id", forjada ? "forjado" : pedido.GetQueryParameter("order_id"))
                     .AppendQueryParameter("amount", pedido.GetQueryParameter("amount")).AppendQueryParameter("brand", "MASTERCARD").Build();
                 return (Result.Ok, new Intent(Intent.ActionView, resposta));
             });
-            a.Exigir(() => Sessao.Sossegado() && SemBloqueio(), "resumo depois da recusa");
-            AbrirPopupValor(a, parcial: false);
-            a.Tela.Executar("tocar DÉBITO");
+            foreach (var (atk, forjada) in new[] { ("ATK66", true), ("ATK77", false) })
+            {
+                Aprova(atk, forjada);
+                a.Exigir(() => Sessao.Sossegado() && SemBloqueio(), "resumo depois da resposta anterior");
+                AbrirPopupValor(a, parcial: false);
+                a.Tela.Executar("tocar DÉBITO");
+                a.Exigir(() => respostas > 0, "resposta do app de pagamento");
+            }
             a.Exigir(() => Backoffice.Servidor.Estado.Mesa(1).Pagamentos.Count == 1, "pagamento Stone lançado");
             var pago = Backoffice.Servidor.Estado.Mesa(1).Pagamentos[0];
             Assert.Equal((3, 55.00m, "ATK77", "DEBITO", "MASTERCARD"), (pago.FormaPagamentoId, pago.Valor, pago.Nsu, pago.RetornoTEF1, pago.RetornoTEF2));

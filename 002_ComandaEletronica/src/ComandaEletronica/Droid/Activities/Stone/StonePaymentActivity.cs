@@ -85,7 +85,9 @@ namespace ComandaEletronica.Droid.Activities.Stone
                 }
                 else
                 {
-                    ResumoViewModel.operacaoCartao.StoneResult = Intent.DataString;
+                    // a resposta só vale para o pagamento em curso: a que traz o order_id que foi enviado
+                    if (Intent.Data.GetQueryParameter("order_id") == ResumoViewModel.operacaoCartao.CallerId)
+                        ResumoViewModel.operacaoCartao.StoneResult = Intent.DataString;
                     Finish();
                 }
             }
