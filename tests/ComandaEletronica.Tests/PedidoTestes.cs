@@ -121,7 +121,9 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Adicional_e_observacoes_sugerida_e_nova_entram_no_item()
         {
-            using var a = NaMesa5();
+            // o Queijo Extra entra no máximo uma vez como adicional de um item
+            using var a = NaMesa5(Sessao.Abrir(antesDeAbrir: _ =>
+                Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 902).MaximoComoAdicional = 1));
             a.Tela.Executar("tocar X-Burguer");   // sugere adicionais
             Esperar(a, () => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Bacon | 0"), "adicionais");
             Ver(a, "tocar +", "Bacon | 1");
@@ -159,6 +161,7 @@ namespace ComandaEletronica.Tests
             a.Tela.Executar("tocar img adicionar");
             Esperar(a, () => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Queijo Extra | 0"), "adicionais do X-Salada");
             Ver(a, "tocar #" + a.Tela.Itens.Where(i => i.Texto == "+").ElementAt(1).Numero, "Queijo Extra | 1");
+            Ver(a, "tocar #" + a.Tela.Itens.Where(i => i.Texto == "+").ElementAt(1).Numero, "Máximo de vezes como adicional atingido");
             a.Tela.Executar("tocar Ok");
             Produtos(a, "X-Salada | 1");
 

@@ -155,7 +155,7 @@ namespace ComandaEletronica.ViewModel
                         UserDialogs.Instance.Toast(string.Format(AppResources.MaximoAdicionalProdutoAtingido, _produtoItemPrincipal.Descricao.ToTitleCase()), TimeSpan.FromSeconds(1.5));
                         return;
                     }
-                    if (adicional.MaximoComoAdicional > 0 && adicional.MaximoComoAdicional == adicional.ClickCount + 1)
+                    if (adicional.MaximoComoAdicional > 0 && adicional.ClickCount >= adicional.MaximoComoAdicional)
                     {
                         UserDialogs.Instance.Toast(string.Format(AppResources.MaximoComoAdicionalAtingido, adicional.Descricao.ToTitleCase()), TimeSpan.FromSeconds(1.5));
                         return;
