@@ -178,6 +178,20 @@ namespace ComandaEletronica.Tests
         }
 
         [Fact]
+        public void Adicional_fora_do_cardapio_nao_prende_o_carregando()
+        {
+            // o X-Salada lista o adicional 999, que o cardápio não tem: a tela abre sem ficar carregando
+            using var a = NaMesa5(Sessao.Abrir(antesDeAbrir: _ =>
+                Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 102).Adicionais.Add(new Backoffice.Adicional { Codigo = 999 })));
+            a.Tela.Executar("tocar Lanches");
+            Ver(a, "tocar X-Salada", "X-Salada | 1");
+            a.Tela.Executar("tocar img adicionar");
+            Esperar(a, () => a.Pagina is AdicionalView, "adicionais do X-Salada");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a, "X-Salada | 1");
+        }
+
+        [Fact]
         public void Pizza_meio_a_meio_so_fecha_completa()
         {
             using var a = NaMesa5();
