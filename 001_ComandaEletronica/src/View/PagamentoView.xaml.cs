@@ -84,6 +84,7 @@ namespace ComandaEletronica.View
         {
             if (BindingContext is PagamentoViewModel viewModel)
             {
+                viewModel._resumoView.TipoPagamentoSoltarix = tipoPagamento.GetDescription();
                 if (viewModel.PagamentoParcial)
                 {
                     viewModel.ExecutaValidaCaoIniciaPagamento(Convert.ToDecimal(EntradaValor.Text.Replace(".", "").Replace(",", "."), CultureInfo.InvariantCulture));
