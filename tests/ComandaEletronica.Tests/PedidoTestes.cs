@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using ComandaEletronica.Tests.Suporte;
 using ComandaEletronica.View;
+using ComandaEletronica.ViewModel;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace ComandaEletronica.Tests
@@ -50,7 +52,16 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
         {
-            using var a = NaMesa5();
+            // a lista de produtos chega à tela pela thread principal
+            var a0 = Sessao.Abrir();
+            var foraDaUi = 0;
+            Xamarin.Forms.Application.Current.PageAppearing += (_, p) =>
+            {
+                if (p.BindingContext is ProdutoViewModel vm) ((Xamarin.Forms.BindableObject)vm).PropertyChanged += (_, e) =>
+                    foraDaUi += e.PropertyName == nameof(vm.ProdutosExibicao) && !FilaPrincipal.EhThreadPrincipal ? 1 : 0;
+            };
+            using var a = NaMesa5(a0);
+            Assert.Equal(0, foraDaUi);
             Ver(a, "tocar +1", "Informe a Quantidade");
             Ver(a, "responder 2", "+2");
             Ver(a, "tocar Misto Quente", "Misto Quente | 2");

@@ -567,7 +567,17 @@ namespace ComandaEletronica.ViewModel
 				if(_vinculoEtapa == null)
 				{
 					_ = Task.Run(async () => _vinculoEtapa = await _cadastroComponent.GetEtapas(false))
-						.ContinueWith(async (a) => GetProdutos());
+						.ContinueWith((a) => Device.BeginInvokeOnMainThread(() =>
+						{
+							if (a.IsFaulted)
+							{
+								UserDialogs.Instance.Alert(a.Exception.GetBaseException().Message);
+							}
+							else
+							{
+								GetProdutos();
+							}
+						}));
 				}
 			}
 			catch(Exception e1)
