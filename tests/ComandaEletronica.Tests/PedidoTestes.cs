@@ -52,8 +52,8 @@ namespace ComandaEletronica.Tests
         [Fact]
         public void Produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
         {
-            // a lista de produtos chega à tela pela thread principal
-            var a0 = Sessao.Abrir();
+            // a sobremesa 502 vira combinado sem etapas; a lista de produtos chega à tela pela thread principal
+            var a0 = Sessao.Abrir(antesDeAbrir: _ => Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 502).Combinado = true);
             var foraDaUi = 0;
             Xamarin.Forms.Application.Current.PageAppearing += (_, p) =>
             {
@@ -62,6 +62,11 @@ namespace ComandaEletronica.Tests
             };
             using var a = NaMesa5(a0);
             Assert.Equal(0, foraDaUi);
+            a.Tela.Executar("tocar Sobremesas");
+            Ver(a, "tocar Sorvete", "Sorvete | 1");
+            a.Tela.Executar("segurar Sorvete");   // o pedido fica vazio: o item sai uma vez só
+            Assert.DoesNotContain("Sorvete | -1", a.Tela.Mostrar());
+            a.Tela.Executar("tocar Lanches");
             Ver(a, "tocar +1", "Informe a Quantidade");
             Ver(a, "responder 2", "+2");
             Ver(a, "tocar Misto Quente", "Misto Quente | 2");

@@ -740,13 +740,10 @@ namespace ComandaEletronica.ViewModel
 						}
 						else
 						{
-							if (lastItemPedido.Quantidade == decimal.Zero)
+							if (lastItemPedido?.Quantidade == decimal.Zero)
 							{
 								return;
 							}
-
-							Pedido.Itens.Remove(lastItemPedido);
-							produto.ClickCount -= (int)Math.Ceiling(lastItemPedido.Quantidade);
 
 							if (Pedido.Itens.Any())
 							{
