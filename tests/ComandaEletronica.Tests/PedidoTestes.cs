@@ -218,6 +218,7 @@ namespace ComandaEletronica.Tests
             Ver(a, "tocar Portuguesa", "A Fração já está complata");
             a.Tela.Executar("tocar Finalizar Fração");
             Esperar(a, () => a.Tela.Mostrar().Contains("Finalize o Pedido"), "fração fechada, modo normal");
+            Ver(a, "tocar img adicionar", "Não é possivel adicionar adicionais nesta etapa da Fração");   // o último item é a fração
 
             Enviar(a);
             var item = Assert.Single(Itens());

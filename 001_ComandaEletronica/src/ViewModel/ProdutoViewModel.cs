@@ -1248,14 +1248,14 @@ namespace ComandaEletronica.ViewModel
 
 			try
 			{
-				var lastItemPedido = new ItemPedido()
+				var lastItemPedido = newItem ? new ItemPedido()
 				{
 					Quantidade = Multiplicador,
 					Numero = _itemIndex++,
 					CodigoProduto = produto.Codigo,
 					DescricaoProduto = produto.NomeDisplay,
 					Subgrupo = produto.Subgrupo,
-				};
+				} : Pedido.Itens.LastOrDefault();
 
 				var produtoApplyWithAdicional = _produtos.FirstOrDefault(m => m.Descricao.Trim().ToUpper() == lastItemPedido.Subgrupo.Trim().ToUpper())
 						?.Produtos.Find(c => c.Codigo == lastItemPedido.CodigoProduto);
