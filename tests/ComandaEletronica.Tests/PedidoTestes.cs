@@ -242,18 +242,29 @@ namespace ComandaEletronica.Tests
 
             Ver(a, "tocar Misto Quente", "Misto Quente | 1");
             Ver(a, "tocar X-Salada", "X-Salada | 1");
+            a.Tela.Executar("tocar Pratos");   // um combo em etapas: o resumo ainda é o do cartão
+            a.Tela.Executar("tocar Executivo");
+            Esperar(a, () => a.Pagina is EtapaView && a.Tela.Mostrar().Contains("FRANGO GRELHADO"), "etapa 1");
+            a.Tela.Executar("tocar +");
+            Esperar(a, () => a.Pagina.Title == "ESCOLHA O ACOMPANHAMENTO", "etapa 2");
+            a.Tela.Executar("tocar +");
+            a.Tela.Executar("tocar >>");
+            Esperar(a, () => a.Pagina.Title == "ESCOLHA A BEBIDA", "etapa 3");
+            a.Tela.Executar("tocar Ok");
+            Produtos(a, "Executivo | 1");
             a.Tela.Executar("tocar Resumo do Pedido");
-            Esperar(a, () => a.Pagina is ResumoAndamentoView && a.Tela.Mostrar().Contains("lista (2 itens)"), "resumo");
+            Esperar(a, () => a.Pagina is ResumoAndamentoView && a.Tela.Mostrar().Contains("lista (3 itens)"), "resumo");
+            Assert.StartsWith("Resumo Cartão 7", a.Pagina.Title);
             Ver(a, "tocar X-Salada", "[Excluir]");
             Ver(a, "tocar Excluir", "Deseja Excluir o Item ?");
-            Ver(a, "opcao Sim", "lista (1 itens)");
+            Ver(a, "opcao Sim", "lista (2 itens)");
             a.Tela.Executar("tocar ic_arrow_down");
-            Produtos(a);
+            Produtos(a, "Executivo | 1");
             Assert.DoesNotContain("X-Salada | 1", a.Tela.Mostrar());
 
             Enviar(a, "CartaoView");
             var cartao = Backoffice.Servidor.Estado.Comanda(7);
-            Assert.Equal(103L, Assert.Single(cartao.Itens).CodigoProduto);
+            Assert.Equal(new[] { 103L, 301L }, cartao.Itens.Select(i => i.CodigoProduto.Value).OrderBy(c => c));
             Assert.Equal(("Maria", 3), (cartao.NomeCliente, cartao.MesaDoCartao));
         }
 

@@ -836,7 +836,7 @@ namespace ComandaEletronica.ViewModel
 
 				if (ProdutoEtapa.produtoItem?.ClickCount > 0)
 				{
-					await PushAsync<ResumoAndamentoViewModel>(true, MesaSelected, Pedido);
+					await PushAsync<ResumoAndamentoViewModel>(true, (object)MesaSelected ?? CartaoSelected, Pedido);
 				}
 				else if (!EmModoFracao)
 				{
