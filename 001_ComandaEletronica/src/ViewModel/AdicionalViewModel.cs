@@ -92,36 +92,35 @@ namespace ComandaEletronica.ViewModel
                   {
                       try
                       {
-                          var _adicionais = new List<ProdutoItem>();
-                          var subgrupos = await _cadastroComponent.GetAllProdutos(false);
-                          var prod = new List<ProdutoItem>();
-                          subgrupos.Select(c => c.Produtos).ToList().ForEach(c => prod.AddRange(c.ToList()));
-                          _produtoItemPrincipal = prod.FirstOrDefault(c => c.Codigo == ItemPedido.CodigoProduto);
-                          foreach (var item in _produtoItemPrincipal.Adicionais)
-                          {
-                              var produto = prod.FirstOrDefault(c => c.Codigo == item.Codigo);
-                              produto.Descricao = produto.Descricao.ToTitleCase();
-                              _adicionais.Add(produto);
-                          }
+                      var _adicionais = new List<ProdutoItem>();
+                      var subgrupos = await _cadastroComponent.GetAllProdutos(false);
+                      var prod = new List<ProdutoItem>();
+                      subgrupos.Select(c => c.Produtos).ToList().ForEach(c => prod.AddRange(c.ToList()));
+                      _produtoItemPrincipal = prod.FirstOrDefault(c => c.Codigo == ItemPedido.CodigoProduto);
+                      foreach (var item in _produtoItemPrincipal.Adicionais)
+                      {
+                          var produto = prod.FirstOrDefault(c => c.Codigo == item.Codigo);
+                          produto.Descricao = produto.Descricao.ToTitleCase();
+                          _adicionais.Add(produto);
+                      }
 
-                          if (ItemPedido.Adicionais != null && ItemPedido.Adicionais.Count > 0)
-                          {
-                              adicionados = new FlowObservableCollection<SubItemPedido>(ItemPedido.Adicionais);
+                      if (ItemPedido.Adicionais != null && ItemPedido.Adicionais.Count > 0)
+                      {
+                          adicionados = new FlowObservableCollection<SubItemPedido>(ItemPedido.Adicionais);
 
-                              var adicionaisGrupo = ItemPedido.Adicionais.GroupBy(c => c.CodigoProduto);
-                              foreach (var item in adicionaisGrupo)
-                              {
-                                  var produto = _adicionais.FirstOrDefault(c => c.Codigo == item.Key);
-                                  produto.ClickCount = item.Count();
-                              }
+                          var adicionaisGrupo = ItemPedido.Adicionais.GroupBy(c => c.CodigoProduto);
+                          foreach (var item in adicionaisGrupo)
+                          {
+                              var produto = _adicionais.FirstOrDefault(c => c.Codigo == item.Key);
+                              produto.ClickCount = item.Count();
                           }
-                          Adicionais = new ObservableCollection<ProdutoItem>(_adicionais);
-                          Device.BeginInvokeOnMainThread(SwLoading.Hide);
+                      }
+                      Adicionais = new ObservableCollection<ProdutoItem>(_adicionais);
                       }
                       catch
                       {
-                          Device.BeginInvokeOnMainThread(SwLoading.Hide);
                       }
+                      Device.BeginInvokeOnMainThread(SwLoading.Hide);
                   });
             }
             catch (Exception ex)
