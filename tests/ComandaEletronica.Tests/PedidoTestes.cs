@@ -53,7 +53,7 @@ namespace ComandaEletronica.Tests
         public void Produtos_com_multiplicador_busca_e_toque_longo_sao_enviados()
         {
             // a sobremesa 502 vira combinado sem etapas; a lista de produtos chega à tela pela thread principal
-            var a0 = Sessao.Abrir(antesDeAbrir: _ => Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 502).Combinado = true);
+            var a0 = Sessao.Abrir(antesDeAbrir: _ => Backoffice.Servidor.Estado.Produto(502).Combinado = true);
             var foraDaUi = 0;
             Xamarin.Forms.Application.Current.PageAppearing += (_, p) =>
             {
@@ -139,7 +139,7 @@ namespace ComandaEletronica.Tests
         {
             // o Queijo Extra entra no máximo uma vez como adicional de um item
             using var a = NaMesa5(Sessao.Abrir(antesDeAbrir: _ =>
-                Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 902).MaximoComoAdicional = 1));
+                Backoffice.Servidor.Estado.Produto(902).MaximoComoAdicional = 1));
             a.Tela.Executar("tocar X-Burguer");   // sugere adicionais
             Esperar(a, () => a.Pagina is AdicionalView && a.Tela.Mostrar().Contains("Bacon | 0"), "adicionais");
             Ver(a, "tocar +", "Bacon | 1");
@@ -198,7 +198,7 @@ namespace ComandaEletronica.Tests
         {
             // o X-Salada lista o adicional 999, que o cardápio não tem: a tela abre sem ficar carregando
             using var a = NaMesa5(Sessao.Abrir(antesDeAbrir: _ =>
-                Backoffice.Servidor.Estado.Dados.Cardapio.SelectMany(s => s.Produtos).First(p => p.Codigo == 102).Adicionais.Add(new Backoffice.Adicional { Codigo = 999 })));
+                Backoffice.Servidor.Estado.Produto(102).Adicionais.Add(new Backoffice.Adicional { Codigo = 999 })));
             a.Tela.Executar("tocar Lanches");
             Ver(a, "tocar X-Salada", "X-Salada | 1");
             a.Tela.Executar("tocar img adicionar");
